@@ -1,0 +1,626 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraTab;
+using DevExpress.XtraGrid;
+using DevExpress.XtraTab.Buttons;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors;
+using DevExpress.XtraBars;
+using Perfect.Common;
+using QuadeVex;
+using Perfect.Utilities;
+using Perfect.Dictionary;
+
+namespace Perfect.Sale.Core.PURCHASE
+{
+    public partial class XucPurchase : xucBaseB
+    {
+        #region Events
+
+        private void c_CellValueChangeEvent(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            // The pending edit is committed first so that the GetRowCellValue reads below see the
+            // value just typed.
+            this.ewn.UpdateCurrentRow();
+            // Programmatic writes below raise this same event again, so while etp is BUSY the
+            // handler returns at once instead of recalculating from half-updated cells.
+            if (this.etp == CellStatus.BUSY) return;
+
+            #region Cell Change
+            // The edited column is mapped to a CellStatus only when idle, so a status set earlier
+            // in this call is not overwritten.
+            if (this.etp == CellStatus.NONE)
+            {
+                if (e.Column.FieldName == this.colQty.FieldName.ToString())
+                    this.etp = CellStatus.QTY;
+                else if (e.Column.FieldName == this.colProduct_ID.FieldName.ToString())
+                    this.etp = CellStatus.PRODUCT_ID;
+                else if (e.Column.FieldName == this.colPurchasePrice.FieldName.ToString())
+                    this.etp = CellStatus.PURCHASE_PRICE;
+                else if (e.Column.FieldName == this.colTotal.FieldName.ToString())
+                    this.etp = CellStatus.TOTAL;
+                else if (e.Column.FieldName == this.colDistributor_ID.FieldName.ToString())
+                    this.etp = CellStatus.DISTRIBUTOR;
+                else if (e.Column.FieldName == this.colProduct_Code.FieldName.ToString())
+                    this.etp = CellStatus.PRODUCT_CODE;
+                else if (e.Column.FieldName == this.colUnit.FieldName.ToString())
+                    this.etp = CellStatus.SET_UNIT;
+                else if (e.Column.FieldName == this.colDiscount.FieldName.ToString())
+                    this.etp = CellStatus.DISCOUNT;
+                else if (e.Column.FieldName == this.colVATID.FieldName.ToString())
+                    this.etp = CellStatus.VAT_ID;
+                else if (e.Column.FieldName == this.colDiscountRate.FieldName.ToString())
+                    this.etp = CellStatus.DISCOUNT_RATE;
+                else if (e.Column.FieldName == this.colTempStockPrice.FieldName.ToString())
+                    this.etp = CellStatus.STOCK_PRICE;
+            }
+            #endregion
+
+            #region Cell Change Calculate
+            // Each case sets etp to BUSY around its own SetRowCellValue calls and back to NONE
+            // afterwards. A case that leaves it BUSY would make every later edit on the grid be
+            // ignored.
+            switch (this.etp)
+            {
+                // An edit to a column with no mapping above needs no recalculation, so the footer,
+                // the save flag and the grid events are left untouched.
+                case CellStatus.NONE: return;
+                // A quantity edit recalculates the line total, discount, VAT and temporary stock
+                // price from the new quantity.
+                case CellStatus.QTY:
+                    PRODUCT_UNIT itemUnitConvert = new PRODUCT_UNIT();
+                    // etr receives the unit-conversion code for the row's product and unit. Both
+                    // cells are read with ToString, so a null cell throws here.
+                    this.etr = itemUnitConvert.GetUnitConvert(
+                        this.ewn.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString()).ToString(),
+                        this.ewn.GetRowCellValue(e.RowHandle, this.colUnit.FieldName.ToString()).ToString());
+
+                    // A DBNull price, discount rate or conversion factor counts as 0, so missing
+                    // inputs give zero amounts instead of an exception.
+                    double Price = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+
+                    double VATRate = GetVATRate(
+                        this.ewn.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
+
+                    double DiscountRate = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
+
+                    double ConvertRate = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString())));
+
+                    #region Unit Ratio
+                    // The multiplier depends only on the conversion code. Any code not listed
+                    // gives 0, which makes the stock price 0.
+                    double tiLe;
+                    if (this.etr == "BASE-CASE" || this.etr == "BASE-BOX" || this.etr == "BASE-CARTON")
+                    {
+                        tiLe = 267;
+
+                    }
+                    else if (this.etr == "BASE-KG" || this.etr == "BASE-PACK")
+                    {
+                        tiLe = 300;
+                    }
+                    else 
+                        tiLe = 0;
+                    #endregion
+
+                    // Stock price is quantity × conversion factor × multiplier. For example, 2 ×
+                    // 12 × 300 = 7200.
+                    double dStockpirice = Convert.ToDouble(e.Value == DBNull.Value ? 0 : e.Value) * ConvertRate * tiLe;
+
+                    // Line total is price × quantity. With price 50 and quantity 2 this is 100. A
+                    // 10% discount rate then gives tb2 = 10, and 5% VAT gives tb3 = 5. Both are
+                    // taken from the gross amount.
+                    double tb1 = Price * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
+                    double tb2 = tb1 * DiscountRate / 100;
+                    double tb3 = tb1 * VATRate / 100;
+
+                    // VAT, discount and total are written while BUSY so their own change events do
+                    // not recalculate this row.
+                    this.etp = CellStatus.BUSY;
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb3);
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb2);
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb1);
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colTempStockPrice.FieldName.ToString(), dStockpirice);
+                    this.etp = CellStatus.NONE;
+                    // The per-row totals are refreshed only after etp is back to NONE.
+                    UpdateRowTotals();
+                    UpdateFooterTotals();
+                    return;
+                // A price edit recomputes the total, discount and VAT with the current quantity.
+                // The discount cell value is used as the percentage here.
+                case CellStatus.PURCHASE_PRICE:
+                    double tb4 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+
+                    double tb5 = GetVATRate(
+                        this.ewn.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
+
+                    double tb6 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString())));
+
+                    // A null or DBNull new price counts as 0.
+                    double tb7 = tb4 * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
+                    double tb8 = tb7 * tb6 / 100;
+                    double tb9 = tb7 * tb5 / 100;
+
+                    this.etp = CellStatus.BUSY;
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb9);
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb8);
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb7);
+                    this.etp = CellStatus.NONE;
+                    UpdateRowTotals();
+                    UpdateFooterTotals();
+                    return;
+                // A discount rate edit changes only the discount amount. For example, quantity 2 ×
+                // price 50 × 10% gives 10. The total and VAT stay as they are.
+                case CellStatus.DISCOUNT_RATE:
+                    double tb10 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+
+                    double tb11 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+
+                    double tb12 = Convert.ToDouble(e.Value ?? 0);
+                    double tb13 = tb11 * tb10;
+                    double tb14 = tb13 * tb12 / 100;
+
+                    this.etp = CellStatus.BUSY;
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb14);
+                    this.etp = CellStatus.NONE;
+                    UpdateRowTotals();
+                    CalcTotal();
+                    return;
+                // A discount edit recalculates only the discount rate column, from quantity ×
+                // price × the entered value / 100.
+                case CellStatus.DISCOUNT:
+                    double tb15 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+
+                    double tb16 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+
+                    double tb17 = Convert.ToDouble(e.Value ?? 0);
+                    double tb18 = tb16 * tb15;
+                    double tb19 = tb17 * tb18 / 100;
+
+                    this.etp = CellStatus.BUSY;
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString(), tb19);
+                    this.etp = CellStatus.NONE;
+                    UpdateRowTotals();
+                    UpdateFooterTotals();
+                    return;
+                // A VAT code edit recomputes VAT on the amount after discount. For example, (50 ×
+                // 2 − 10) × 5% = 4.5.
+                case CellStatus.VAT_ID:
+                    // The new VAT code is read from e.Value with ToString, so a null value throws.
+                    double tb20 = GetVATRate(e.Value.ToString());
+
+                    double tb21 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+
+                    double tb22 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+
+                    double tb23 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString())));
+
+                    double tb24 = tb21 * tb22 - tb23;
+                    double tb25 = tb24 * tb20 / 100;
+
+                    this.etp = CellStatus.BUSY;
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb25);
+                    this.etp = CellStatus.NONE;
+                    UpdateRowTotals();
+                    UpdateFooterTotals();
+                    return;
+                // An edited total is spread back onto quantity or price, and VAT and discount are
+                // recomputed from it.
+                case CellStatus.TOTAL:
+                    double tb26 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+
+                    double tb27 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+
+                    double tb28 = GetVATRate(
+                        this.ewn.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
+
+                    double tb29 = Convert.ToDouble(
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString()) == DBNull.Value
+                        ? 0
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString())));
+
+                    // VAT and discount here use the entered total directly, with the discount cell
+                    // taken as a percentage.
+                    double tb30 = Convert.ToDouble(e.Value) * tb28 / 100;
+                    double tb31 = Convert.ToDouble(e.Value) * tb29 / 100;
+
+                    this.etp = CellStatus.BUSY;
+
+                    #region Quantity and Price
+
+                    // With no quantity, the quantity is derived as total / price when a price
+                    // exists. Otherwise the line becomes 1 × total. With a quantity present, the
+                    // price is derived as total / quantity, so neither division is by zero.
+                    if (tb27 == 0)
+                    {
+                        if (tb26 != 0)
+                            this.ewn.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), (Convert.ToDouble(e.Value) / tb26));
+                        else
+                        {
+                            this.ewn.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), 1);
+                            this.ewn.SetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString(), Convert.ToDouble(e.Value));
+                        }
+                    }
+                    else
+                        this.ewn.SetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString(),
+                            Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / tb27);
+
+                    #endregion
+
+                    // These writes happen while still BUSY, so the quantity and price changes
+                    // above do not trigger the QTY or PRICE recalculation.
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb30);
+                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb31);
+                    UpdateRowTotals();
+                    UpdateFooterTotals();
+                    // Unlike the other cases, etp returns to NONE only after the totals are
+                    // updated.
+                    this.etp = CellStatus.NONE;
+                    return;
+                // Picking a product by ID or by code fills the focused row from the catalogue. The
+                // work runs under BUSY so that the many cell writes do not trigger recalculation.
+                case CellStatus.PRODUCT_ID:
+                    this.etp = CellStatus.BUSY;
+                    // A null value leaves the row unchanged.
+                    if (e.Value != null)
+                        c_FocusLocationEvent(e.Value.ToString());
+                    this.etp = CellStatus.NONE;
+                    break;
+                case CellStatus.PRODUCT_CODE:
+                    this.etp = CellStatus.BUSY;
+                    if (e.Value != null)
+                        c_FocusLocationEvent(e.Value.ToString());
+                    this.etp = CellStatus.NONE;
+                    break;
+                // A unit change looks up the conversion factor from the product's base unit to the
+                // chosen unit.
+                case CellStatus.SET_UNIT:
+                    this.etp = CellStatus.BUSY;
+                    // The column error set by an earlier failed unit choice is cleared before the
+                    // new one is checked.
+                    this.ewn.SetColumnError(this.ewz, null);
+
+                    // A missing product ID becomes an empty string, and the product lookup below
+                    // is expected to report it as not found.
+                    object tmp2 = this.ewn.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString()) == DBNull.Value
+                        ? string.Empty : this.ewn.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString());
+                    PRODUCT pItem = new PRODUCT();
+                    if (pItem.Get(tmp2.ToString()) == Msgs.FULL && e.Value != null)
+                    {
+                        PRODUCT_UNIT unitItem = new PRODUCT_UNIT();
+                        decimal ConVert = unitItem.GetConvert(pItem.Product_ID, pItem.Unit, e.Value.ToString());
+                        // A factor of 0 means the unit is not configured. The unit is cleared, the
+                        // factor is reset to 1 and the column is flagged.
+                        if (ConVert == 0)
+                        {
+                            this.ewn.SetRowCellValue(e.RowHandle, this.colUnit.FieldName.ToString(), null);
+                            this.ewn.SetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString(), 1);
+
+                            this.ewn.SetColumnError(this.ewz, "Chưa cấu hình đơn vị");
+                        }
+                        else
+                            this.ewn.SetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString(), ConVert);
+                    }
+                    this.etp = CellStatus.NONE;
+                    break;
+            }
+            #endregion
+
+            #region Total
+
+            // Product and unit cases reach here instead of returning. The total is recomputed, and
+            // the voucher is then marked as unsaved.
+            CalcTotal();
+
+            #endregion
+
+            this.etp = CellStatus.NONE;
+            Event_XucGrid();
+
+            // Any handled edit marks the voucher as having unsaved changes and enables the save
+            // button.
+            base.NotSave = true;
+            this.Bar.Bar.bbiSaveM.Enabled = true;
+        }
+
+        private void c_ValidValueEvent(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            this.ewn.ClearColumnErrors();
+        }
+
+        /// <summary>
+        /// Adds a catalogue product as a new detail row. Quantity and conversion are 1, the price
+        /// and stock price are the product's Org_Price, the date is the voucher date, and new Guids
+        /// are used for the row keys.
+        /// </summary>
+        public void ProductAdd(PRODUCT item)
+        {
+            this.ewm.PURCHASE_DETAIL.AddPURCHASE_DETAILRow(
+                Guid.NewGuid(),
+                item.Provider_ID,
+                item.Unit,
+                1,
+                0,
+                0,
+                0,
+                (int)item.VAT_ID,
+                0,
+                Convert.ToDecimal(1),
+                Convert.ToDecimal(item.Org_Price),
+                Convert.ToDecimal(item.Org_Price),
+                0,
+                0,
+                eud.DateTime,
+                string.Empty,
+                0,
+                item.Product_ID,
+                item.Product_ID,
+                item.Product_Name,
+                item.Product_Type_ID,
+                0,
+                string.Empty,
+                string.Empty,
+                Guid.NewGuid(),
+                0);
+        }
+
+        /// <summary>
+        /// Fills the focused grid row from product dtl_ID. Nothing changes if the product is not
+        /// found.
+        /// </summary>
+        private void c_FocusLocationEvent(string dtl_ID)
+        {
+            PRODUCT itemProduct = new PRODUCT();
+            if (itemProduct.Get(dtl_ID) == Msgs.FULL)
+            {
+                // The voucher's supplier is set from the product only while it is still empty, so
+                // an existing choice is kept.
+                if (etu.Text == string.Empty)
+                    this.etu.EditValue = itemProduct.Customer_ID;
+
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colDETAIL_NAME.FieldName.ToString()], itemProduct.Product_Name);
+
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colProduct_Code.FieldName.ToString()], itemProduct.Product_ID);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colProduct_ID.FieldName.ToString()], itemProduct.Product_ID);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colTran_Type.FieldName.ToString()], itemProduct.Product_Type_ID);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATID.FieldName.ToString()], itemProduct.VAT_ID);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATAmount.FieldName.ToString()], 0);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colUnit.FieldName.ToString()], itemProduct.Unit);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colQty.FieldName.ToString()], 0);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colPurchasePrice.FieldName.ToString()], itemProduct.Org_Price);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colTotal.FieldName.ToString()], 0);
+                // VAT ID is written a second time here, after the product's own VAT_ID, so the
+                // final value on the row is 0.
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATID.FieldName.ToString()], 0);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATAmount.FieldName.ToString()], 0);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colTempStockPrice.FieldName.ToString()], 0);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colDiscountRate.FieldName.ToString()], 0);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colSERINO.FieldName.ToString()], string.Empty);
+                // The expiry date is today plus the product's ExpiryValue, in days.
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colEXPIRDATE.FieldName.ToString()], DateTime.Today.AddDays(itemProduct.ExpiryValue));
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colConvert.FieldName.ToString()], 1);
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colDistributor_ID.FieldName.ToString()], itemProduct.Provider_ID);
+
+                #region Check Focus Locate
+                // A new row is added only when the focused handle equals RowCount.
+                if (this.ewn.FocusedRowHandle == this.ewn.RowCount)
+                    this.ewn.AddNewRow();
+                #endregion
+
+                CalcTotal();
+            }
+        }
+
+        #endregion
+       
+        #region Functions
+
+        /// <summary>
+        /// Sums colTotal over every visible row, with DBNull cells counted as 0.
+        /// </summary>
+        private void CalcTotal()
+        {
+            double Total = 0;
+            for (int i = 0; i < this.ewn.RowCount; i++)
+            {
+                Total += Convert.ToDouble(
+                    (this.ewn.GetRowCellValue(i, this.colTotal.FieldName.ToString()) == DBNull.Value
+                    ? 0 
+                    : this.ewn.GetRowCellValue(i, this.colTotal.FieldName.ToString())));
+            }
+        }
+
+        private void ntxtPayment_ButtonClick(object sender, ButtonPressedEventArgs e)
+        {
+            // The button Tag selects the action. A null Tag throws.
+            switch (e.Button.Tag.ToString())
+            {
+                case MyConstant.NEW: return;
+                case MyConstant.PLUS:
+                    // Opens the new-product dialog. When a product is saved, C_AddItemAdded puts
+                    // it on a fresh grid row.
+                    xfmItemAdd xfmItemAdd = new xfmItemAdd(Actions.ADD);
+                    xfmItemAdd.Added += new xfmItemAdd.AddedEventHander(this.C_AddItemAdded);
+                    xfmItemAdd.ShowDialog();
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// The product list is reloaded first so the new product ID resolves when it is written
+        /// into the new row. Setting the ID then triggers the PRODUCT_ID fill above.
+        /// </summary>
+        private void C_AddItemAdded(object sender, PRODUCT e)
+        {
+            Product_Init();
+            this.ewn.AddNewRow();
+            this.ewn.SetRowCellValue(this.ewn.FocusedRowHandle, this.colProduct_ID.FieldName.ToString(), e.Product_ID);
+        }
+
+        private void C_AddItemAdded_View(object sender, PRODUCT e)
+        {
+            Product_Init();
+            this.ewn.AddNewRow();
+            this.ewn.SetRowCellValue(this.ewn.FocusedRowHandle, this.colProduct_ID.FieldName.ToString(), e.Product_ID);
+        }
+      
+        #endregion
+
+        #region Overloads
+
+        public override void Clear() { this.ewm.PURCHASE_DETAIL.Clear(); }
+
+        /// <summary>
+        /// Starts a new voucher. Nothing happens without the RIGHT_ADD_PURCHASE right.
+        /// </summary>
+        public override void Add()
+        {
+            if (!MyRule.IsAdd("RIGHT_ADD_PURCHASE")) return;
+            #region Check Reference
+            PURCHASE item = new PURCHASE();
+            // The voucher number comes from a different ID series depending on the reference type.
+            this.eue.Text = this.GetRefType() == EnumRefType.ENTRY ? item.NewID("FrmSimpleID85") : item.NewID("FrmSimpleID32");
+            #endregion
+            #region Default Value
+            this.eyf.Text = string.Empty;
+            this.etz.Text = string.Empty;
+            this.ety.Text = string.Empty;
+            this.eua.Text = string.Empty;
+            this.eyb.Text = string.Empty;
+            this.eyd.Text = string.Empty;
+            this.evo.EditValue = string.Empty;
+            this.etu.EditValue = string.Empty;
+            // Header text fields and lookups are emptied, and both numeric fields are reset to 0.
+            this.evs.EditValue = 0;
+            this.evu.EditValue = 0;
+            #endregion
+
+            this.DisableControl(true);
+            this.eue.Properties.ReadOnly = false;
+            // The ADD status is set after Updated, and the save button is disabled until a grid
+            // edit enables it again.
+            this.Updated();
+            this.m_Status = Actions.ADD;
+            this.etq = string.Empty;
+
+            this.Bar.Bar.bbiSaveM.Enabled = false;
+        }
+
+        /// <summary>
+        /// Exec check valid all input data
+        /// </summary>
+        /// <returns>If isvalid:true else false</returns>
+        public override bool Check()
+        {
+            #region Check Reference
+            // For an ENTRY voucher, a supplier/goods value is required before anything else is
+            // checked.
+            if (this.GetRefType() == EnumRefType.ENTRY && this.etu.Text == string.Empty)
+            {
+                XtraMessageBox.Show("Chưa nhập thông tin hàng hóa, dịch vụ"
+                    , "Nhập sai", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.etu.Focus();
+                return false;
+            }
+            if (this.eue.Text == string.Empty)
+            {
+                this.eue.Focus();
+                this.Err.SetError(this.eue, "Chưa nhập số phiếu");
+                return false;
+            }
+
+            // A non-empty ErrorText on the number field is treated as a duplicate voucher number.
+            if (this.eue.ErrorText != string.Empty)
+            {
+                this.eue.Focus();
+                this.Err.SetError(this.eue, "Đã có số phiếu này");
+                return false;
+            }
+            #endregion
+
+            #region Check other
+            if (this.eud.Text == string.Empty)
+            {
+                XtraMessageBox.Show("Chưa nhập ngày"
+                    , "Nhập sai", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.eud.Focus();
+                return false;
+            }
+
+            #endregion
+
+            // A voucher must have at least one detail line. The row count of the data table is
+            // used, not the count of visible grid rows.
+            if (this.ewm.PURCHASE_DETAIL.Rows.Count == 0)
+            {
+                XtraMessageBox.Show("Chưa nhập Chi tiết", "Nhập sai", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Disable All Control on Form and Button Control
+        /// </summary>
+        /// <param name="disable">Disable True or False</param>
+        public override void DisableControl(bool disable)
+        {
+            // The grid and the cancel and save buttons are all enabled when the argument is true,
+            // so the argument acts as "enable".
+            this.gcList.Enabled = disable;
+            this.Bar.Bar.bbiCancel.Enabled = disable;
+            this.Bar.Bar.bbiSave.Enabled = disable;
+            this.Bar.Bar.bbiSaveNew.Enabled = disable;
+            this.Bar.Bar.bbiSaveM.Enabled = disable;
+
+        }
+
+        #endregion
+    }
+}

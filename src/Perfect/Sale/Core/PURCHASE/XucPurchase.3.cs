@@ -1,0 +1,786 @@
+using Perfect.Data.Helper;
+using QuadeVex;
+using Perfect.Sale.Core.PURCHASE.DS;
+using Perfect.Sale.Core.PURCHASE.DS.dsPURCHASETableAdapters;
+
+namespace Perfect.Sale.Core.PURCHASE
+{
+    public partial class XucPurchase : Perfect.Common.xucBaseB
+    {
+        #region Success
+
+        /// <summary>
+        /// Subscriptions are kept in the ets delegate. SuccessMessage() raises it after each
+        /// successful commit.
+        /// </summary>
+        public event Perfect.Sale.Core.PURCHASE.XucPurchase.SuccessEventhandler Success
+        {
+            add
+            {
+                ets += value;
+            }
+            remove
+            {
+                ets -= value;
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Returns false at the first problem it finds. It shows a message with the 1-based line
+        /// number, focuses that row and marks the offending column.
+        /// </summary>
+        private bool Validate()
+        {
+            // A row count of one is treated as no entered lines, so the save is refused.
+            if ( ewn.RowCount - 1 == 0 )
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(
+                    Charset.ch( -867859339 ), Charset.ch( -867857429 ),
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation );
+                return false;
+            }
+
+            Perfect.Sale.Core.PURCHASE.DS.dsPURCHASE.PURCHASE_DETAILDataTable _dtAdd = ewm.PURCHASE_DETAIL;
+
+            string _str;
+            // _i counts only rows that are not deleted, so messages number lines as the user sees
+            // them. For rows A, deleted B and C, row C is reported as line 2.
+            int _i = 0;
+
+            for ( var _intRowCount = 0; _intRowCount < _dtAdd.Rows.Count; _intRowCount++ )
+            {
+                if ( _dtAdd.Rows[ _intRowCount ].RowState != System.Data.DataRowState.Deleted )
+                {
+                    _i = _i + 1;
+                    // The display text is empty when the stored value matches no entry in the
+                    // column's lookup. This catches stale IDs that a plain null check would let
+                    // through.
+                    _str = ewn.GetDisplayTextByColumnValue( ewo,
+                        _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ].ToString() );
+
+                    if ( _str.Trim() == string.Empty )
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878517 ) + _i,
+                            Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBoxIcon.Exclamation );
+                        ewn.FocusedRowHandle = _i - 1;
+                        ewn.SetColumnError( ewo, Charset.ch( -867878450 ) );
+                        return false;
+                    }
+
+                    _str = ewn.GetDisplayTextByColumnValue( ewr,
+                        _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ].ToString() );
+
+                    if ( _str.Trim() == string.Empty )
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878379 ) + _i,
+                            Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBoxIcon.Exclamation );
+                        ewn.FocusedRowHandle = _i - 1;
+                        ewn.SetColumnError( ewr, Charset.ch( -867878312 ) );
+                        return false;
+                    }
+
+                    // The non-short-circuit | evaluates both sides. That is harmless here, because
+                    // both only read the same cell.
+                    if ( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ] == null |
+                        _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ] == System.DBNull.Value )
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867712744 ) + _i,
+                            Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBoxIcon.Exclamation );
+                        ewn.FocusedRowHandle = _i - 1;
+                        ewn.SetColumnError( ewr, Charset.ch( -867878186 ) );
+                        return false;
+                    }
+
+                    if ( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ] == null |
+                        _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ] == System.DBNull.Value )
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878517 ) + _i,
+                            Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBoxIcon.Hand );
+                        ewn.FocusedRowHandle = _i - 1;
+                        ewn.SetColumnError( ewo, Charset.ch( -867878450 ) );
+                        return false;
+                    }
+
+                    if ( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830844 ) ] == null |
+                        _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830844 ) ] == System.DBNull.Value )
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878103 ) + _i,
+                            Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBoxIcon.Exclamation );
+                        ewn.FocusedRowHandle = _i - 1;
+                        ewn.SetColumnError( ewo, Charset.ch( -867878060 ) );
+                        return false;
+                    }
+                }
+            }
+
+            return true;
+        }
+
+        private void SuccessMessage()
+        {
+            // The handler is copied to a local first, so a subscriber removing itself between the
+            // null check and the call cannot leave a null delegate to invoke.
+            var _dl = ets;
+            if ( _dl != null )
+            {
+                _dl();
+            }
+        }
+
+        #region Save New
+
+        /// <summary>
+        /// Returns string.Empty when permission or validation stops the save. Otherwise it returns
+        /// the result string from the transaction steps.
+        /// </summary>
+        public override string uc_Save()
+        {
+            if ( !QuadeVex.MyRule.IsAdd( Charset.ch( -867907619 ) ) )
+            {
+                return string.Empty;
+            }
+
+            // The attempt is logged before validation, so rejected saves are logged as well.
+            QuadeVex.SYS_LOG.Insert( Charset.ch( -867712693 ), Charset.ch( -867859303 ),
+                eue.Text );
+
+            if ( !Validate() )
+            {
+                return string.Empty;
+            }
+
+            // With TypeSoft 0, saving a new purchase is refused once INVENTORY_DETAIL.Count is
+            // above 10000, and Notify() is called instead.
+            if ( QuadeVex.CODE.TypeSoft == 0 && QuadeVex.INVENTORY_DETAIL.Count > 10000 )
+            {
+                QuadeVex.CODE.Notify();
+                return string.Empty;
+            }
+
+            SetWaitDialogCaption( Charset.ch( -867859324 ) );
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+
+            // With TypeSoft 1, the save is delayed according to how far INVENTORY_DETAIL.Count
+            // exceeds SYS_INFO.Count.
+            if ( QuadeVex.CODE.TypeSoft == 1 )
+            {
+                if ( QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count > 2000 )
+                {
+                    System.Threading.Thread.Sleep( 10000 );
+                }
+                else
+                {
+                    if ( QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count > 3000 )
+                    {
+                        System.Threading.Thread.Sleep( 15000 );
+                    }
+                    else
+                    {
+                        if ( QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count > 4000 )
+                        {
+                            System.Threading.Thread.Sleep( 30000 );
+                        }
+                        else
+                        {
+                            if ( QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count > 5000 )
+                            {
+                                System.Threading.Thread.Sleep( 60000 );
+                            }
+                        }
+                    }
+                }
+            }
+
+            // The transaction is opened here and only after every check has passed. Each failure
+            // path below rolls back before returning.
+            var _mySql = new Perfect.Data.Helper.SqlHelper();
+            var _strResult = _mySql.Start();
+            // Success is signalled by a specific result string. Any other value is an error text,
+            // which is shown to the user and returned.
+            if ( _strResult != Charset.ch( -867838447 ) )
+            {
+                DoHide();
+                _mySql.RollBack();
+                DevExpress.XtraEditors.XtraMessageBox.Show( _strResult, Charset.ch( -867831478 ),
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation );
+                return _strResult;
+            }
+
+            // A fresh header ID is created before the header insert because Update() stamps every
+            // detail line with etq. It must be set before Update() runs, or the lines would be
+            // linked to the previous purchase.
+            etq = System.Guid.NewGuid().ToString();
+
+            // Base-currency amounts are the grid total times evm.Value; for example, a total of
+            // 100 at a rate of 23000 gives 2300000. The foreign-currency fields are stored as 0
+            // when the currency equals the system currency.
+            QuadeVex.PURCHASE _myPurchase = new QuadeVex.PURCHASE( etq, eue.Text, eud.DateTime,
+                ezc.Text, 23, 0, ewa.EditValue.ToString(), eza.Checked, string.Empty, string.Empty,
+                eud.DateTime, string.Empty, string.Empty, evk.Text, evm.Value, string.Empty, string.Empty,
+                etu.EditValue.ToString(), etu.Text, etz.Text, eua.Text, string.Empty, string.Empty,
+                evw.EditValue.ToString(), ewf.DateTime, ewf.DateTime, ewf.DateTime, 0, 0, true, true, false,
+                false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * evm.Value,
+                ewe.Value * evm.Value, 0, 0, 0, 0, 0,
+                evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
+                evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( ewe.Value ), 0, 0, 0, 0, 0,
+                string.Empty, string.Empty, eyy.DateTime, string.Empty, string.Empty, string.Empty, true,
+                QuadeVex.MyLogin.Account, System.DateTime.Now, QuadeVex.MyLogin.Account, System.DateTime.Now,
+                QuadeVex.MyLogin.UserId, eyf.Text, 0, true );
+
+            if ( !_myPurchase.Insert( _mySql.Transaction ) )
+            {
+                _strResult = _mySql.Result;
+                DoHide();
+                _mySql.RollBack();
+                DevExpress.XtraEditors.XtraMessageBox.Show( _strResult, Charset.ch( -867831478 ),
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation );
+                return _strResult;
+            }
+
+            // The lines are written in the same transaction as the header. Any line failure rolls
+            // back the header insert too, so no header is left without its lines.
+            _strResult = Update( _mySql );
+            if ( _strResult != Charset.ch( -867838447 ) )
+            {
+                DoHide();
+                _mySql.RollBack();
+                DevExpress.XtraEditors.XtraMessageBox.Show( _strResult, Charset.ch( -867831478 ),
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation );
+                return _strResult;
+            }
+
+            // The commit happens only after the header and every line have succeeded. The success
+            // event fires only after the commit.
+            _mySql.Commit();
+            SuccessMessage();
+
+            if ( DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867859140 ),
+                Charset.ch( -867857429 ), System.Windows.Forms.MessageBoxButtons.YesNo,
+                System.Windows.Forms.MessageBoxIcon.Question ) == System.Windows.Forms.DialogResult.Yes )
+            {
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+                SetWaitDialogCaption( Charset.ch( -867859103 ) );
+                PrintPurchase( false );
+                DoHide();
+            }
+
+            // Cancel() and SetData(etq) reload the saved purchase from the database, so the grid
+            // rows come back in their stored state and the saved lines are no longer marked Added.
+            DoHide();
+            Cancel();
+            SetData( etq );
+            Bar.Bar.bbiSaveM.Enabled = false;
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+
+            return _strResult;
+        }
+
+        /// <summary>
+        /// Writes the detail table into the given open transaction. It returns the success string,
+        /// or an error text after rolling back.
+        /// </summary>
+        private string Update( Perfect.Data.Helper.SqlHelper mySql )
+        {
+            var _strResult = Charset.ch( -867838447 );
+            var _myRow = new QuadeVex.PURCHASE_DETAIL();
+            Perfect.Sale.Core.PURCHASE.DS.dsPURCHASE.PURCHASE_DETAILDataTable _dtAdd = ewm.PURCHASE_DETAIL;
+
+            int _i = 0;
+            string _str = string.Empty;
+
+            // Every row is visited, including deleted ones, so removed lines reach the database
+            // through the Deleted case.
+            for ( var _intRowCount = 0; _intRowCount < _dtAdd.Rows.Count; _intRowCount++ )
+            {
+                var _myRows = _dtAdd.Rows[ _intRowCount ];
+                if ( _dtAdd.Rows[ _intRowCount ].RowState != System.Data.DataRowState.Deleted )
+                {
+                    _i = _i + 1;
+
+                    // This repeats the null checks from Validate() inside the transaction, so a
+                    // row emptied after validation still cannot be written.
+                    if ( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ] == System.DBNull.Value )
+                    {
+                        DoHide();
+                        DevExpress.XtraEditors.XtraMessageBox.Show(
+                            Charset.ch( -867712594 ) + _i,
+                            Charset.ch( -867857429 ), System.Windows.Forms.MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBoxIcon.Exclamation );
+                        _strResult = Charset.ch( -867878312 );
+                        mySql.RollBack();
+                        ewn.FocusedRowHandle = _i;
+                        ewn.SetColumnError( ewr, Charset.ch( -867878312 ) );
+                        return _strResult;
+                    }
+
+                    if ( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ] == System.DBNull.Value )
+                    {
+                        DoHide();
+                        DevExpress.XtraEditors.XtraMessageBox.Show(
+                            Charset.ch( -867712557 ) + _i,
+                            Charset.ch( -867857429 ), System.Windows.Forms.MessageBoxButtons.OK,
+                            System.Windows.Forms.MessageBoxIcon.Exclamation );
+                        mySql.RollBack();
+                        ewn.FocusedRowHandle = _i;
+                        ewn.SetColumnError( ewo, Charset.ch( -867878450 ) );
+                        _strResult = Charset.ch( -867878450 );
+                        return _strResult;
+                    }
+
+                    // _str holds the stored line ID of the current row. The Modified case uses it
+                    // as the key of the line to overwrite.
+                    _str = _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867831404 ) ].ToString();
+                }
+
+                // This switch also runs for Deleted rows, which skip the checks above. Reading a
+                // deleted row's current values throws, so the checks and the _str read are limited
+                // to rows that are not deleted.
+                switch ( _myRows.RowState )
+                {
+                    case System.Data.DataRowState.Added:
+
+                        // Each new line gets its own new GUID and is tied to the header through
+                        // etq inside the same transaction as the header.
+                        if ( !_myRow.Insert( mySql.Transaction, System.Guid.NewGuid().ToString(), etq,
+                            _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ].ToString(), 1,
+                            _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ].ToString(),
+                            _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830785 ) ].ToString(),
+                            _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830844 ) ].ToString(),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832781 ) ] ), 0, 0, 0,
+                            System.Convert.ToInt32( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832826 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830734 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832705 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867831296 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832721 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867831169 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832703 ) ] ), 0, 0,
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDateTime( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832766 ) ] ),
+                            0, 0, 0, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
+                            string.Empty, 0, 0, string.Empty, true ) )
+                        {
+                            mySql.RollBack();
+                            ewn.FocusedRowHandle = _i;
+                            ewn.SetColumnError( ewo, Charset.ch( -867878450 ) );
+                            _strResult = Charset.ch( -867879314 );
+                            return _strResult;
+                        }
+                        break;
+
+                    case System.Data.DataRowState.Modified:
+
+                        if ( !_myRow.Update( mySql.Transaction, _str, etq,
+                            _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ].ToString(), 1,
+                            _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ].ToString(),
+                            _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830785 ) ].ToString(),
+                            _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830844 ) ].ToString(),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832781 ) ] ), 0, 0,
+                            0, System.Convert.ToInt32( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832826 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830734 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832705 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867831296 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832721 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867831169 ) ] ),
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832703 ) ] ), 0, 0,
+                            System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
+                            System.Convert.ToDateTime( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832766 ) ] ),
+                            0, 0, 0, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
+                            string.Empty, 0, 0, etu.Text, true ) )
+                        {
+                            // The database error text is placed on the grid column, while the
+                            // caller receives a generic failure string.
+                            _strResult = mySql.Result;
+                            mySql.RollBack();
+                            ewn.FocusedRowHandle = _i;
+                            ewn.SetColumnError( ewo, _strResult );
+                            _strResult = Charset.ch( -867879314 );
+                            return _strResult;
+                        }
+                        break;
+
+                    case System.Data.DataRowState.Deleted:
+
+                        // A deleted DataRow only exposes its Original version, so the stored line
+                        // ID has to be read with DataRowVersion.Original to issue the delete.
+                        if ( !_myRow.Delete( mySql.Transaction,
+                            _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867831404 ), System.Data.DataRowVersion.Original ]
+                                .ToString() ) )
+                        {
+                            _strResult = mySql.Result;
+                            mySql.RollBack();
+                            DoHide();
+                            ewn.FocusedRowHandle = _i;
+                            ewn.SetColumnError( ewo, _strResult );
+                            _strResult = Charset.ch( -867879314 );
+                            return _strResult;
+                        }
+                        break;
+                }
+            }
+
+            return _strResult;
+        }
+
+        #endregion
+
+        #region Keydown
+
+        /// <summary>
+        /// Delete on one of the three listed columns sets that cell to 0 instead of removing the
+        /// row. etp is Delete only during the set, so handlers running inside it can tell a cleared
+        /// cell from typed input.
+        /// </summary>
+        private void XucPurchase_KeyDown( object sender, System.Windows.Forms.KeyEventArgs e )
+        {
+            if ( e.KeyCode == System.Windows.Forms.Keys.Delete )
+            {
+                if ( ewn.FocusedColumn == ewu )
+                {
+                    etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
+                    ewn.SetRowCellValue( ewn.FocusedRowHandle, ewu, 0 );
+                    etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
+                }
+                else
+                {
+                    if ( ewn.FocusedColumn == ewv )
+                    {
+                        etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
+                        ewn.SetRowCellValue( ewn.FocusedRowHandle, ewv, 0 );
+                        etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
+                    }
+                    else
+                    {
+                        if ( ewn.FocusedColumn == eww )
+                        {
+                            etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
+                            ewn.SetRowCellValue( ewn.FocusedRowHandle, eww, 0 );
+                            etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
+                        }
+                        else
+                        {
+                            // On any other column, Delete removes the selected rows.
+                            DeleteSelected();
+                        }
+                    }
+                }
+            }
+
+            // The key is still passed on, so dialog keys keep their normal handling.
+            ProcessDialogKey( e.KeyData );
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Loads a saved purchase by ID into the form in edit mode. If Get fails, the form is left
+        /// as it was.
+        /// </summary>
+        public void SetData( string table )
+        {
+            var _myData = new QuadeVex.PURCHASE();
+            if ( !_myData.Get( table ) )
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867859049 ),
+                    Charset.ch( -867857429 ), System.Windows.Forms.MessageBoxButtons.OK,
+                    System.Windows.Forms.MessageBoxIcon.Exclamation );
+                return;
+            }
+
+            m_Status = Perfect.Common.Actions.Edit;
+            DisableControl( true );
+
+            if ( m_Status == Perfect.Common.Actions.Edit )
+            {
+                eue.Properties.ReadOnly = true;
+                // The detail fill below is keyed by eue.Text, so this assignment must come before
+                // it.
+                eue.Text = _myData.RefID;
+            }
+
+            etq = _myData.ID;
+            eud.DateTime = _myData.RefDate;
+            evk.Text = _myData.CurrencyID;
+            evm.Value = System.Convert.ToDecimal( _myData.ExchangeRate );
+            etu.EditValue = _myData.CustomerID;
+            etz.Text = _myData.CustomerAddress;
+            eyf.Text = _myData.Description;
+            evw.EditValue = _myData.TermID;
+            ewa.EditValue = _myData.PaymentMethod;
+
+            var _ad_PURCHASE_DETAIL =
+                new Perfect.Sale.Core.PURCHASE.DS.dsPURCHASETableAdapters.PURCHASE_DETAILTableAdapter();
+            // The adapter is pointed at the shared connection string instead of its designer
+            // default.
+            _ad_PURCHASE_DETAIL.Connection.ConnectionString = Perfect.Data.Helper.SqlHelper.ConnectString;
+            var ad_PURCHASE_DETAIL = _ad_PURCHASE_DETAIL;
+            // Filling the table replaces the grid lines with the stored ones.
+            ad_PURCHASE_DETAIL.Fill( ewm.PURCHASE_DETAIL, eue.Text );
+
+            // Clearing NotSave and disabling the save button mark the freshly loaded record as
+            // having no unsaved changes.
+            Updated();
+            NotSave = false;
+            Bar.Bar.bbiSaveM.Enabled = false;
+        }
+
+        #region Save
+
+        /// <summary>
+        /// Overwrites the existing purchase identified by etq, inside one transaction with its
+        /// lines.
+        /// </summary>
+        public override string uc_Change()
+        {
+            if ( !QuadeVex.MyRule.IsEdit( Charset.ch( -867907619 ) ) )
+            {
+                return string.Empty;
+            }
+
+            QuadeVex.SYS_LOG.Insert( Charset.ch( -867712693 ), Charset.ch( -867856534 ),
+                eue.Text );
+
+            if ( !Validate() )
+            {
+                return string.Empty;
+            }
+
+            // For edits the TypeSoft 0 limit is 5000 rows, lower than the limit used for new
+            // purchases.
+            if ( QuadeVex.CODE.TypeSoft == 0 && QuadeVex.INVENTORY_DETAIL.Count > 5000 )
+            {
+                QuadeVex.CODE.Notify();
+                return string.Empty;
+            }
+
+            SetWaitDialogCaption( Charset.ch( -867859324 ) );
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+
+            if ( QuadeVex.CODE.TypeSoft == 1 )
+            {
+                if ( QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count > 2000 )
+                {
+                    System.Threading.Thread.Sleep( 10000 );
+                }
+                else
+                {
+                    if ( QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count > 3000 )
+                    {
+                        System.Threading.Thread.Sleep( 15000 );
+                    }
+                    else
+                    {
+                        if ( QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count > 4000 )
+                        {
+                            System.Threading.Thread.Sleep( 30000 );
+                        }
+                        else
+                        {
+                            if ( QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count > 5000 )
+                            {
+                                System.Threading.Thread.Sleep( 60000 );
+                            }
+                        }
+                    }
+                }
+            }
+
+            var _mySql = new Perfect.Data.Helper.SqlHelper();
+            var _strResult = _mySql.Start();
+            if ( _strResult != Charset.ch( -867838447 ) )
+            {
+                DoHide();
+                _mySql.RollBack();
+                DevExpress.XtraEditors.XtraMessageBox.Show( _strResult, Charset.ch( -867831478 ),
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation );
+                return _strResult;
+            }
+
+            var _myPurchase = new QuadeVex.PURCHASE( etq, eue.Text, eud.DateTime,
+                ezc.Text, 23, 0, ewa.EditValue.ToString(), eza.Checked, string.Empty, string.Empty,
+                eud.DateTime, string.Empty, string.Empty, evk.Text, evm.Value, string.Empty, string.Empty,
+                etu.EditValue.ToString(), etu.Text, etz.Text, eua.Text, string.Empty, string.Empty,
+                evw.EditValue.ToString(), ewf.DateTime, ewf.DateTime, ewf.DateTime, 0, 0, true, true, false,
+                false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * evm.Value,
+                ewe.Value * evm.Value, 0, 0, 0, 0, 0,
+                evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
+                evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( ewe.Value ), 0, 0, 0, 0, 0,
+                string.Empty, string.Empty, ewf.DateTime, string.Empty, string.Empty, string.Empty, true,
+                QuadeVex.MyLogin.Account, System.DateTime.Now, QuadeVex.MyLogin.Account, System.DateTime.Now,
+                QuadeVex.MyLogin.UserId, eyf.Text, 0, true );
+
+            // Update() is used here instead of Insert(), because etq already identifies the stored
+            // header.
+            if ( !_myPurchase.Update( _mySql.Transaction ) )
+            {
+                _strResult = _mySql.Result;
+                DoHide();
+                _mySql.RollBack();
+                DevExpress.XtraEditors.XtraMessageBox.Show( _strResult, Charset.ch( -867831478 ),
+                    System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation );
+                return _strResult;
+            }
+
+            // When a line fails here, the transaction is rolled back without a message box from
+            // this method.
+            _strResult = Update( _mySql );
+            if ( _strResult != Charset.ch( -867838447 ) )
+            {
+                DoHide();
+                _mySql.RollBack();
+                return _strResult;
+            }
+
+            _mySql.Commit();
+            SuccessMessage();
+
+            if ( DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867859140 ),
+                Charset.ch( -867857429 ), System.Windows.Forms.MessageBoxButtons.YesNo,
+                System.Windows.Forms.MessageBoxIcon.Question ) == System.Windows.Forms.DialogResult.Yes )
+            {
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+                SetWaitDialogCaption( Charset.ch( -867859103 ) );
+                PrintPurchase( false );
+                DoHide();
+            }
+
+            DoHide();
+            Cancel();
+            // The edited purchase is reloaded from the database so the grid matches what was
+            // committed.
+            SetData( etq );
+            NotSave = false;
+            Bar.Bar.bbiSaveM.Enabled = false;
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+
+            return _strResult;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Prints the purchase.
+        /// </summary>
+        private void PrintPurchase( bool review )
+        {
+            if ( !QuadeVex.MyRule.IsPrint( Charset.ch( -867907619 ) ) )
+            {
+                DoHide();
+                return;
+            }
+
+            // A customer is required because the outstanding debt below is looked up by its ID.
+            if ( etu.EditValue == null )
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867879277 ),
+                    Charset.ch( -867831478 ), System.Windows.Forms.MessageBoxButtons.OK,
+                    System.Windows.Forms.MessageBoxIcon.Exclamation );
+                return;
+            }
+
+            // Printing is refused until the company name, address and phone are all set.
+            if ( string.IsNullOrEmpty( Perfect.Net.Info.MyInfo.Company ) ||
+                string.IsNullOrEmpty( Perfect.Net.Info.MyInfo.Address ) ||
+                string.IsNullOrEmpty( Perfect.Net.Info.MyInfo.Tel ) )
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867859006 ),
+                    Charset.ch( -867857429 ), System.Windows.Forms.MessageBoxButtons.OK,
+                    System.Windows.Forms.MessageBoxIcon.Exclamation );
+                return;
+            }
+
+            QuadeVex.SYS_LOG.Insert( Charset.ch( -867712484 ), Charset.ch( -867858637 ) );
+
+            // The supplier's current debt is fetched so the voucher can show it.
+            var _myDebt = new QuadeVex.DEBT();
+            var _decimalDebt =
+                System.Convert.ToDecimal( _myDebt.GetCrebit( etu.EditValue.ToString() ) );
+
+            // The bill table is cleared first so the report always holds exactly one header row.
+            ewm.sp_PURCHASE_Bill.Rows.Clear();
+            evu.Value = 0;
+            ewm.sp_PURCHASE_Bill.Addsp_PURCHASE_BillRow( false, false, eue.Text, eud.DateTime,
+                string.Empty, 0, evo.Text, etu.Text, etz.Text, eyf.Text, ewe.Value,
+                System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
+                System.Convert.ToDecimal( ewt.SummaryItem.SummaryValue ),
+                System.Convert.ToDecimal( exb.SummaryItem.SummaryValue ), evs.Value, _decimalDebt, evw.Text,
+                ewf.DateTime, ety.Text, System.Guid.Empty );
+
+            // Each detail line takes the matching field from the first unit row with the same unit
+            // key. Lines with no matching unit keep their current value.
+            foreach ( var _drDetail in ewm.PURCHASE_DETAIL.Rows )
+            {
+                foreach ( System.Data.DataRow _drUnit in exz.UNIT.Rows )
+                {
+                    if ( ( (System.Data.DataRow)( _drDetail ) )[ Charset.ch( -867830844 ) ].ToString() ==
+                        _drUnit[ Charset.ch( -867857925 ) ].ToString() )
+                    {
+                        ( (System.Data.DataRow)( _drDetail ) )[ Charset.ch( -867832665 ) ] =
+                            _drUnit[ Charset.ch( -867832665 ) ].ToString();
+                        break;
+                    }
+                }
+            }
+
+            // The money and tax totals come from the grid summaries, so they reflect the lines as
+            // currently shown.
+            decimal _decimalMoney = System.Convert.ToDecimal( ewt.SummaryItem.SummaryValue );
+            decimal _decimalTax = System.Convert.ToDecimal( eww.SummaryItem.SummaryValue );
+
+            // The report layout is chosen by the term value; every other term uses rptPurchase.
+            if ( evw.EditValue.ToString() == Charset.ch( -867879214 ) )
+            {
+                Perfect.Sale.Core.PURCHASE.Report.rptPurchase01 _a
+                    = new Perfect.Sale.Core.PURCHASE.Report.rptPurchase01( ewm, string.Empty, Charset.ch( -867712415 ),
+                    evw.EditValue.ToString(), System.Convert.ToDecimal( evs.Value ), 0, _decimalMoney,
+                    _decimalTax );
+                if ( review )
+                {
+                    _a.ShowPreview();
+                }
+                else
+                {
+                    _a.ShowPreview();
+                }
+            }
+            else
+            {
+                Perfect.Sale.Core.PURCHASE.Report.rptPurchase _a
+                    = new Perfect.Sale.Core.PURCHASE.Report.rptPurchase( ewm, string.Empty, Charset.ch( -867712415 ),
+                        evw.EditValue.ToString(), System.Convert.ToDecimal( evs.Value ), 0, _decimalMoney, _decimalTax );
+                if ( review )
+                {
+                    _a.ShowPreview();
+                }
+                else
+                {
+                    _a.ShowPreview();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Logs the print and opens the voucher preview for the current purchase.
+        /// </summary>
+        public override void Print()
+        {
+            QuadeVex.SYS_LOG.Insert( Charset.ch( -867871080 ), Charset.ch( -867858637 ),
+                eue.Text );
+            PrintPurchase( true );
+        }
+    }
+}

@@ -1,0 +1,753 @@
+using System;
+using DevExpress.XtraEditors;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using System.Data;
+using Perfect.Service;
+using DevExpress.XtraGrid.Menu;
+using Perfect.Sale.Core.InventoryPortal;
+using Perfect.Inventory.Core;
+using QuadeVex;
+using System.Threading;
+using Perfect.Sale.Core.RPT;
+using Perfect.Inventory.Report;
+using Perfect.Utils.Lib;
+using Perfect.Common;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraLayout.Utils;
+using Perfect.Data.Helper;
+using Perfect.Sale.Invoice;
+using Perfect.Sale.Core.SALE.DS;
+using Perfect.Sale.Core.Common.DS;
+namespace Perfect.Sale.Core.SALE
+{
+    public partial class XucSale : xucBaseB
+    {
+        /// <summary>
+        /// Saves a new invoice. The header and every item line go through one SqlHelper
+        /// transaction, and nothing is committed unless the header insert and every line save
+        /// succeed. It returns the helper's result text; it returns an empty string when the user
+        /// lacks the add right, when iky() fails, or when the count limit stops the save.
+        /// </summary>
+        public override string uc_Save() 
+        {
+            // The permission check and the log entry come before iky(), so the log records the
+            // attempt even when validation then stops the save.
+            if (!MyRule.IsAdd(f.ch(-867878626)))
+                return string.Empty;
+            SYS_LOG.Insert(f.ch(-867877973), f.ch(-867859303), hoy.Text);
+            if (!iky())
+                return string.Empty;
+            // When TypeSoft is 0 and there are more than 5000 inventory detail rows, the save
+            // stops before any transaction is opened, so nothing needs to be rolled back.
+            if (CODE.TypeSoft == 0 && INVENTORY_DETAIL.Count > 5000)
+            {
+                CODE.Notify();
+                return string.Empty;
+            }
+
+            SetWaitDialogCaption(f.ch(-867859324));
+
+            Cursor.Current = Cursors.WaitCursor;
+            if (CODE.TypeSoft == 1)
+            {
+                if (INVENTORY_DETAIL.Count - SYS_INFO.Count > 2000)
+                    Thread.Sleep(10000);
+                else if (INVENTORY_DETAIL.Count - SYS_INFO.Count > 3000)
+                    Thread.Sleep(15000);
+                else if (INVENTORY_DETAIL.Count - SYS_INFO.Count > 4000)
+                    Thread.Sleep(30000);
+                else if (INVENTORY_DETAIL.Count - SYS_INFO.Count > 5000)
+                    Thread.Sleep(60000);
+            }
+
+            // Start() returns the same success text that SaveDataDetail and PrintInvoice compare
+            // against. Any other text is treated as an error message and is shown to the user.
+            SqlHelper h = new SqlHelper();
+            string result = h.Start();
+            if (result != f.ch(-867838447))
+            {
+                DoHide();
+                h.RollBack();
+                XtraMessageBox.Show(result, f.ch(-867857429), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return result;
+            }
+
+            // A new Guid is made for every insert and stored in hoo before the lines are saved.
+            // SaveDataDetail writes hoo into each line as its parent key, so this assignment must
+            // stay ahead of that call.
+            hoo = Guid.NewGuid().ToString();
+            // Amounts are stored in the base currency as grid total times exchange rate; for
+            // example, a total of 100 at rate 23000 gives 2,300,000. The foreign-currency amounts
+            // are set to zero when the chosen currency equals SYS_OPTION.Currency. hub is parsed
+            // with Convert.ToDecimal, so an empty or non-numeric rate throws before anything is
+            // written.
+            QuadeVex.SALE sale = new QuadeVex.SALE(hoo,
+                                 hoy.Text,
+                                 hox.DateTime,
+                                 huy.EditValue == DBNull.Value ? string.Empty : huy.EditValue.ToString(),
+                                 21,
+                                 0,
+                                 hru.EditValue.ToString(),
+                                 hup.Checked,
+                                 string.Empty,
+                                 string.Empty,
+                                 hox.DateTime,
+                                 string.Empty,
+                                 string.Empty,
+                                 hua.Text,
+                                 Convert.ToDecimal(hub.EditValue.ToString().Trim()),
+                                 string.Empty,
+                                 string.Empty,
+                                 hpf.EditValue.ToString(),
+                                 hpf.Text,
+                                 hpb.Text,
+                                 hpd.Text,
+                                 string.Empty,
+                                 string.Empty,
+                                 hrj.EditValue.ToString(),
+                                 hro.DateTime,
+                                 hro.DateTime,
+                                 hro.DateTime,
+                                 0,
+                                 0,
+                                 true,
+                                 true,
+                                 false,
+                                 Convert.ToDecimal(hsz.SummaryItem.SummaryValue) * Convert.ToDecimal(hub.EditValue.ToString().Trim()),
+                                 hsf.Value * Convert.ToDecimal(hub.EditValue.ToString().Trim()),
+                                 0,
+                                 0,
+                                 0,
+                                 0,
+                                 0,
+                                 hua.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(hsz.SummaryItem.SummaryValue),
+                                 hua.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(hsf.Value),
+                                 0,
+                                 0,
+                                 0,
+                                 0,
+                                 huu.Value,
+                                 hrq.EditValue.ToString(),
+                                 string.Empty,
+                                 huw.DateTime,
+                                 string.Empty,
+                                 hvm.Text,
+                                 hvn.Text,
+                                 true,
+                                 MyLogin.Account,
+                                 DateTime.Now,
+                                 MyLogin.Account,
+                                 DateTime.Now,
+                                 MyLogin.UserId,
+                                 hpe.Text,
+                                 0,
+                                 true);
+            if (!sale.Insert(h.Transaction))
+            {
+                result = h.Result;
+                DoHide();
+                h.RollBack();
+                return result;
+            }
+            else
+            {
+                // SaveDataDetail already rolls back and shows its own message when it fails. The
+                // rollback here runs after that one, and the caller only passes the returned text
+                // on.
+                result = SaveDataDetail(h);
+                if (result != f.ch(-867838447))
+                {
+                    h.RollBack();
+                    DoHide();
+                    return result;
+                }
+                // Commit happens before the print question, so declining or failing the print
+                // never undoes the saved invoice.
+                h.Commit();
+                
+                hwd();
+                if (XtraMessageBox.Show(f.ch(-867859140), f.ch(-867857429), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    Cursor.Current = Cursors.WaitCursor;
+                    SetWaitDialogCaption(f.ch(-867859103));
+
+                    PrintInvoice(false);
+                    DoHide();
+                }
+
+                Cursor.Current = Cursors.Default;
+
+                DoHide();
+
+                // Cancel clears the form, and SetData then reloads the invoice from the database.
+                // After this the form is in edit state with the stored ids and row states, so a
+                // second save goes through uc_Change and not through another insert.
+                Cancel();
+                SetData(hoy.Text);
+                NotSave = false;
+                Err.SetError(hrf, null);
+                Bar.Bar.bbiSaveM.Enabled = false;
+                Cursor.Current = Cursors.Default;
+                return result;
+            }
+        }
+       
+        /// <summary>
+        /// Writes each line of hsw.SALE_DETAIL according to its DataRowState: Added rows are
+        /// inserted, Modified rows are updated and Deleted rows are deleted. Unchanged rows are
+        /// only validated. On the first failure it rolls back the shared transaction and returns a
+        /// non-success text. It returns the success text when every row is written, and also when
+        /// the table is empty.
+        /// </summary>
+        private string SaveDataDetail(SqlHelper helper)
+        {
+            string result = f.ch(-867838447);
+
+            SALE_DETAIL detail = new SALE_DETAIL();
+            PRODUCT product = new PRODUCT();
+
+            DataTable dt = hsw.SALE_DETAIL;
+
+            int count = 0;
+            string ID = string.Empty;
+            
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                // The checks read only rows that are not deleted. Current values of a deleted
+                // DataRow cannot be read, and a deleted line needs no provider, product or stock
+                // check.
+                if (dt.Rows[i].RowState != DataRowState.Deleted)
+                {
+                    count++;
+
+                    // A missing provider or product stops the whole save. The message shows the
+                    // 1-based position in the table, which counts deleted rows as well.
+                    if (dt.Rows[i][f.ch(-867830893)] == DBNull.Value)
+                    {
+                        this.DoHide();
+                        helper.RollBack();
+                        XtraMessageBox.Show(f.ch(-867878002) + (i + 1), f.ch(-867857429), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return f.ch(-867879887);
+                    }
+                    if (dt.Rows[i][f.ch(-867830883)] == DBNull.Value)
+                    {
+                        this.DoHide();
+                        helper.RollBack();
+                        XtraMessageBox.Show(f.ch(-867879812) + (i + 1), f.ch(-867857429), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return f.ch(-867879887);
+                    }
+                    product.Product_ID = dt.Rows[i][f.ch(-867830883)].ToString();
+                    product.Provider_ID = dt.Rows[i][f.ch(-867830893)].ToString();
+
+                    double qtyCurrent = Convert.ToDouble(dt.Rows[i][f.ch(-867832820)]);
+
+                    // The stock lookup runs inside the open transaction, so it sees lines already
+                    // written earlier in this same save.
+                    if (product.GetByStockAll(helper.Transaction, product.Product_ID, product.Provider_ID) == f.ch(-867838447))
+                    {
+                        // The shortage check applies only when SYS_OPTION.Negative is set and the
+                        // product type is not 1. For example, asking for 12 when 10 are in stock
+                        // stops the save, and asking for 10 passes.
+                        if (product.Product_Type_ID != 1 && qtyCurrent > product.Quantity && SYS_OPTION.Negative)
+                        {
+                            this.DoHide();
+                            XtraMessageBox.Show(f.ch(-867879761) + product.Product_Name.ToUpper() + f.ch(-867879804) + product.Quantity,
+                                f.ch(-867838487), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            // The flag column is set to 1 on the failing row so the grid can show
+                            // which line stopped the save.
+                            dt.Rows[i][f.ch(-867830966)] = 1;
+                            this.DoHide();
+                            helper.RollBack();
+                            
+                            gbList.FocusedRowHandle = count;
+                            gbList.SetColumnError(hpv, f.ch(-867879659));
+                            return f.ch(-867879887);
+                        }
+                    }
+                    else
+                    {
+                        // When the stock lookup does not return success, the line is treated as
+                        // unknown and the whole save is rolled back.
+                        dt.Rows[i][f.ch(-867830966)] = 1;
+                        this.DoHide();
+                        helper.RollBack();
+                        XtraMessageBox.Show(f.ch(-867879504) + (count), f.ch(-867857429), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        
+                        gbList.FocusedRowHandle = count;
+                        gbList.SetColumnError(hpv, f.ch(-867879473));
+                        return f.ch(-867879473);
+                    }
+                    // ID is read only from rows that are not deleted, and the update branch uses
+                    // it as the key of the line to update.
+                    ID = dt.Rows[i][f.ch(-867831404)].ToString();
+                }
+
+                SetWaitDialogCaption(f.ch(-867859324));
+
+                // The write happens after the checks in the same loop pass. A failure on a later
+                // row therefore rolls back the lines already written for earlier rows.
+                if (dt.Rows[i].RowState == DataRowState.Added)
+                {
+                    // The quantity column is passed to three of the quantity parameters, so those
+                    // stored values always match at insert. A new Guid is made for each inserted
+                    // line.
+                    if (!detail.Insert(helper.Transaction,
+                                         Guid.NewGuid().ToString(),
+                                         hoo,
+                                         dt.Rows[i][f.ch(-867830893)].ToString(),
+                                         (int)hvt(),
+                                         dt.Rows[i][f.ch(-867830883)].ToString(),
+                                         dt.Rows[i][f.ch(-867830785)].ToString(),
+                                         dt.Rows[i][f.ch(-867830844)].ToString(),
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867832781)]),
+                                         0,
+                                         0,
+                                         0,
+                                         Convert.ToInt32(dt.Rows[i][f.ch(-867832826)]),
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867830734)]),
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867832820)]),
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867832820)]),
+                                         0,
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867832705)]),
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867831296)]),
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867832820)]),
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867832721)]),
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867831169)]),
+                                         Convert.ToDecimal(dt.Rows[i][f.ch(-867832703)]),
+                                         0,
+                                         0,
+                                         0,
+                                         0,
+                                         DateTime.Now,
+                                         0,
+                                         0,
+                                         0,
+                                         dt.Rows[i][f.ch(-867832754)].ToString(),
+                                         dt.Rows[i][f.ch(-867832646)].ToString(),
+                                         string.Empty,
+                                         string.Empty,
+                                         string.Empty,
+                                         string.Empty,
+                                         string.Empty,
+                                         0,
+                                         0,
+                                         hpf.Text,
+                                         true))
+                    {
+                        this.DoHide();
+                        result = helper.Result;
+                        helper.RollBack();
+                        
+                        gbList.FocusedRowHandle = count;
+                        gbList.SetColumnError(hpv, result);
+                        return f.ch(-867879887);
+                    }
+                }
+                else if (dt.Rows[i].RowState == DataRowState.Modified)
+                {
+                    // The update call takes the same argument list as the insert, but it is keyed
+                    // by the row's own ID instead of a new Guid.
+                    if (!detail.Update(helper.Transaction,
+                                        ID,
+                                        hoo,
+                                        dt.Rows[i][f.ch(-867830893)].ToString(),
+                                        (int)hvt(),
+                                        dt.Rows[i][f.ch(-867830883)].ToString(),
+                                        dt.Rows[i][f.ch(-867830785)].ToString(),
+                                        dt.Rows[i][f.ch(-867830844)].ToString(),
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867832781)]),
+                                        0,
+                                        0,
+                                        0,
+                                        Convert.ToInt32(dt.Rows[i][f.ch(-867832826)]),
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867830734)]),
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867832820)]),
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867832820)]),
+                                        0,
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867832705)]),
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867831296)]),
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867832820)]),
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867832721)]),
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867831169)]),
+                                        Convert.ToDecimal(dt.Rows[i][f.ch(-867832703)]),
+                                        0,
+                                        0,
+                                        0,
+                                        0,
+                                        DateTime.Now,
+                                        0,
+                                        0,
+                                        0,
+                                        dt.Rows[i][f.ch(-867832754)].ToString(),
+                                        dt.Rows[i][f.ch(-867832646)].ToString(),
+                                        string.Empty,
+                                        string.Empty,
+                                        string.Empty,
+                                        string.Empty,
+                                        string.Empty,
+                                        0,
+                                        0,
+                                        hpf.Text,
+                                        true))
+                    {
+                        this.DoHide();
+                        result = helper.Result;
+                        helper.RollBack();
+                        
+                        gbList.FocusedRowHandle = count;
+                        gbList.SetColumnError(hpv, result);
+                        return f.ch(-867879887);
+                    }
+                }
+                else if (dt.Rows[i].RowState == DataRowState.Deleted)
+                {
+                    // A deleted row's key must be read through DataRowVersion.Original. Reading
+                    // its current version would throw DeletedRowInaccessibleException.
+                    if (!detail.Delete(helper.Transaction, dt.Rows[i][f.ch(-867831404), DataRowVersion.Original].ToString()))
+                    {
+                        result = helper.Result;
+                        helper.RollBack();
+                        this.DoHide();
+                        gbList.FocusedRowHandle = count;
+                        gbList.SetColumnError(hpv, result);
+                        return f.ch(-867879314);
+                    }
+                }
+            }
+            return result;
+        }
+        
+        /// <summary>
+        /// Loads the invoice with the given key into the form. It switches the form to edit mode,
+        /// locks the reference number and refills the item grid from the database. If Get fails,
+        /// the form is left as it is.
+        /// </summary>
+        public void SetData(string table)
+        {
+            QuadeVex.SALE sale = new QuadeVex.SALE();
+            
+            if (sale.Get(table))
+            {
+                m_Status = Actions.Editer;
+                
+                DisableControl(true);
+                
+                if (m_Status == Actions.Editer)
+                {
+                    hoy.Properties.ReadOnly = true;
+                    hoy.Text = sale.RefID;
+                }
+
+                hoo = sale.ID;
+                hox.DateTime = sale.RefDate;
+                hoy.Properties.ReadOnly = true;
+                
+                hpf.EditValue = sale.CustomerID;
+                hpe.Text = sale.Description;
+                
+                hrq.EditValue = sale.SellerID;
+
+                hru.EditValue = sale.PaymentMethod;
+                hrj.EditValue = sale.TermID;
+                hua.EditValue = sale.CurrencyID;
+                hub.EditValue = sale.ExchangeRate;
+
+                hro.DateTime = sale.DueDate;
+                hsf.Value = sale.Payment;
+
+                huu.Value = sale.FOtherCharge;
+                huy.EditValue = sale.RefOrgNo;
+                hvn.EditValue = sale.CarryingMeans;
+                hvm.EditValue = sale.TruckNumber;
+
+                Perfect.Sale.Core.SALE.DS.dsSALETableAdapters.SALE_DETAILTableAdapter adapterDetail = new Perfect.Sale.Core.SALE.DS.dsSALETableAdapters.SALE_DETAILTableAdapter();
+                adapterDetail.Connection.ConnectionString = Perfect.Data.Helper.SqlHelper.ConnectString;
+                // new Guid(hoo) throws FormatException if the stored ID is not a Guid string. Fill
+                // reloads SALE_DETAIL, so the rows afterwards carry fresh row states.
+                adapterDetail.Fill(hsw.SALE_DETAIL, new Guid(hoo));
+
+                Updated();
+                NotSave = false;
+                Bar.Bar.bbiSaveM.Enabled = false;
+            }
+        }
+        /// <summary>
+        /// Saves changes to an invoice that is already loaded. It follows the same steps and guards
+        /// as uc_Save, but it keeps the existing id hoo and updates the header instead of inserting
+        /// it.
+        /// </summary>
+        public override string uc_Change() 
+        {
+            if (!MyRule.IsEdit(f.ch(-867878626)))
+                return string.Empty;
+            SYS_LOG.Insert(f.ch(-867877973), f.ch(-867856534), hoy.Text);
+            if (!iky())
+                return string.Empty;
+
+            if (CODE.TypeSoft == 0 && INVENTORY_DETAIL.Count > 5000)
+            {
+                CODE.Notify();
+                return string.Empty;
+            }
+
+            SetWaitDialogCaption(f.ch(-867859324));
+
+            Cursor.Current = Cursors.WaitCursor;
+            if (CODE.TypeSoft == 1)
+            {
+                if (INVENTORY_DETAIL.Count - SYS_INFO.Count > 2000)
+                    Thread.Sleep(10000);
+                else if (INVENTORY_DETAIL.Count - SYS_INFO.Count > 3000)
+                    Thread.Sleep(15000);
+                else if (INVENTORY_DETAIL.Count - SYS_INFO.Count > 4000)
+                    Thread.Sleep(30000);
+                else if (INVENTORY_DETAIL.Count - SYS_INFO.Count > 5000)
+                    Thread.Sleep(60000);
+            }
+
+            SqlHelper helper = new SqlHelper();
+            string result = helper.Start();
+
+            if (result != f.ch(-867838447))
+            {
+                DoHide();
+                helper.RollBack();
+                
+                XtraMessageBox.Show(result, f.ch(-867857429), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return result;
+            }
+
+            // The id is kept here so that the lines written by SaveDataDetail stay attached to the
+            // same header. The amounts use the same rules as in uc_Save.
+            QuadeVex.SALE sale = new QuadeVex.SALE(hoo,
+                                 hoy.Text,
+                                 hox.DateTime,
+                                 huy.EditValue == DBNull.Value ? string.Empty : huy.EditValue.ToString(),
+                                 21,
+                                 0,
+                                 hru.EditValue.ToString(),
+                                 hup.Checked,
+                                 string.Empty,
+                                 string.Empty,
+                                 hox.DateTime,
+                                 string.Empty,
+                                 string.Empty,
+                                 hua.Text,
+                                 Convert.ToDecimal(hub.EditValue.ToString()),
+                                 string.Empty,
+                                 string.Empty,
+                                 hpf.EditValue.ToString(),
+                                 hpf.Text,
+                                 hpb.Text,
+                                 hpd.Text,
+                                 string.Empty,
+                                 string.Empty,
+                                 hrj.EditValue.ToString(),
+                                 hro.DateTime,
+                                 hro.DateTime,
+                                 hro.DateTime,
+                                 0,
+                                 0,
+                                 true,
+                                 true,
+                                 false,
+                                 Convert.ToDecimal(hsz.SummaryItem.SummaryValue) * Convert.ToDecimal(hub.EditValue.ToString().Trim()),
+                                 hsf.Value * Convert.ToDecimal(hub.EditValue.ToString().Trim()),
+                                 0,
+                                 0,
+                                 0,
+                                 0,
+                                 0,
+                                 hua.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(hsz.SummaryItem.SummaryValue),
+                                 hua.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(hsf.Value),
+                                 0,
+                                 0,
+                                 0,
+                                 0,
+                                 huu.Value,
+                                 hrq.EditValue.ToString(),
+                                 string.Empty,
+                                 huw.DateTime,
+                                 string.Empty,
+                                 hvm.Text,
+                                 hvn.Text,
+                                 true,
+                                 MyLogin.Account,
+                                 DateTime.Now,
+                                 MyLogin.Account,
+                                 DateTime.Now,
+                                 MyLogin.UserId,
+                                 hpe.Text,
+                                 0,
+                                 true);
+            if (!sale.Update(helper.Transaction))
+            {
+                result = helper.Result;
+                DoHide();
+                helper.RollBack();
+                
+                return result;
+            }
+            else
+            {
+                result = SaveDataDetail(helper);
+                if (result != f.ch(-867838447))
+                {
+                    DoHide();
+                    helper.RollBack();
+                    
+                    return result;
+                }
+
+                helper.Commit();
+                
+                hwd();
+                if (XtraMessageBox.Show(f.ch(-867859140), f.ch(-867857429), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    Cursor.Current = Cursors.WaitCursor;
+                    SetWaitDialogCaption(f.ch(-867859103));
+
+                    PrintInvoice(false);
+                    DoHide();
+                }
+
+                Cursor.Current = Cursors.Default;
+                DoHide();
+
+                Cancel();
+                // The form is reloaded by hoo here, while uc_Save reloads with the reference text.
+                SetData(hoo);
+                
+                NotSave = false;
+                Err.SetError(hrf, null);
+                Bar.Bar.bbiSaveM.Enabled = false;
+                Cursor.Current = Cursors.Default;
+                return result;
+            }
+            
+        }
+        /// <summary>
+        /// Builds the print dataset and opens a report preview. It needs a customer and company
+        /// name, address and phone, and it stops with a message if any of them is missing. Both
+        /// branches preview the report whatever the value of t.
+        /// </summary>
+        private void PrintInvoice(bool t)
+        {
+            if (!MyRule.IsPrint(f.ch(-867878626))) return;
+            if (hpf.EditValue == null)
+            {
+                XtraMessageBox.Show(f.ch(-867879277), f.ch(-867831478), MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return;
+            }
+            if (string.IsNullOrEmpty(Perfect.Net.Info.MyInfo.Company) || string.IsNullOrEmpty(Perfect.Net.Info.MyInfo.Address) || string.IsNullOrEmpty(Perfect.Net.Info.MyInfo.Tel))
+            {
+                XtraMessageBox.Show(f.ch(-867859006), f.ch(-867857429), MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return;
+            }
+            SYS_LOG.Insert(f.ch(-867877973), f.ch(-867858637));
+            QuadeVex.DEBT de = new QuadeVex.DEBT();
+            // The customer's debt is read outside the save transaction. It reflects what the
+            // database holds when printing starts.
+            decimal d = Convert.ToDecimal(de.GetDebit(hpf.EditValue.ToString()));
+
+            // The SALE table is cleared so that the report header has exactly one row.
+            hsw.SALE.Rows.Clear();
+            // This call sets hrf back to 0 as part of building the print data.
+            hrf.Value = 0;
+            // The argument that assigns hsf.Value also changes the form's paid amount to the sum
+            // of the hpy and hsx totals before it is passed on. This is a side effect of printing,
+            // not only a read.
+            hsw.SALE.AddSALERow(false, false, Guid.NewGuid(), hoy.Text, hox.DateTime, string.Empty, 0, hrb.Text, hpf.Text, hpb.Text, hpe.Text, Convert.ToDecimal(hsz.SummaryItem.SummaryValue), hsf.Value = Convert.ToDecimal(hpy.SummaryItem.SummaryValue) + Convert.ToDecimal(hsx.SummaryItem.SummaryValue), 0, 0, hrg.Value, d, hrj.Text, hro.DateTime, hpc.Text, 0, hpd.Text, hrq.Text, DateTime.Now);
+
+            // Each line gets the unit column from the matching UNIT row, and the search stops at
+            // the first match. A line with no matching unit keeps its current value.
+            foreach (DataRow dr in hsw.SALE_DETAIL.Rows)
+            {
+                foreach (DataRow row in hts.UNIT.Rows)
+                {
+                    if (dr[f.ch(-867830844)].ToString() == row[f.ch(-867857925)].ToString())
+                    {
+                        dr[f.ch(-867832665)] = row[f.ch(-867832665)].ToString();
+                        break;
+                    }
+                }
+
+            }
+            decimal soluong = Convert.ToDecimal(hsx.SummaryItem.SummaryValue); 
+            decimal soluongquydoi = Convert.ToDecimal(hqb.SummaryItem.SummaryValue); 
+            decimal tien = Convert.ToDecimal(hpy.SummaryItem.SummaryValue);
+            if (hrj.EditValue.ToString() == f.ch(-867879214))
+            {
+                // The total is rounded to a whole number before it is turned into words. For
+                // example, 1250.6 is written as 1251.
+                string bangchu = MyLib.ToText(Math.Round(Convert.ToDouble(hsz.SummaryItem.SummaryValue)));
+                rptSale01 RPT = new rptSale01(hsw, string.Empty, f.ch(-867879205), hrj.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, hvn.Text, hvm.Text, huw.DateTime);
+                if (t)
+                    RPT.ShowPreview();
+                else RPT.ShowPreview();
+            }
+            else
+            {
+                string bangchu = MyLib.ToText(Math.Round(Convert.ToDouble(hsz.SummaryItem.SummaryValue)));
+                rptSale RPT = new rptSale(hsw, string.Empty, f.ch(-867879205), hrj.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, hvn.Text, hvm.Text, huw.DateTime);
+                if (t)
+                    RPT.ShowPreview();
+                else RPT.ShowPreview();
+            }
+
+        }
+
+        /// <summary>
+        /// Print from the toolbar goes through the same checks and log entry as printing after a
+        /// save.
+        /// </summary>
+        public override void Print()
+        {
+            PrintInvoice(true);
+        }
+        static void Layout()
+        {
+        }
+        public override void ReadLayout(string name)
+        {
+        }
+        static void SaveL()
+        {
+        }
+        public override void SaveLayout(string name)
+        {
+        }
+        /// <summary>
+        /// Only a click on a column header opens the column menu; other hit areas are ignored.
+        /// </summary>
+        private void HitSale(GridHitInfo hits)
+        {
+            if (hits.HitTest == GridHitTest.Column)
+            {
+                GridViewMenu menu = new Perfect.Common.GridViewColumnButtonMenu(gbList);
+                menu.Init(hits);
+                menu.Show(hits.HitPoint);
+            }
+        }
+        private void checkEdit1_CheckedChanged(object sender, EventArgs e)
+        {
+            // hqr is shown only while hqg is checked.
+            hqr.Visibility = hqg.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
+        }
+        
+        /// <summary>
+        /// The F3 key moves focus to the customer field and opens its popup list.
+        /// </summary>
+        protected override void F3Execute()
+        {
+            hpf.Focus();
+            hpf.ShowPopup();
+        }
+
+        private void gbList_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
+        {
+            
+        }
+    }
+}
