@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using DEBT = Perfect.Sale.Core.PAYMENT.DEBT;
 
 namespace QuadeVex
 {

@@ -389,7 +389,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			helper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
 
 			// Kết nối cơ sử dữ liệu
-			if (helper.Open() != @"0") { return false; }
+			if (helper.Open() != @"1") { return false; }
 
 			// Kiểm tra
 			if (this.Exist(helper.Connection, ID))
@@ -495,7 +495,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			helper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
 
 			// Kết nối cơ sử dữ liệu
-			if (helper.Open() != @"0") { return false; }
+			if (helper.Open() != @"1") { return false; }
 
 			// Lấy dữ liệu
 			if (this.Get(helper.Connection, ID))
@@ -672,7 +672,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			helper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
 
 			// Kết nối cơ sử dữ liệu
-			if (helper.Open() != @"0") { return false; }
+			if (helper.Open() != @"1") { return false; }
 
 			// Cập nhật
 			if (this.Insert(helper.Connection, ID, RefID, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, CustomerID, ProductID, ProductName, CurrencyID, ExchangeRate, TermID, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description, Sorted, Active))
@@ -695,9 +695,9 @@ namespace Perfect.Sale.Core.PAYMENT
 			object[] paramsValue = new object[] { ID, RefID, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, CustomerID, ProductID, ProductName, CurrencyID, ExchangeRate, TermID, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description, Sorted, Active };
 			SqlHelper sqlHelper = new SqlHelper();
 			sqlHelper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
-			// ExecuteNonQuery reports success as the string "0"; any other status returns false,
+			// ExecuteNonQuery reports success as the string "1"; any other status returns false,
 			// and the error handler has already shown the message.
-			if (sqlHelper.ExecuteNonQuery(myConnection, @"PM_DEBT_INSERT", paramsKey, paramsValue) != @"0") { return false; }
+			if (sqlHelper.ExecuteNonQuery(myConnection, @"PM_DEBT_INSERT", paramsKey, paramsValue) != @"1") { return false; }
 			return true;
 		}
 
@@ -709,7 +709,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			SqlHelper sqlHelper = new SqlHelper();
 			sqlHelper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
 			// Inside a transaction, a false return leaves commit or rollback to the caller.
-			if (sqlHelper.ExecuteNonQuery(myTransaction, @"PM_DEBT_INSERT", paramsKey, paramsValue) != @"0") { return false; }
+			if (sqlHelper.ExecuteNonQuery(myTransaction, @"PM_DEBT_INSERT", paramsKey, paramsValue) != @"1") { return false; }
 			return true;
 		}
 		#endregion
@@ -737,7 +737,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			helper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
 
 			// Kết nối cơ sử dữ liệu
-			if (helper.Open() != @"0") { return false; }
+			if (helper.Open() != @"1") { return false; }
 
 			// Cập nhật
 			if (this.Update(helper.Connection, ID, RefID, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, CustomerID, ProductID, ProductName, CurrencyID, ExchangeRate, TermID, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description, Sorted, Active))
@@ -758,7 +758,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			object[] paramsValue = new object[] { ID, RefID, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, CustomerID, ProductID, ProductName, CurrencyID, ExchangeRate, TermID, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description, Sorted, Active };
 			SqlHelper sqlHelper = new SqlHelper();
 			sqlHelper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
-			if (sqlHelper.ExecuteNonQuery(myConnection, @"PM_DEBT_UPDATE", paramsKey, paramsValue) != @"0") { return false; }
+			if (sqlHelper.ExecuteNonQuery(myConnection, @"PM_DEBT_UPDATE", paramsKey, paramsValue) != @"1") { return false; }
 			return true;
 		}
 
@@ -769,7 +769,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			object[] paramsValue = new object[] { ID, RefID, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, CustomerID, ProductID, ProductName, CurrencyID, ExchangeRate, TermID, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description, Sorted, Active };
 			SqlHelper sqlHelper = new SqlHelper();
 			sqlHelper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
-			if (sqlHelper.ExecuteNonQuery(myTransaction, @"PM_DEBT_UPDATE", paramsKey, paramsValue) != @"0") { return false; }
+			if (sqlHelper.ExecuteNonQuery(myTransaction, @"PM_DEBT_UPDATE", paramsKey, paramsValue) != @"1") { return false; }
 			return true;
 		}
 		#endregion
@@ -799,7 +799,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			helper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
 
 			// Kết nối cơ sử dữ liệu
-			if (helper.Open() != @"0") { return false; }
+			if (helper.Open() != @"1") { return false; }
 
 			// Cập nhật
 			if (this.UpdateByID(helper.Connection, ID, RefID, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, CustomerID, ProductID, ProductName, CurrencyID, ExchangeRate, TermID, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description, Active))
@@ -820,7 +820,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			object[] paramsValue = new object[] { ID, RefID, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, CustomerID, ProductID, ProductName, CurrencyID, ExchangeRate, TermID, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description, Active };
 			SqlHelper sqlHelper = new SqlHelper();
 			sqlHelper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
-			if (sqlHelper.ExecuteNonQuery(myConnection, @"PM_DEBT_UPDATE_BY_ID", paramsKey, paramsValue) != @"0") { return false; }
+			if (sqlHelper.ExecuteNonQuery(myConnection, @"PM_DEBT_UPDATE_BY_ID", paramsKey, paramsValue) != @"1") { return false; }
 			return true;
 		}
 		public bool UpdateByID(SqlTransaction myTransaction, string ID, string RefID, DateTime RefDate, string RefOrgNo, int RefType, int RefStatus, string PaymentMethod, string CustomerID, string ProductID, string ProductName, string CurrencyID, decimal ExchangeRate, string TermID, DateTime DueDate, decimal Quantity, decimal ReQuantity, decimal Price, decimal Amount, decimal Payment, decimal Balance, decimal FAmount, bool IsChanged, string Description, bool Active)
@@ -830,7 +830,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			object[] paramsValue = new object[] { ID, RefID, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, CustomerID, ProductID, ProductName, CurrencyID, ExchangeRate, TermID, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description, Active };
 			SqlHelper sqlHelper = new SqlHelper();
 			sqlHelper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
-			if (sqlHelper.ExecuteNonQuery(myTransaction, @"PM_DEBT_UPDATE_BY_ID", paramsKey, paramsValue) != @"0") { return false; }
+			if (sqlHelper.ExecuteNonQuery(myTransaction, @"PM_DEBT_UPDATE_BY_ID", paramsKey, paramsValue) != @"1") { return false; }
 			return true;
 		}
 		#endregion
@@ -862,7 +862,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			helper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
 
 			// Kết nối cơ sử dữ liệu
-			if (helper.Open() != @"0") { return false; }
+			if (helper.Open() != @"1") { return false; }
 
 			// Xóa
 			if (this.Delete(helper.Connection, ID))
@@ -883,7 +883,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			object[] paramsValue = new object[] { ID };
 			SqlHelper sqlHelper = new SqlHelper();
 			sqlHelper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
-			if (sqlHelper.ExecuteNonQuery(myConnection, @"PM_DEBT_DELETE", paramsKey, paramsValue) != @"0") { return false; }
+			if (sqlHelper.ExecuteNonQuery(myConnection, @"PM_DEBT_DELETE", paramsKey, paramsValue) != @"1") { return false; }
 			return true;
 		}
 
@@ -894,7 +894,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			object[] paramsValue = new object[] { ID };
 			SqlHelper sqlHelper = new SqlHelper();
 			sqlHelper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
-			if (sqlHelper.ExecuteNonQuery(myTransaction, @"PM_DEBT_DELETE", paramsKey, paramsValue) != @"0") { return false; }
+			if (sqlHelper.ExecuteNonQuery(myTransaction, @"PM_DEBT_DELETE", paramsKey, paramsValue) != @"1") { return false; }
 			return true;
 		}
 		#endregion
@@ -947,7 +947,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			helper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
 
 			// Kết nối cơ sử dữ liệu
-			if (helper.Open() != @"0") { return 0; }
+			if (helper.Open() != @"1") { return 0; }
 
 			// Thực thi
 			int result = this.Count(helper.Connection);
@@ -994,7 +994,7 @@ namespace Perfect.Sale.Core.PAYMENT
 			helper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
 
 			// Kết nối cơ sử dữ liệu
-			if (helper.Open() != @"0") { return null; }
+			if (helper.Open() != @"1") { return null; }
 
 			// Thực thi
 			return this.Search(helper.Connection, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, ProductName, ExchangeRate, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description);
@@ -1102,6 +1102,24 @@ namespace Perfect.Sale.Core.PAYMENT
 		{
 			// Thông báo lỗi
 			DevExpress.XtraEditors.XtraMessageBox.Show(e.Message, @"Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+		}
+		#endregion
+
+		#region Balance
+		/// <summary>What customer CustomerID owes: sales less what was paid with them, plus imported and opening
+		/// debts, less every receipt (procedure PM_DEBT_GetDebit).</summary>
+		public decimal GetDebit(string CustomerID) { return GetBalance(@"PM_DEBT_GetDebit", @"@CustomerID", CustomerID); }
+
+		/// <summary>What is owed to provider ProviderID: purchases less what was paid with them, less every payment
+		/// (procedure PM_DEBT_GetCrebit).</summary>
+		public decimal GetCrebit(string ProviderID) { return GetBalance(@"PM_DEBT_GetCrebit", @"@ProviderID", ProviderID); }
+
+		private decimal GetBalance(string procedure, string name, string id)
+		{
+			SqlHelper helper = new SqlHelper();
+			helper.Error += new SqlHelper.ErrorEventHander(OnSqlHelperError);
+			DataTable dt = helper.ExecuteDataTable(procedure, new string[] { name }, new object[] { id });
+			return dt == null || dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value ? 0 : Convert.ToDecimal(dt.Rows[0][0]);
 		}
 		#endregion
 	}

@@ -1,0 +1,21 @@
+namespace Perfect.Common
+{
+    /// <summary>Constants the forms and data classes compare with or show.</summary>
+    public static class MyConstant
+    {
+        public const string MSG_OK = Perfect.Data.Helper.SqlHelperExceptions.OK;
+        public const string MSG_Caption = "Perfect";
+        public const string MSG_COMBO_AllItem = "(All)";
+        public const string MSG_COMBO_DefaultValue = "";
+        public const string MSG_COMBO_AllKey = "";
+    }
+
+    /// <summary>Settings the data classes read.</summary>
+    public static class MyParamaters
+    {
+        public static bool IsShowWarning = true;
+        public const string AllValue = "(All)";
+        public const string DefaultValue = "";
+        public const string EmptyValue = "";
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for SQL Server's SqlDataAdapter: Fill and Update (with TableMappings) come from DbDataAdapter, running the SqlCommands it holds.
+using System.Data.Common;
+
+namespace System.Data.SqlClient
+{
+    public sealed class SqlDataAdapter : DbDataAdapter
+    {
+        public SqlDataAdapter() { }
+        public SqlDataAdapter(SqlCommand selectCommand) { SelectCommand = selectCommand; }
+
+        public new SqlCommand SelectCommand { get { return (SqlCommand)base.SelectCommand; } set { base.SelectCommand = value; } }
+        public new SqlCommand InsertCommand { get { return (SqlCommand)base.InsertCommand; } set { base.InsertCommand = value; } }
+        public new SqlCommand UpdateCommand { get { return (SqlCommand)base.UpdateCommand; } set { base.UpdateCommand = value; } }
+        public new SqlCommand DeleteCommand { get { return (SqlCommand)base.DeleteCommand; } set { base.DeleteCommand = value; } }
+    }
+}
