@@ -1,0 +1,272 @@
+// Stand-in for DevExpress.XtraNavBar: a panel listing each visible group as a header and its visible items as links that raise LinkClicked.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Controls;
+using DevExpress.XtraNavBar.ViewInfo;
+
+namespace DevExpress.XtraNavBar
+{
+    public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
+
+    public class NavBarLinkEventArgs : EventArgs
+    {
+        public NavBarLinkEventArgs(NavBarItemLink link)
+        {
+            Link = link;
+        }
+
+        public NavBarItemLink Link { get; private set; }
+    }
+
+    public class NavBarControl : Panel, ISupportInitialize
+    {
+        private readonly NavGroupCollection groups;
+        private readonly NavItemCollection items = new NavItemCollection();
+        private readonly NavPaneOptions optionsNavPane = new NavPaneOptions();
+        private bool initializing;
+        private bool rebuildPending;
+
+        public NavBarControl()
+        {
+            groups = new NavGroupCollection(this);
+            AutoScroll = true;
+            BackColor = SystemColors.Window;
+        }
+
+        public NavGroupCollection Groups { get { return groups; } }
+        public NavItemCollection Items { get { return items; } }
+        public NavPaneOptions OptionsNavPane { get { return optionsNavPane; } }
+        public NavBarGroup ActiveGroup { get; set; }
+        public string ContentButtonHint { get; set; }
+        public bool EachGroupHasSelectedLink { get; set; }
+        public object LargeImages { get; set; }
+        public object SmallImages { get; set; }
+        public BaseViewInfoRegistrator View { get; set; }
+
+        // Keeping the menu layout in a file is not done by the stand-in.
+        public void SaveToXml(string xmlFile) { }
+        public void RestoreFromXml(string xmlFile) { }
+
+        public void BeginInit() { initializing = true; }
+
+        public void EndInit()
+        {
+            initializing = false;
+            Rebuild();
+        }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            BuildLinks();
+        }
+
+        protected override void OnClientSizeChanged(EventArgs e)
+        {
+            base.OnClientSizeChanged(e);
+            foreach (Control c in Controls) c.Width = ClientSize.Width - c.Left;
+        }
+
+        internal void Rebuild()
+        {
+            if (initializing || rebuildPending) return;
+            // A click handler may change the bar; the rebuild waits until the clicked link is done.
+            if (IsHandleCreated)
+            {
+                rebuildPending = true;
+                BeginInvoke((MethodInvoker)delegate { rebuildPending = false; if (!IsDisposed) BuildLinks(); });
+            }
+            else
+                BuildLinks();
+        }
+
+        // Lays out one header per visible group and, under an expanded group, one link per visible item.
+        private void BuildLinks()
+        {
+            SuspendLayout();
+            while (Controls.Count > 0) Controls[0].Dispose();
+            int y = 0;
+            foreach (NavBarGroup group in groups)
+            {
+                if (!group.Visible) continue;
+                Button header = new Button();
+                header.Text = group.Caption;
+                header.TextAlign = ContentAlignment.MiddleLeft;
+                header.FlatStyle = FlatStyle.Flat;
+                header.Font = new Font(Font, FontStyle.Bold);
+                header.Bounds = new Rectangle(0, y, ClientSize.Width, 26);
+                NavBarGroup g = group;
+                header.Click += delegate { g.Expanded = !g.Expanded; };
+                Controls.Add(header);
+                y += 28;
+                if (!group.Expanded) continue;
+                foreach (NavBarItemLink link in group.ItemLinks)
+                {
+                    if (!link.Item.Visible) continue;
+                    LinkLabel label = new LinkLabel();
+                    label.Text = link.Item.Caption;
+                    label.Enabled = link.Item.Enabled;
+                    label.AutoSize = false;
+                    label.Bounds = new Rectangle(12, y, ClientSize.Width - 12, 20);
+                    NavBarItemLink l = link;
+                    label.LinkClicked += delegate { l.Item.RaiseLinkClicked(l); };
+                    if (!string.IsNullOrEmpty(link.Item.Hint))
+                        new ToolTip().SetToolTip(label, link.Item.Hint);
+                    Controls.Add(label);
+                    y += 22;
+                }
+                y += 4;
+            }
+            ResumeLayout();
+        }
+    }
+
+    public class NavPaneOptions
+    {
+        public ExpandButtonMode ExpandButtonMode { get; set; }
+        public int ExpandedWidth { get; set; }
+    }
+
+    public class NavBarGroup
+    {
+        private readonly NavLinkCollection itemLinks;
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        private string caption;
+        private bool expanded;
+        private bool visible = true;
+
+        public NavBarGroup()
+        {
+            itemLinks = new NavLinkCollection(this);
+        }
+
+        public string Name { get; set; }
+        public NavLinkCollection ItemLinks { get { return itemLinks; } }
+        public AppearanceObject Appearance { get { return appearance; } }
+        public string Caption { get { return caption; } set { if (caption != value) { caption = value; Changed(); } } }
+        public bool Expanded { get { return expanded; } set { if (expanded != value) { expanded = value; Changed(); } } }
+        public bool Visible { get { return visible; } set { if (visible != value) { visible = value; Changed(); } } }
+
+        internal NavBarControl NavBar { get; set; }
+
+        internal void Changed()
+        {
+            if (NavBar != null) NavBar.Rebuild();
+        }
+    }
+
+    public class NavBarItem
+    {
+        private string caption;
+        private bool enabled = true;
+        private bool visible = true;
+
+        public string Name { get; set; }
+        public string Hint { get; set; }
+        public int SmallImageIndex { get; set; }
+        public int LargeImageIndex { get; set; }
+        public string Caption { get { return caption; } set { if (caption != value) { caption = value; Changed(); } } }
+        public bool Enabled { get { return enabled; } set { if (enabled != value) { enabled = value; Changed(); } } }
+        public bool Visible { get { return visible; } set { if (visible != value) { visible = value; Changed(); } } }
+
+        public event NavBarLinkEventHandler LinkClicked;
+
+        internal NavBarGroup Group { get; set; }
+
+        internal void RaiseLinkClicked(NavBarItemLink link)
+        {
+            if (LinkClicked != null) LinkClicked(this, new NavBarLinkEventArgs(link));
+        }
+
+        private void Changed()
+        {
+            if (Group != null) Group.Changed();
+        }
+    }
+
+    public class NavBarItemLink
+    {
+        public NavBarItemLink(NavBarItem item)
+        {
+            Item = item;
+        }
+
+        public NavBarItem Item { get; private set; }
+        internal NavBarGroup Group { get; set; }
+    }
+
+    public class NavGroupCollection : Collection<NavBarGroup>
+    {
+        private readonly NavBarControl navBar;
+
+        internal NavGroupCollection(NavBarControl navBar)
+        {
+            this.navBar = navBar;
+        }
+
+        public void AddRange(NavBarGroup[] groups)
+        {
+            foreach (NavBarGroup group in groups) Add(group);
+        }
+
+        protected override void InsertItem(int index, NavBarGroup group)
+        {
+            base.InsertItem(index, group);
+            group.NavBar = navBar;
+            navBar.Rebuild();
+        }
+    }
+
+    public class NavItemCollection : Collection<NavBarItem>
+    {
+        public void AddRange(NavBarItem[] items)
+        {
+            foreach (NavBarItem item in items) Add(item);
+        }
+    }
+
+    public class NavLinkCollection : Collection<NavBarItemLink>
+    {
+        private readonly NavBarGroup group;
+
+        internal NavLinkCollection(NavBarGroup group)
+        {
+            this.group = group;
+        }
+
+        public void AddRange(NavBarItemLink[] links)
+        {
+            foreach (NavBarItemLink link in links) Add(link);
+        }
+
+        protected override void InsertItem(int index, NavBarItemLink link)
+        {
+            base.InsertItem(index, link);
+            link.Group = group;
+            link.Item.Group = group;
+            group.Changed();
+        }
+    }
+}
+
+namespace DevExpress.XtraNavBar.ViewInfo
+{
+    public class BaseViewInfoRegistrator
+    {
+    }
+
+    public class SkinExplorerBarViewInfoRegistrator : BaseViewInfoRegistrator
+    {
+    }
+
+    public class StandardSkinExplorerBarViewInfoRegistrator : BaseViewInfoRegistrator
+    {
+        public StandardSkinExplorerBarViewInfoRegistrator(string skinName)
+        {
+        }
+    }
+}
