@@ -1,0 +1,48 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace Perfect.Sale.Core.Common.DS
+{
+    /// <summary>Base of the typed tables of the Common.DS data sets: a DataTable whose rows can be indexed.</summary>
+    public class DsTable : DataTable
+    {
+        protected DsTable(string tableName) : base(tableName) { }
+
+        public DataRow this[int index] { get { return Rows[index]; } }
+
+        protected void Add(string columnName, Type type)
+        {
+            Columns.Add(columnName, type);
+        }
+
+        /// <summary>A second name for a column, as the lookups of some screens bind it.</summary>
+        protected void Alias(string columnName, string ofColumn)
+        {
+            Columns.Add(columnName, Columns[ofColumn].DataType, "[" + ofColumn + "]");
+        }
+    }
+
+    /// <summary>Base of the table adapters: fills a table from its SQL text over Connection.</summary>
+    public class DsTableAdapter : Component
+    {
+        private readonly string m_Sql;
+
+        protected DsTableAdapter(string sql)
+        {
+            m_Sql = sql;
+            Connection = new SqlConnection();
+            ClearBeforeFill = true;
+        }
+
+        public SqlConnection Connection { get; set; }
+        public bool ClearBeforeFill { get; set; }
+
+        protected int FillTable(DataTable table)
+        {
+            if (ClearBeforeFill) table.Clear();
+            return new SqlDataAdapter(new SqlCommand(m_Sql, Connection)).Fill(table);
+        }
+    }
+}

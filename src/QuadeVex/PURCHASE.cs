@@ -1,0 +1,119 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Perfect.Data.Helper;
+
+namespace QuadeVex
+{
+    /// <summary>
+    /// One purchase (goods receipt header) of table PURCHASE; CustomerID holds the provider. Amount and
+    /// Payment are in the base currency, the F* amounts in the purchase's currency. SqlHelper errors are shown to
+    /// the user and returned as false.
+    /// </summary>
+    public class PURCHASE
+    {
+        private static readonly string[] Params = new string[] {
+            "@ID", "@RefID", "@RefDate", "@RefOrgNo", "@RefType", "@RefStatus", "@PaymentMethod", "@IsBill",
+            "@Barcode", "@BranchID", "@PostedDate", "@ContractID", "@InvoiceNo", "@CurrencyID", "@ExchangeRate",
+            "@StockID", "@ShippingAddress", "@CustomerID", "@CustomerName", "@CustomerAddress", "@CustomerTax",
+            "@ContactName", "@ContactTel", "@TermID", "@DueDate", "@InvoiceDate", "@PaymentDate", "@DiscountRate",
+            "@VatRate", "@IsDelivered", "@IsPosted", "@Paid", "@Returned", "@Amount", "@Payment", "@Discount",
+            "@VatAmount", "@Charge", "@Cost", "@OtherCharge", "@FAmount", "@FPayment", "@FDiscount", "@FVatAmount",
+            "@FCharge", "@FCost", "@FOtherCharge", "@EmployeeID", "@EmployeeName", "@DeliveryDate", "@DeliveryAddress",
+            "@TruckNumber", "@CarryingMeans", "@IsPublic", "@CreatedBy", "@CreatedDate", "@ModifiedBy",
+            "@ModifiedDate", "@OwnerID", "@Description", "@Sorted", "@Active" };
+        private readonly object[] m_Values;
+
+        public PURCHASE()
+        {
+            m_Values = new object[Params.Length];
+        }
+
+        /// <summary>The arguments in the order of the table's columns and of the procedures' parameters.</summary>
+        public PURCHASE(
+            string ID, string RefID, DateTime RefDate, string RefOrgNo, int RefType, int RefStatus,
+            string PaymentMethod, bool IsBill, string Barcode, string BranchID, DateTime PostedDate, string ContractID,
+            string InvoiceNo, string CurrencyID, decimal ExchangeRate, string StockID, string ShippingAddress,
+            string CustomerID, string CustomerName, string CustomerAddress, string CustomerTax, string ContactName,
+            string ContactTel, string TermID, DateTime DueDate, DateTime InvoiceDate, DateTime PaymentDate,
+            decimal DiscountRate, decimal VatRate, bool IsDelivered, bool IsPosted, bool Paid, bool Returned,
+            decimal Amount, decimal Payment, decimal Discount, decimal VatAmount, decimal Charge, decimal Cost,
+            decimal OtherCharge, decimal FAmount, decimal FPayment, decimal FDiscount, decimal FVatAmount,
+            decimal FCharge, decimal FCost, decimal FOtherCharge, string EmployeeID, string EmployeeName,
+            DateTime DeliveryDate, string DeliveryAddress, string TruckNumber, string CarryingMeans, bool IsPublic,
+            string CreatedBy, DateTime CreatedDate, string ModifiedBy, DateTime ModifiedDate, string OwnerID,
+            string Description, long Sorted, bool Active)
+        {
+            m_Values = new object[] {
+                ID, RefID, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, IsBill, Barcode, BranchID, PostedDate,
+                ContractID, InvoiceNo, CurrencyID, ExchangeRate, StockID, ShippingAddress, CustomerID, CustomerName,
+                CustomerAddress, CustomerTax, ContactName, ContactTel, TermID, DueDate, InvoiceDate, PaymentDate,
+                DiscountRate, VatRate, IsDelivered, IsPosted, Paid, Returned, Amount, Payment, Discount, VatAmount,
+                Charge, Cost, OtherCharge, FAmount, FPayment, FDiscount, FVatAmount, FCharge, FCost, FOtherCharge,
+                EmployeeID, EmployeeName, DeliveryDate, DeliveryAddress, TruckNumber, CarryingMeans, IsPublic,
+                CreatedBy, CreatedDate, ModifiedBy, ModifiedDate, OwnerID, Description, Sorted, Active };
+        }
+
+        private object Value(string column)
+        {
+            return m_Values[Array.IndexOf(Params, "@" + column)];
+        }
+
+        public string ID { get { return Convert.ToString(Value("ID")); } }
+        public string RefID { get { return Convert.ToString(Value("RefID")); } }
+        public DateTime RefDate { get { return Convert.ToDateTime(Value("RefDate")); } }
+        public string PaymentMethod { get { return Convert.ToString(Value("PaymentMethod")); } }
+        public string CurrencyID { get { return Convert.ToString(Value("CurrencyID")); } }
+        public decimal ExchangeRate { get { return Convert.ToDecimal(Value("ExchangeRate")); } }
+        public string CustomerID { get { return Convert.ToString(Value("CustomerID")); } }
+        public string CustomerAddress { get { return Convert.ToString(Value("CustomerAddress")); } }
+        public string TermID { get { return Convert.ToString(Value("TermID")); } }
+        public string Description { get { return Convert.ToString(Value("Description")); } }
+
+        /// <summary>The next reference number after key that no voucher uses (see TRANS_REF); none is reserved.</summary>
+        public string NewID(string key)
+        {
+            return SqlHelper.GenCode("TRANS_REF", "RefID", key);
+        }
+
+        public bool Insert(SqlTransaction myTransaction)
+        {
+            return Execute(myTransaction, "PURCHASE_Insert");
+        }
+
+        /// <summary>Writes every column but CreatedBy, CreatedDate and Paid.</summary>
+        public bool Update(SqlTransaction myTransaction)
+        {
+            return Execute(myTransaction, "PURCHASE_Update");
+        }
+
+        /// <summary>Loads the purchase whose ID or reference number is ID; false when there is none.</summary>
+        public bool Get(string ID)
+        {
+            SqlHelper myHelper = new SqlHelper();
+            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
+            DataTable dt = myHelper.ExecuteDataTable("PURCHASE_Get", new string[] { "@ID" }, new object[] { ID });
+            if (dt == null || dt.Rows.Count == 0) return false;
+            for (int i = 0; i < Params.Length; i++)
+            {
+                object value = dt.Rows[0][Params[i].Substring(1)];
+                m_Values[i] = value == DBNull.Value ? null : value;
+            }
+            return true;
+        }
+
+        private bool Execute(SqlTransaction myTransaction, string procedure)
+        {
+            SqlHelper myHelper = new SqlHelper();
+            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
+            return myHelper.ExecuteNonQuery(myTransaction, procedure, Params, m_Values) == SqlHelperExceptions.OK;
+        }
+
+        private void Error(object sender, SqlHelperException e)
+        {
+            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Data;
+using Perfect.Data.Helper;
+
+namespace QuadeVex
+{
+    /// <summary>The program's options, read from the one row of table SYS_OPTION.</summary>
+    public static class SYS_OPTION
+    {
+        /// <summary>Interface language code ("EN", "VIE", ...).</summary>
+        public static string Language { get { return Convert.ToString(Read("Language")); } }
+
+        /// <summary>The home currency's code; a voucher in it keeps no foreign amounts.</summary>
+        public static string Currency { get { return Convert.ToString(Read("Currency")); } }
+
+        /// <summary>Lines carry batches (expiry dates).</summary>
+        public static bool Batch { get { return Convert.ToBoolean(Read("Batch") ?? false); } }
+
+        /// <summary>A sale may not take a product's stock below zero.</summary>
+        public static bool Negative { get { return Convert.ToBoolean(Read("Negative") ?? false); } }
+
+        private static object Read(string column)
+        {
+            DataTable dt = new SqlHelper().ExecuteDataTable("SELECT O." + column + " FROM SYS_OPTION O ORDER BY O.ID LIMIT 1");
+            return dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value ? dt.Rows[0][0] : null;
+        }
+    }
+}
