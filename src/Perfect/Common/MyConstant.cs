@@ -8,6 +8,9 @@ namespace Perfect.Common
         public const string MSG_COMBO_AllItem = "(All)";
         public const string MSG_COMBO_DefaultValue = "";
         public const string MSG_COMBO_AllKey = "";
+        public const string NEW = "New";
+        public const string PLUS = "addNewBarItem";
+        public const string ERR = "ERR";
     }
 
     /// <summary>Settings the data classes read.</summary>
