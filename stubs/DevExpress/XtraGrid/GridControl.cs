@@ -1,5 +1,4 @@
-// Stand-in for DevExpress.XtraGrid.GridControl: a user control hosting a DataGridView that its MainView fills
-// from DataSource (a DataTable, a DataSet with DataMember, a BindingSource or a list), with a group panel and a footer.
+// Stand-in for DevExpress.XtraGrid.GridControl: a user control hosting the DataGridView that its MainView fills from DataSource.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

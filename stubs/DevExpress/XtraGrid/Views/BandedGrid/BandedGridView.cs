@@ -1,5 +1,4 @@
-// Stand-in for DevExpress.XtraGrid.Views.BandedGrid: banded grid views whose shown columns are the visible columns
-// of their bands, in band order.
+// Stand-in for DevExpress.XtraGrid.Views.BandedGrid: banded grid views showing the visible columns of their bands, in band order.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;

@@ -1,5 +1,4 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base: BaseView (a view of a GridControl) and ColumnView, which reads and
-// writes the rows of the grid's DataSource by row handle (the index into the view's list of rows) and keeps the focused row.
+// Stand-in for DevExpress.XtraGrid.Views.Base: BaseView and ColumnView, which read and write the DataSource's rows by row handle and keep the focused row.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -164,7 +163,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public ColumnView()
         {
-            Columns = CreateColumnCollection();
+            Columns = new GridColumnCollection(this);
             SortInfo = new GridColumnSortInfoCollection(this);
             FormatConditions = new StyleFormatConditionCollection();
             OptionsBehavior = new ColumnViewOptionsBehavior();
@@ -186,11 +185,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
-
-        protected virtual GridColumnCollection CreateColumnCollection()
-        {
-            return new GridColumnCollection(this);
-        }
 
         // ---- the rows
 
@@ -241,6 +235,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 props = ListBindingHelper.GetListItemProperties(list);
                 unboundTables.Clear();
             }
+            // The focused row stays on its row when rows before it come, go or move.
+            if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == focusedRow) focusedRow = e.NewIndex;
+            else if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex <= focusedRow) focusedRow++;
+            else if (e.ListChangedType == ListChangedType.ItemDeleted && e.NewIndex < focusedRow) focusedRow--;
             if (pendingNew != null && list.IndexOf(pendingNew) < 0) pendingNew = null;
             if (focusedRow >= DataRowCount) focusedRow = DataRowCount - 1;
             if (focusedRow < 0 && focusedRow != GridControl.NewItemRowHandle) focusedRow = DataRowCount > 0 ? 0 : GridControl.InvalidRowHandle;

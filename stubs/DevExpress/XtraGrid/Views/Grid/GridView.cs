@@ -1,6 +1,4 @@
-// Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: shows its ColumnView rows in the GridControl's DataGridView
-// (visible columns in VisibleIndex order, group rows with their summaries, a new-item row, a footer with the column
-// totals) and edits cells with the column's repository editor, raising the view's events.
+// Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: shows the view's rows in the GridControl's DataGridView and edits cells with the columns' repository editors.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -234,7 +232,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override bool IsValidHandle(int rowHandle)
         {
             if (rowHandle == GridControl.NewItemRowHandle) return ShowsNewItemRow;
-            if (rowHandle < 0) return -rowHandle <= groups.Count;
+            if (rowHandle < 0) return rowHandle >= -groups.Count;
             return base.IsValidHandle(rowHandle);
         }
 
@@ -246,10 +244,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override RepositoryItem GetCellEdit(int rowHandle, GridColumn column, bool forEditing)
         {
-            CustomRowCellEditEventHandler handler = forEditing ? CustomRowCellEditForEditing : CustomRowCellEdit;
-            if (handler == null) return column.ColumnEdit;
+            if (CustomRowCellEdit == null && (!forEditing || CustomRowCellEditForEditing == null)) return column.ColumnEdit;
             CustomRowCellEditEventArgs e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
-            handler(this, e);
+            if (CustomRowCellEdit != null) CustomRowCellEdit(this, e);
+            if (forEditing && CustomRowCellEditForEditing != null) CustomRowCellEditForEditing(this, e);
             return e.RepositoryItem;
         }
 
@@ -315,6 +313,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.DoubleClick += OnGridDoubleClick;
             g.KeyDown += OnGridKeyDown;
             g.KeyPress += OnGridKeyPress;
+            g.HandleCreated += OnGridHandleCreated;
             attached.Grid.DialogKey = OnDialogKey;
             attached.Footer.Paint += OnFooterPaint;
             attached.GroupPanel.MouseDown += OnGridMouseDown;
@@ -347,6 +346,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.DoubleClick -= OnGridDoubleClick;
             g.KeyDown -= OnGridKeyDown;
             g.KeyPress -= OnGridKeyPress;
+            g.HandleCreated -= OnGridHandleCreated;
             attached.Grid.DialogKey = null;
             attached.Footer.Paint -= OnFooterPaint;
             attached.GroupPanel.MouseDown -= OnGridMouseDown;
@@ -388,15 +388,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             syncing = true;
             try
             {
-                if (g.IsCurrentCellInEditMode) g.EndEdit();
-                if (columnsDirty) BuildColumns(g);
                 BuildDisplay();
-                int rows = g.Columns.Count > 0 ? display.Count : 0;
-                if (g.RowCount != rows)
-                {
-                    g.RowCount = 0;
-                    g.RowCount = rows;
-                }
+                int rows = display.Count;
+                if ((columnsDirty || g.RowCount != rows) && g.IsCurrentCellInEditMode) g.EndEdit();
+                if (columnsDirty) BuildColumns(g);
+                if (g.Columns.Count == 0) rows = 0;
+                if (g.RowCount != rows) g.RowCount = rows;
                 bool editable = CanEdit(null);
                 g.ReadOnly = !editable;
                 g.MultiSelect = OptionsSelection.MultiSelect;
@@ -546,9 +543,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             SyncCurrentCell();
         }
 
+        // The grid picks its own current cell when it is shown: the view's focus is put back once that is done.
+        void OnGridHandleCreated(object sender, EventArgs e)
+        {
+            refreshPosted = true;
+            attached.Grid.BeginInvoke(new MethodInvoker(RefreshGrid));
+        }
+
         void OnCurrentCellChanged(object sender, EventArgs e)
         {
-            if (syncing || attached.Grid.CurrentCell == null) return;
+            if (syncing || refreshPosted || attached.Grid.CurrentCell == null) return;
             DataGridViewCell cell = attached.Grid.CurrentCell;
             InGridEvent(delegate
             {
@@ -776,7 +780,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void OnEditingTextChanged(object sender, EventArgs e)
         {
-            RaiseCellValueChanging(FocusedRowHandle, FocusedColumn, ((Control)sender).Text);
+            string text = ((Control)sender).Text;
+            InGridEvent(delegate { RaiseCellValueChanging(FocusedRowHandle, FocusedColumn, text); });
         }
 
         void OnCellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -820,7 +825,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void OnEditorValueChanged(object sender, EventArgs e)
         {
-            if (sender == editor) RaiseCellValueChanging(editorRow, editorColumn, editor.EditValue);
+            if (sender == editor) InGridEvent(delegate { RaiseCellValueChanging(editorRow, editorColumn, editor.EditValue); });
         }
 
         void OnEditorKeyDown(object sender, KeyEventArgs e)
