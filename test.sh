@@ -11,7 +11,7 @@ export DISPLAY=:99 MONO_IOMAP=all
 dotnet build tests/Perfect.Sale.Tests/Perfect.Sale.Tests.csproj -c Release -nologo -v q
 RUNNER="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
-mono "$RUNNER" tests/Perfect.Sale.Tests/bin/Release/net48/Perfect.Sale.Tests.dll -parallel none -xml .run/results.xml
+timeout 1500 mono "$RUNNER" tests/Perfect.Sale.Tests/bin/Release/net48/Perfect.Sale.Tests.dll -parallel none -xml .run/results.xml
 python3 - .run/results.xml <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find('assembly')

@@ -1244,9 +1244,11 @@ DELIMITER ;
 DROP PROCEDURE IF EXISTS PRODUCT_Get;
 DROP PROCEDURE IF EXISTS PRODUCT_GetByStockAll;
 DROP PROCEDURE IF EXISTS PRODUCT_Insert;
+DROP PROCEDURE IF EXISTS PRODUCT_Update;
 DROP PROCEDURE IF EXISTS PRODUCT_UNIT_GetUnitConvert;
 DROP PROCEDURE IF EXISTS PRODUCT_UNIT_GetConvert;
 DROP PROCEDURE IF EXISTS STOCK_Get;
+DROP PROCEDURE IF EXISTS STOCK_Update;
 DROP PROCEDURE IF EXISTS CUSTOMER_Get;
 DROP PROCEDURE IF EXISTS CUSTOMER_Insert;
 DROP PROCEDURE IF EXISTS PROVIDER_Get;
@@ -1726,6 +1728,17 @@ BEGIN
       Sale_Price, ExpiryValue);
 END$$
 
+CREATE PROCEDURE PRODUCT_Update(
+    IN Product_ID VARCHAR(100), IN Product_Name VARCHAR(255), IN Product_Type_ID INT,
+    IN Provider_ID VARCHAR(100), IN Customer_ID VARCHAR(100), IN Unit VARCHAR(100), IN VAT_ID INT,
+    IN Org_Price DECIMAL(18,4), IN Sale_Price DECIMAL(18,4), IN ExpiryValue INT)
+BEGIN
+  UPDATE PRODUCT P SET P.Product_Name = Product_Name, P.Product_Type_ID = Product_Type_ID,
+      P.Provider_ID = Provider_ID, P.Customer_ID = Customer_ID, P.Unit = Unit, P.VAT_ID = VAT_ID,
+      P.Org_Price = Org_Price, P.Sale_Price = Sale_Price, P.ExpiryValue = ExpiryValue
+    WHERE P.Product_ID = Product_ID;
+END$$
+
 -- PRODUCT_UNIT
 CREATE PROCEDURE PRODUCT_UNIT_GetUnitConvert(IN Product_ID VARCHAR(100), IN Unit VARCHAR(100))
 BEGIN
@@ -1744,6 +1757,11 @@ END$$
 CREATE PROCEDURE STOCK_Get(IN Stock_ID VARCHAR(100))
 BEGIN
   SELECT S.* FROM STOCK S WHERE S.Stock_ID = Stock_ID;
+END$$
+
+CREATE PROCEDURE STOCK_Update(IN Stock_ID VARCHAR(100), IN Stock_Name VARCHAR(255))
+BEGIN
+  UPDATE STOCK S SET S.Stock_Name = Stock_Name WHERE S.Stock_ID = Stock_ID;
 END$$
 
 -- CUSTOMER and PROVIDER
@@ -2164,11 +2182,12 @@ BEGIN
        - IFNULL((SELECT SUM(IFNULL(R.Amount, 0)) FROM CUSTOMER_RECEIPT R WHERE R.CustomerID = CustomerID), 0) AS Debit;
 END$$
 
--- PAYMENT.DEBT.GetCrebit: what is owed to the provider. Purchases less what was paid with them, less
--- every payment (PROVIDER_PAYMENT).
+-- PAYMENT.DEBT.GetCrebit: what is owed to the provider. Purchases less what was paid with them, plus
+-- opening balances (PROVIDER_DEBT), less every payment (PROVIDER_PAYMENT).
 CREATE PROCEDURE PM_DEBT_GetCrebit(IN ProviderID VARCHAR(100))
 BEGIN
   SELECT IFNULL((SELECT SUM(IFNULL(P.Amount, 0) - IFNULL(P.Payment, 0)) FROM PURCHASE P WHERE P.CustomerID = ProviderID), 0)
+       + IFNULL((SELECT SUM(IFNULL(D.Balance, 0)) FROM PROVIDER_DEBT D WHERE D.CustomerID = ProviderID), 0)
        - IFNULL((SELECT SUM(IFNULL(R.Amount, 0)) FROM PROVIDER_PAYMENT R WHERE R.CustomerID = ProviderID), 0) AS Crebit;
 END$$
 
@@ -2293,3 +2312,187 @@ INSERT INTO UNIT (Unit_ID, Unit_Name, Sorted) VALUES
   ('THUNG', 'Thùng', 4),
   ('M', 'Mét', 5);
 INSERT INTO STOCK (Stock_ID, Stock_Name, Active) VALUES ('KHO', 'Kho chính', 1);
+
+-- Step 5: receipts and customer debt (REICEIPT: XfmReiceipt, XucReiceipt, XucList, XfmPhieuThu, XucDebtofCustomer;
+-- DEBT.CUSTOMER: xucDebtDetails, xucDebtSummaryDetail, xucDebtTime, xucSummary, rptSummary), and the sale amount
+-- by day list the receipt window hosts.
+
+DROP VIEW IF EXISTS CUSTOMER_DEBT_LINE;
+DROP PROCEDURE IF EXISTS CUSTOMER_DEBT_LINE_Get;
+DROP PROCEDURE IF EXISTS CUSTOMER_DEBT_LINE_List;
+DROP PROCEDURE IF EXISTS CUSTOMER_DEBT_Time;
+DROP PROCEDURE IF EXISTS CUSTOMER_DEBT_Summary;
+DROP PROCEDURE IF EXISTS CUSTOMER_RECEIPT_List;
+DROP PROCEDURE IF EXISTS CUSTOMER_RECEIPT_Get;
+DROP PROCEDURE IF EXISTS CUSTOMER_RECEIPT_DETAIL_List;
+DROP PROCEDURE IF EXISTS SALE_SaleAmountByDay;
+
+-- One line per debt a receipt pays: each sale (DebtID = SaleID = SALE.ID), each imported debt (PM_DEBT; an
+-- imported receipt, RefType 1, is a line of minus its balance) and each opening debt (CUSTOMER_DEBT). Paid: what
+-- was paid with it plus the receipt lines against it (CUSTOMER_RECEIPT_DETAIL.DebtID); Remaining = Amount - Paid.
+-- A customer's lines add up to PM_DEBT_GetDebit (every receipt pays one line).
+CREATE VIEW CUSTOMER_DEBT_LINE AS
+  SELECT X.*, X.Amount - X.Paid AS Remaining FROM (
+    SELECT S.ID AS DebtID, S.ID AS SaleID, S.CustomerID, S.RefID, S.RefDate, S.DueDate, IFNULL(S.InvoiceNo, '') AS InvoiceNo,
+        IFNULL(S.Amount, 0) AS Amount, IFNULL(S.Discount, 0) AS Discount, IFNULL(S.Cost, 0) AS Cost,
+        IFNULL(S.Payment, 0) + IFNULL((SELECT SUM(D.Payment) FROM CUSTOMER_RECEIPT_DETAIL D WHERE D.DebtID = S.ID), 0) AS Paid
+      FROM SALE S
+    UNION ALL
+    SELECT P.ID, '00000000-0000-0000-0000-000000000000', P.CustomerID, P.RefID, P.RefDate, P.DueDate, '',
+        IF(P.RefType = 1, -IFNULL(P.Balance, 0), IFNULL(P.Amount, 0)), 0, 0,
+        IF(P.RefType = 1, 0, IFNULL(P.Amount, 0) - IFNULL(P.Balance, 0))
+          + IFNULL((SELECT SUM(D.Payment) FROM CUSTOMER_RECEIPT_DETAIL D WHERE D.DebtID = P.ID), 0)
+      FROM PM_DEBT P
+    UNION ALL
+    SELECT C.ID, '00000000-0000-0000-0000-000000000000', C.CustomerID, C.RefID, C.RefDate, C.DueDate, '',
+        IFNULL(C.Amount, 0), IFNULL(C.Discount, 0), 0,
+        IFNULL(C.Amount, 0) - IFNULL(C.Balance, 0)
+          + IFNULL((SELECT SUM(D.Payment) FROM CUSTOMER_RECEIPT_DETAIL D WHERE D.DebtID = C.ID), 0)
+      FROM CUSTOMER_DEBT C) X;
+
+-- XfmPhieuThu needs an employee to save a receipt (its OwnerID).
+INSERT IGNORE INTO EMPLOYEE (Employee_ID, EmployeeName) VALUES ('NV01', 'Thu ngân');
+
+DELIMITER $$
+
+-- XucReiceipt.SetData1: the debt line a receipt is for, with its customer
+CREATE PROCEDURE CUSTOMER_DEBT_LINE_Get(IN DebtID VARCHAR(36))
+BEGIN
+  SELECT L.*, COALESCE(C.CustomerName, L.CustomerID) AS CustomerName, IFNULL(C.CustomerAddress, '') AS CustomerAddress
+    FROM CUSTOMER_DEBT_LINE L LEFT JOIN CUSTOMER C ON C.Customer_ID = L.CustomerID
+    WHERE L.DebtID = DebtID;
+END$$
+
+-- xucDebtDetails, XucReiceipt: the open lines of one customer ('' = every customer)
+CREATE PROCEDURE CUSTOMER_DEBT_LINE_List(IN CustomerID VARCHAR(100))
+BEGIN
+  SELECT L.*, COALESCE(C.CustomerName, L.CustomerID) AS CustomerName
+    FROM CUSTOMER_DEBT_LINE L LEFT JOIN CUSTOMER C ON C.Customer_ID = L.CustomerID
+    WHERE L.Remaining > 0 AND (IFNULL(CustomerID, '') = '' OR L.CustomerID = CustomerID)
+    ORDER BY CustomerName, L.RefDate, L.RefID;
+END$$
+
+-- xucDebtTime: the open lines with the days since they fell due (or were made) at AtDate
+CREATE PROCEDURE CUSTOMER_DEBT_Time(IN AtDate DATETIME)
+BEGIN
+  SELECT L.DebtID, L.RefID, L.RefDate, L.DueDate, L.Remaining, COALESCE(C.CustomerName, L.CustomerID) AS CustomerName,
+      DATEDIFF(AtDate, IFNULL(L.DueDate, L.RefDate)) AS Days
+    FROM CUSTOMER_DEBT_LINE L LEFT JOIN CUSTOMER C ON C.Customer_ID = L.CustomerID
+    WHERE L.Remaining > 0
+    ORDER BY Days DESC, CustomerName;
+END$$
+
+-- xucSummary: per customer, the debt made and the receipts taken in the period, and the balance
+CREATE PROCEDURE CUSTOMER_DEBT_Summary(IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  SELECT L.CustomerID, COALESCE(C.CustomerName, L.CustomerID) AS CustomerName,
+      SUM(IF(L.RefDate >= DATE(FromDate) AND L.RefDate < DATE(ToDate) + INTERVAL 1 DAY AND L.Amount > 0, L.Amount, 0)) AS Increase,
+      IFNULL((SELECT SUM(R.Amount) FROM CUSTOMER_RECEIPT R WHERE R.CustomerID = L.CustomerID
+          AND R.RefDate >= DATE(FromDate) AND R.RefDate < DATE(ToDate) + INTERVAL 1 DAY), 0) AS Received,
+      SUM(L.Remaining) AS Balance
+    FROM CUSTOMER_DEBT_LINE L LEFT JOIN CUSTOMER C ON C.Customer_ID = L.CustomerID
+    GROUP BY L.CustomerID, C.CustomerName
+    HAVING Increase <> 0 OR Received <> 0 OR Balance <> 0
+    ORDER BY CustomerName;
+END$$
+
+-- REICEIPT.XucList: the receipts of the period
+CREATE PROCEDURE CUSTOMER_RECEIPT_List(IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  SELECT R.ID, R.RefID, R.RefDate, R.CustomerID, R.CustomerName, R.RefOrgNo, R.Amount, R.Description
+    FROM CUSTOMER_RECEIPT R
+    WHERE R.RefDate >= DATE(FromDate) AND R.RefDate < DATE(ToDate) + INTERVAL 1 DAY
+    ORDER BY R.RefDate, R.RefID;
+END$$
+
+-- XucReiceipt.SetData: one receipt and its lines
+CREATE PROCEDURE CUSTOMER_RECEIPT_Get(IN ID VARCHAR(36))
+BEGIN
+  SELECT R.* FROM CUSTOMER_RECEIPT R WHERE R.ID = ID;
+END$$
+
+CREATE PROCEDURE CUSTOMER_RECEIPT_DETAIL_List(IN ReceiptID VARCHAR(36))
+BEGIN
+  SELECT D.DebtID, L.RefID, L.RefDate, D.Amount, D.Amount - D.Balance AS Paid, D.Balance AS Remaining, D.Payment
+    FROM CUSTOMER_RECEIPT_DETAIL D LEFT JOIN CUSTOMER_DEBT_LINE L ON L.DebtID = D.DebtID
+    WHERE D.ReceiptID = ReceiptID
+    ORDER BY D.Sorted, L.RefID;
+END$$
+
+-- xucSaleAmountByDay: the sale amount of each day of the period
+CREATE PROCEDURE SALE_SaleAmountByDay(IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  SELECT DATE(S.RefDate) AS SaleDate, SUM(IFNULL(S.Amount, 0)) AS SaleAmount
+    FROM SALE S
+    WHERE S.RefDate >= DATE(FromDate) AND S.RefDate < DATE(ToDate) + INTERVAL 1 DAY
+    GROUP BY DATE(S.RefDate)
+    ORDER BY SaleDate;
+END$$
+
+DELIMITER ;
+
+-- Step 4, the sale window (XfmSale/XucSale): xucList deletes an invoice with its lines.
+DROP PROCEDURE IF EXISTS SALE_Delete;
+DELIMITER $$
+CREATE PROCEDURE SALE_Delete(IN ID CHAR(36))
+BEGIN
+  DELETE D FROM SALE_DETAIL D WHERE D.SaleID = ID;
+  DELETE S FROM SALE S WHERE S.ID = ID;
+END$$
+DELIMITER ;
+
+-- Step 9, purchase screen (XucPurchase): dsPURCHASE's PURCHASE_DETAILTableAdapter reads the lines of one purchase,
+-- found by its ID or its reference number, under the column names of dsPURCHASE.PURCHASE_DETAIL.
+DROP PROCEDURE IF EXISTS PURCHASE_DETAIL_GetByPurchase;
+DELIMITER $$
+CREATE PROCEDURE PURCHASE_DETAIL_GetByPurchase(IN Purchase VARCHAR(100))
+BEGIN
+  SELECT D.ID, D.StockID, D.Unit, D.UnitConvert, D.Thung, D.Met, D.Vien, D.Vat, D.VatAmount, D.Quantity, D.UnitPrice,
+    D.Amount, D.DiscountRate, D.Discount, D.ExpiryDate, D.SerialNo, D.Cost, D.Product_ID, D.Product_ID AS Product_Code,
+    D.Product_Name, D.RefType, D.Charge, D.Description, D.Batch, D.PurchaseID, D.Sorted
+  FROM PURCHASE_DETAIL D JOIN PURCHASE P ON P.ID = D.PurchaseID
+  WHERE P.ID = Purchase OR P.RefID = Purchase
+  ORDER BY D.Sorted;
+END$$
+DELIMITER ;
+
+-- Step 7: opening balances (XfmSaleInit). Opening goods receipts are PURCHASE rows of RefType 5
+-- (EnumRefType.OPENI) with PURCHASE_DETAIL lines; the customers' opening balances are CUSTOMER_DEBT rows of
+-- that RefType (PM_DEBT_GetDebit counts them); the providers' opening balances are PROVIDER_DEBT rows
+-- (QuadeVex.PROVIDER_DEBT; PM_DEBT_GetCrebit counts them).
+DROP PROCEDURE IF EXISTS PROVIDER_DEBT_Insert;
+DROP PROCEDURE IF EXISTS PROVIDER_DEBT_Update;
+DROP TABLE IF EXISTS PROVIDER_DEBT;
+
+-- QuadeVex.PROVIDER_DEBT (CustomerID holds the provider)
+CREATE TABLE PROVIDER_DEBT (
+  ID CHAR(36) NOT NULL,
+  RefID VARCHAR(100),
+  RefDate DATETIME,
+  RefType INT,
+  CustomerID VARCHAR(100),
+  Amount DECIMAL(18,4),
+  Balance DECIMAL(18,4),
+  Description VARCHAR(1000),
+  CreatedBy VARCHAR(100),
+  CreatedDate DATETIME,
+  PRIMARY KEY (ID),
+  KEY IX_PROVIDER_DEBT_CustomerID (CustomerID)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+DELIMITER $$
+
+CREATE PROCEDURE PROVIDER_DEBT_Insert(
+    IN ID CHAR(36), IN RefID VARCHAR(100), IN RefDate DATETIME, IN RefType INT, IN CustomerID VARCHAR(100),
+    IN Amount DECIMAL(18,4), IN Balance DECIMAL(18,4), IN Description VARCHAR(1000), IN CreatedBy VARCHAR(100))
+BEGIN
+  INSERT INTO PROVIDER_DEBT (ID, RefID, RefDate, RefType, CustomerID, Amount, Balance, Description, CreatedBy, CreatedDate)
+    VALUES (ID, RefID, RefDate, RefType, CustomerID, Amount, Balance, Description, CreatedBy, NOW());
+END$$
+
+CREATE PROCEDURE PROVIDER_DEBT_Update(IN ID CHAR(36), IN Amount DECIMAL(18,4), IN Balance DECIMAL(18,4), IN Description VARCHAR(1000))
+BEGIN
+  UPDATE PROVIDER_DEBT D SET D.Amount = Amount, D.Balance = Balance, D.Description = Description WHERE D.ID = ID;
+END$$
+
+DELIMITER ;

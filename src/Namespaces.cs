@@ -1,6 +1,5 @@
 // Namespaces that first-commit files import but hold no type of their own yet.
 namespace Perfect.Security { }
-namespace Perfect.Dictionary { }
 namespace Perfect.Common.Reports { }
 namespace Perfect.DAT { }
 namespace Perfect.Data.Command { }
@@ -19,9 +18,9 @@ namespace Perfect.Sale.Core.Agreement.TRAN { }
 namespace Perfect.Sale.Core.Invoice.TRAN { }
 namespace Perfect.Sale.Core.InventoryPortal { }
 namespace Perfect.Sale.Core.Report.TRAN { }
+namespace Perfect.Sale.Core.REICEIPT.DS.dsReport_PTTableAdapters { }
 namespace Perfect.Sale.Report { }
 namespace Perfect.Security.BusinessObject { }
-namespace Perfect.Service.Helper.Class { }
 namespace Perfect.Utilities { }
 namespace Perfect.Utils.Control { }
 namespace Perfect.Utils.Data { }

@@ -15,6 +15,11 @@ namespace Perfect.Sale
             Size = new System.Drawing.Size(640, 200);
             pnlButtons.Dock = DockStyle.Fill;
             Controls.Add(pnlButtons);
+            AddButton("期初应收导入", () => new Core.REICEIPT.Import.xfmImportdebt());
+            AddButton("Import phiếu thu công nợ", () => new Core.PAYMENT.xfmPaymentImport.xfmImportPaymentdebt());
+            AddButton("采购入库", () => new Core.INITS.XfmSaleInit());
+            AddButton("ListData", () => new Core.REICEIPT.XfmReiceipt());
+            AddButton("Sale Product", () => new Core.SALE.XfmSale());
         }
 
         private void AddButton(string text, Func<Form> create)

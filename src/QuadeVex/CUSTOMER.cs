@@ -44,6 +44,7 @@ namespace QuadeVex
         }
 
         public string Customer_ID { get { return Convert.ToString(Value("Customer_ID")); } }
+        public string CustomerName { get { return Convert.ToString(Value("CustomerName")); } }
         public string CustomerAddress { get { return Convert.ToString(Value("CustomerAddress")); } }
         public string Tel { get { return Convert.ToString(Value("Tel")); } }
         public string Email { get { return Convert.ToString(Value("Email")); } }

@@ -39,6 +39,18 @@ namespace QuadeVex
                     Org_Price, Sale_Price, ExpiryValue }) == SqlHelperExceptions.OK;
         }
 
+        /// <summary>Saves the values of its properties to the product with this Product_ID; true on success.</summary>
+        public bool Update()
+        {
+            SqlHelper myHelper = new SqlHelper();
+            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
+            return myHelper.ExecuteNonQuery("PRODUCT_Update",
+                new string[] { "@Product_ID", "@Product_Name", "@Product_Type_ID", "@Provider_ID", "@Customer_ID", "@Unit", "@VAT_ID",
+                    "@Org_Price", "@Sale_Price", "@ExpiryValue" },
+                new object[] { Product_ID, Product_Name, Product_Type_ID, Provider_ID, Customer_ID, Unit, VAT_ID,
+                    Org_Price, Sale_Price, ExpiryValue }) == SqlHelperExceptions.OK;
+        }
+
         public string Get(string Product_ID)
         {
             SqlHelper myHelper = new SqlHelper();

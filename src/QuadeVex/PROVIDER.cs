@@ -45,6 +45,7 @@ namespace QuadeVex
         }
 
         public string Customer_ID { get { return Convert.ToString(Value("Customer_ID")); } }
+        public string CustomerName { get { return Convert.ToString(Value("CustomerName")); } }
         public string CustomerAddress { get { return Convert.ToString(Value("CustomerAddress")); } }
         public string Tel { get { return Convert.ToString(Value("Tel")); } }
         public string Fax { get { return Convert.ToString(Value("Fax")); } }

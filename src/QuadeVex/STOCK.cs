@@ -27,6 +27,17 @@ namespace QuadeVex
             return true;
         }
 
+        /// <summary>Renames this stock; true on success.</summary>
+        public bool Update(string Stock_Name)
+        {
+            SqlHelper myHelper = new SqlHelper();
+            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
+            if (myHelper.ExecuteNonQuery("STOCK_Update", new string[] { "@Stock_ID", "@Stock_Name" },
+                new object[] { m_Stock_ID, Stock_Name }) != SqlHelperExceptions.OK) return false;
+            m_Stock_Name = Stock_Name;
+            return true;
+        }
+
         private void Error(object sender, SqlHelperException e)
         {
             XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);

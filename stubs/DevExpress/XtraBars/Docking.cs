@@ -1,8 +1,9 @@
-// Stand-in for DevExpress.XtraBars.Docking: a dock panel is a captioned panel docked to a side of its form; the manager only holds settings.
+// Stand-in for DevExpress.XtraBars.Docking: a dock panel is a captioned panel docked to a side of its form; the manager holds settings and keeps its panels' widths in a layout file.
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DevExpress.XtraBars.Docking.Helpers;
 
 namespace DevExpress.XtraBars.Docking
@@ -26,11 +27,27 @@ namespace DevExpress.XtraBars.Docking
         public DockingOptions DockingOptions { get { return dockingOptions; } }
         public int DockModeVS2005FadeSpeed { get; set; }
 
-        // Keeping the dock layout in files is not done by the stand-in.
-        public void SaveToXml(string xmlFile) { }
-        public void SaveLayoutToXml(string xmlFile) { }
-        public void RestoreFromXml(string xmlFile) { }
-        public void RestoreLayoutFromXml(string xmlFile) { }
+        // The dock layout file holds each root panel's width, by panel ID (both forms write and read the same file). Nothing is
+        // written before the form is first shown, so that the designer code's layout passes keep the saved layout.
+        public void SaveToXml(string xmlFile)
+        {
+            if (Form == null || !Form.Created) return;
+            XElement root = new XElement("DockManager");
+            foreach (DockPanel panel in rootPanels)
+                root.Add(new XElement("Panel", new XAttribute("ID", panel.ID), new XAttribute("Width", panel.Width)));
+            root.Save(xmlFile);
+        }
+
+        public void SaveLayoutToXml(string xmlFile) { SaveToXml(xmlFile); }
+
+        public void RestoreFromXml(string xmlFile)
+        {
+            foreach (XElement e in XElement.Load(xmlFile).Elements("Panel"))
+                foreach (DockPanel panel in rootPanels)
+                    if (panel.ID == (System.Guid)e.Attribute("ID")) panel.Width = (int)e.Attribute("Width");
+        }
+
+        public void RestoreLayoutFromXml(string xmlFile) { RestoreFromXml(xmlFile); }
 
         public void BeginInit() { }
         public void EndInit() { }

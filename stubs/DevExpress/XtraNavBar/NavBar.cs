@@ -1,9 +1,10 @@
-// Stand-in for DevExpress.XtraNavBar: a panel listing each visible group as a header and its visible items as links that raise LinkClicked.
+// Stand-in for DevExpress.XtraNavBar: a panel listing each visible group as a header and its visible items as links that raise LinkClicked; its layout file keeps the groups' expanded state.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DevExpress.Utils;
 using DevExpress.Utils.Controls;
 using DevExpress.XtraNavBar.ViewInfo;
@@ -47,9 +48,23 @@ namespace DevExpress.XtraNavBar
         public object SmallImages { get; set; }
         public BaseViewInfoRegistrator View { get; set; }
 
-        // Keeping the menu layout in a file is not done by the stand-in.
-        public void SaveToXml(string xmlFile) { }
-        public void RestoreFromXml(string xmlFile) { }
+        // The menu layout file holds each group's expanded state, by group name. Nothing is written before the bar is first
+        // shown: the layout passes of the form's designer code would overwrite the saved layout before the form restores it.
+        public void SaveToXml(string xmlFile)
+        {
+            if (!Created) return;
+            XElement root = new XElement("NavBarControl");
+            foreach (NavBarGroup group in groups)
+                root.Add(new XElement("Group", new XAttribute("Name", group.Name ?? ""), new XAttribute("Expanded", group.Expanded)));
+            root.Save(xmlFile);
+        }
+
+        public void RestoreFromXml(string xmlFile)
+        {
+            foreach (XElement e in XElement.Load(xmlFile).Elements("Group"))
+                foreach (NavBarGroup group in groups)
+                    if (group.Name == (string)e.Attribute("Name")) group.Expanded = (bool)e.Attribute("Expanded");
+        }
 
         public void BeginInit() { initializing = true; }
 

@@ -39,7 +39,7 @@ namespace Perfect.Common.Base
         private readonly DateEdit from = new DateEdit();
         private readonly DateEdit to = new DateEdit();
 
-        /// <summary>The View button: the list reloads for the period.</summary>
+        /// <summary>The View button (raised by the list's Reload when the list loads here rather than overriding it).</summary>
         public event ButtonClickEventHander ViewClick;
 
         public xucBarL()
@@ -52,7 +52,11 @@ namespace Perfect.Common.Base
             from.Width = to.Width = 110;
             Controls.Add(period);
             Bar = new BarMenuL(this);
-            Bar.bbiView.ItemClick += delegate { if (ViewClick != null) ViewClick(this); };
+        }
+
+        internal void RaiseViewClick()
+        {
+            if (ViewClick != null) ViewClick(this);
         }
 
         public DateTime From { get { return from.DateTime; } set { from.DateTime = value; } }
@@ -118,7 +122,7 @@ namespace Perfect.Common.Base
             SetPeriod();
 
             BarMenuL b = bar.Bar;
-            bar.ViewClick += delegate { Reload(); };
+            b.bbiView.ItemClick += delegate { Reload(); };
             b.bbiAdd.ItemClick += delegate { if (AddNewClick != null) AddNewClick(this); };
             b.bbiEdit.ItemClick += delegate { Edit(); };
             b.bbiDelete.ItemClick += delegate { Delete(); };
@@ -192,7 +196,8 @@ namespace Perfect.Common.Base
             if (AddNewClick2 != null) AddNewClick2(this, id);
         }
 
-        public virtual void Reload() { }
+        /// <summary>Loads the list; a list that loads on its bar's ViewClick instead of overriding this loads here too.</summary>
+        public virtual void Reload() { bar.RaiseViewClick(); }
         public virtual void Detail() { }
         public virtual void Edit() { }
         public virtual void Delete() { }

@@ -18,7 +18,22 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource
         {
             get { return dataSource; }
-            set { dataSource = value; OnDataSourceChanged(); OnPropertiesChanged(); }
+            set
+            {
+                IBindingList rows = ListBindingHelper.GetList(dataSource) as IBindingList;
+                if (rows != null) rows.ListChanged -= RowsChanged;
+                dataSource = value;
+                rows = ListBindingHelper.GetList(dataSource) as IBindingList;
+                if (rows != null) rows.ListChanged += RowsChanged;
+                OnDataSourceChanged();
+                OnPropertiesChanged();
+            }
+        }
+
+        // Rows filled or changed after the value was set: the editors show the value's display text anew.
+        void RowsChanged(object sender, ListChangedEventArgs e)
+        {
+            OnPropertiesChanged();
         }
 
         public string ValueMember

@@ -192,7 +192,7 @@ namespace Perfect.Sale.Core.INITS
         {
             try
             {
-                navBarControl.SaveToXml(Application.StartupPath + @"\srl01.xml");
+                navBarControl.SaveToXml(Path.Combine(Application.StartupPath, "srl01.xml"));
             }
             catch (System.Exception)
             {
@@ -201,7 +201,7 @@ namespace Perfect.Sale.Core.INITS
 
         private void navBarControl_Load()
         {
-            FileInfo fileInfo = new FileInfo(Application.StartupPath + @"\srl01.xml");
+            FileInfo fileInfo = new FileInfo(Path.Combine(Application.StartupPath, "srl01.xml"));
             if (fileInfo.Exists)
             {
                 try
@@ -210,13 +210,13 @@ namespace Perfect.Sale.Core.INITS
                     // The dock layout files are restored only when srl01.xml exists. Because one
                     // try covers all three restores, a failure in any of them silently skips the
                     // rest.
-                    if (File.Exists(Application.StartupPath + @"\srl02.xml"))
+                    if (File.Exists(Path.Combine(Application.StartupPath, "srl02.xml")))
                     {
-                        dockManager.RestoreFromXml(Application.StartupPath + @"\srl02.xml");
+                        dockManager.RestoreFromXml(Path.Combine(Application.StartupPath, "srl02.xml"));
                     }
-                    if (File.Exists(Application.StartupPath + @"\srl03.xml"))
+                    if (File.Exists(Path.Combine(Application.StartupPath, "srl03.xml")))
                     {
-                        dockManager.RestoreLayoutFromXml(Application.StartupPath + @"\srl03.xml");
+                        dockManager.RestoreLayoutFromXml(Path.Combine(Application.StartupPath, "srl03.xml"));
                     }
                 }
                 catch (System.Exception)
@@ -231,14 +231,14 @@ namespace Perfect.Sale.Core.INITS
         /// </summary>
         private void dockManager_Layout(object sender, LayoutEventArgs e)
         {
-            this.dockManager.SaveToXml(Application.StartupPath + @"\srl02.xml");
-            this.dockManager.SaveLayoutToXml(Application.StartupPath + @"\srl03.xml");
+            this.dockManager.SaveToXml(Path.Combine(Application.StartupPath, "srl02.xml"));
+            this.dockManager.SaveLayoutToXml(Path.Combine(Application.StartupPath, "srl03.xml"));
         }
 
         private void dockManager_LayoutChanged(object sender, LayoutEventArgs e)
         {
-            this.dockManager.SaveToXml(Application.StartupPath + @"\srl02.xml");
-            this.dockManager.SaveLayoutToXml(Application.StartupPath + @"\srl03.xml");
+            this.dockManager.SaveToXml(Path.Combine(Application.StartupPath, "srl02.xml"));
+            this.dockManager.SaveLayoutToXml(Path.Combine(Application.StartupPath, "srl03.xml"));
         }
 
         /// <summary>

@@ -523,7 +523,7 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             if (!MyRule.IsAdd("RIGHT_ADD_PURCHASE")) return;
             #region Check Reference
-            PURCHASE item = new PURCHASE();
+            QuadeVex.PURCHASE item = new QuadeVex.PURCHASE();
             // The voucher number comes from a different ID series depending on the reference type.
             this.eue.Text = this.GetRefType() == EnumRefType.ENTRY ? item.NewID("FrmSimpleID85") : item.NewID("FrmSimpleID32");
             #endregion

@@ -706,7 +706,7 @@ namespace Perfect.Sale.Core.PURCHASE
             QuadeVex.SYS_LOG.Insert( Charset.ch( -867712484 ), Charset.ch( -867858637 ) );
 
             // The supplier's current debt is fetched so the voucher can show it.
-            var _myDebt = new QuadeVex.DEBT();
+            var _myDebt = new PAYMENT.DEBT();
             var _decimalDebt =
                 System.Convert.ToDecimal( _myDebt.GetCrebit( etu.EditValue.ToString() ) );
 

@@ -951,7 +951,7 @@ namespace Perfect.Sale.Core.PURCHASE
             // 
             // autoCostBindingSource
             // 
-            this.autoCostBindingSource.DataMember = "WAREHOUSE_IN_DETAIL";
+            this.autoCostBindingSource.DataMember = "PURCHASE_DETAIL";
             this.autoCostBindingSource.DataSource = this.dsPurchase_detail1;
             // 
             // dsPurchase_detail1

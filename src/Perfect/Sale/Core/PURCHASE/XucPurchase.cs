@@ -33,7 +33,6 @@ namespace Perfect.Sale.Core.PURCHASE
         private string m_Row;
 
         private aw m_Table;
-        public event SuccessEventhandler Success;
         private EnumRefType _ReferenceType;
         private string filter = string.Empty;
 
@@ -199,7 +198,7 @@ namespace Perfect.Sale.Core.PURCHASE
         public XucPurchase()
         {
             m_Table = aw.DTH;
-            InitializeComponent();
+            InitializeComponent(); CreateControls();
             cboType.SelectedIndex = 0;
             ReferenceType = EnumRefType.NORMAL;
             ReferenceType = EnumRefType.TYPE1;
@@ -310,7 +309,7 @@ namespace Perfect.Sale.Core.PURCHASE
             // The same rule applies to payment term: the first row becomes the default only while
             // the box is empty.
             if (gcoCashTerm.Text == string.Empty && dsCashTerm.CASH_TERM.Rows.Count > 0)
-                gcoCashTerm.EditValue = dsCashTerm.CASH_TERM.Rows[0][Data.CASH_METHOD.Cash_Method_ID];
+                gcoCashTerm.EditValue = dsCashTerm.CASH_TERM.Rows[0]["Cash_Term_ID"];
             Cursor.Current = Cursors.Default;
         }
 
@@ -381,7 +380,7 @@ namespace Perfect.Sale.Core.PURCHASE
             m_Table = aw.DTH;
             // The batch amount column is shown only when batch handling is turned on in the system
             // options.
-            pWShowAmount.Visible = ERP.SYS_OPTION.Batch;
+            pWShowAmount.Visible = QuadeVex.SYS_OPTION.Batch;
             Bar.Bar.bm.SetPopupContextMenu(gcList, Bar.Bar.pm);
             // VAT rows are added, not refilled, so calling LoadData twice would list each VAT
             // choice twice.
@@ -661,7 +660,7 @@ namespace Perfect.Sale.Core.PURCHASE
                 txtTax.Text = objT.Tax;
 
 
-                DEBT objD = new DEBT();
+                PAYMENT.DEBT objD = new PAYMENT.DEBT();
                 tPercent.EditValue = 0;
                 tValue.EditValue = 0;
                 // The outstanding credit for the chosen supplier is shown in the percent field

@@ -348,10 +348,10 @@ namespace Perfect.Sale.Core.REICEIPT
             this.glCustomer.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.glCustomer.Properties.DataSource = this.cUSTOMERBindingSource;
-            this.glCustomer.Properties.DisplayMember = string.Empty;
+            this.glCustomer.Properties.DisplayMember = "CustomerName";
             this.glCustomer.Properties.NullText = string.Empty;
             this.glCustomer.Properties.ReadOnly = true;
-            this.glCustomer.Properties.ValueMember = string.Empty;
+            this.glCustomer.Properties.ValueMember = "Customer_ID";
             this.glCustomer.Properties.View = this.gvCustomer;
             this.glCustomer.Size = new System.Drawing.Size(268, 20);
             this.glCustomer.StyleController = this.layoutControl1;

@@ -162,10 +162,10 @@ namespace Perfect.Sale.Core.REICEIPT
                     SYS_LOG.Insert("Insert", "Thêm mới phiếu thu", txtReceipt.Text);
 
                     SqlHelper cmd = new SqlHelper();
-                    // Start reports success only as the exact string "OK"; any other text is an
+                    // Start reports success only as an empty string; any other text is an
                     // error message to show.
                     string strMessage = cmd.Start();
-                    if (strMessage != "OK")
+                    if (strMessage != "")
                     {
                         cmd.RollBack();
                         XtraMessageBox.Show(strMessage, "Thông báo.", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);

@@ -14,6 +14,7 @@ namespace Perfect.Sale.Core.REICEIPT
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
+    using xucDebtofCus = Perfect.Sale.Core.REICEIPT.XucDebtofCustomer;
 
     /// <summary>
     /// Main window: a left navigation bar swaps one cached list or receipt panel at a time into

@@ -100,7 +100,7 @@ namespace Perfect.Sale.Core.SALE
 
                 hoq = _oCustomer.CreditLimit;
 
-                DEBT dDebit = new DEBT();
+                PAYMENT.DEBT dDebit = new PAYMENT.DEBT();
 
                 // hrg gets the customer's current debt, read through DEBT by customer key.
                 hrg.Value = Convert.ToDecimal(dDebit.GetDebit(hpf.EditValue.ToString()));
@@ -190,7 +190,7 @@ namespace Perfect.Sale.Core.SALE
             Product_Init();
             gbList.AddNewRow();
 
-            gbList.SetRowCellValue(gbList.FocusedRowHandle, "Item_Code", item.Product_ID);
+            gbList.SetRowCellValue(gbList.FocusedRowHandle, "Code", item.Product_ID);
         }
 
         private void Product_ItemSelected(object sender, PRODUCT item)
@@ -198,7 +198,7 @@ namespace Perfect.Sale.Core.SALE
             Product_Init();
             gbList.AddNewRow();
 
-            gbList.SetRowCellValue(gbList.FocusedRowHandle, "Item_Code", item.Product_ID);
+            gbList.SetRowCellValue(gbList.FocusedRowHandle, "Code", item.Product_ID);
         }
 
         private void txtTransRef_Validated(object sender, EventArgs e)
@@ -413,7 +413,7 @@ namespace Perfect.Sale.Core.SALE
                 return;
             }
 
-            SALE _oSALE = new SALE();
+            QuadeVex.SALE _oSALE = new QuadeVex.SALE();
 
             // The new transaction key is generated per machine from AppConfig.Machine.
             hoy.Text = _oSALE.CreateKey(AppConfig.Machine);

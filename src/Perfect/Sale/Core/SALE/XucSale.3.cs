@@ -646,7 +646,7 @@ namespace Perfect.Sale.Core.SALE
                 XtraMessageBox.Show(f.ch(-867859006), f.ch(-867857429), MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return;
             }
             SYS_LOG.Insert(f.ch(-867877973), f.ch(-867858637));
-            QuadeVex.DEBT de = new QuadeVex.DEBT();
+            PAYMENT.DEBT de = new PAYMENT.DEBT();
             // The customer's debt is read outside the save transaction. It reflects what the
             // database holds when printing starts.
             decimal d = Convert.ToDecimal(de.GetDebit(hpf.EditValue.ToString()));
@@ -745,9 +745,5 @@ namespace Perfect.Sale.Core.SALE
             hpf.ShowPopup();
         }
 
-        private void gbList_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
-        {
-            
-        }
     }
 }

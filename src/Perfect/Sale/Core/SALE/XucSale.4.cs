@@ -473,7 +473,7 @@ namespace Perfect.Sale.Core.SALE
                     PRODUCT product = new PRODUCT();
                     // The unit is checked only when Get returns "0" for the code. An empty or
                     // DBNull code is passed as an empty string.
-                    if (product.Get(unitCode.ToString()) == "0" 
+                    if (product.Get(unitCode.ToString()) == MessageType.Succeed 
                         && e.Value != null)
                     {
                         PRODUCT_UNIT productUnit = new PRODUCT_UNIT();

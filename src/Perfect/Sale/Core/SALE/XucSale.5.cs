@@ -257,10 +257,10 @@ namespace Perfect.Sale.Core.SALE
                 {
                     m_SALE_DS.SALE_DETAIL.AddSALE_DETAILRow(
                         0, string.Empty, Guid.NewGuid(), Guid.Empty,
-                        dr["ccc"].ToString(), (short)0,
-                        dr["STYLE_ID"].ToString(), string.Empty, dr["STYLE_SHOW"].ToString(),
-                        0, dr["ITEM_SHOW"].ToString(),
-                        1, 0, 0, 0, 0, 0, Convert.ToDecimal(dr["Price_Currency_Level"].ToString()), 0, 0, 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0
+                        string.Empty, (short)0,
+                        dr["Product_ID"].ToString(), string.Empty, dr["Product_Name"].ToString(),
+                        0, dr["Unit"].ToString(),
+                        1, 0, 0, 0, 0, 0, Convert.ToDecimal(dr["Quantity"].ToString()), 0, 0, 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0
                         );
                 }
             }

@@ -226,9 +226,6 @@ namespace Perfect.Sale.Core.SALE
         /// True while a line edit is in progress.
         /// </summary>
         private bool _editing = false;
-        public delegate void SuccessfullEvenhandler(object sender, EventArgs e);
-        //khia bao bien su kien
-        public event SuccessfullEvenhandler Successfull;
         private string Child_value;
   
         #endregion

@@ -29,9 +29,9 @@ namespace Perfect.Sale.Core.Agreement.Form
             Cursor.Current = Cursors.WaitCursor;
 
             Customer_Init();
-            dsStock();
+            Stock_Init();
             Product_Init();
-            dsUnit();
+            Unit_Init();
             dsCashMethod();
             dsCashTerm();
             dsEmployee();
@@ -276,7 +276,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 this.anx.Text = cCustomer.Email;
                 this.ajs.Text = cCustomer.Tax;
                 aph = cCustomer.CreditLimit;
-                DEBT dt = new DEBT();
+                PAYMENT.DEBT dt = new PAYMENT.DEBT();
 
                 // The customer's current debit fills the amount editor, and SetCredit then reruns
                 // the payment-term handler with it.
@@ -496,7 +496,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             Cursor.Current = Cursors.Default;
         }
 
-        private void dsStock()
+        private void Stock_Init()
         {
             Cursor.Current = Cursors.WaitCursor;
             Perfect.Sale.Core.Common.DS.dsStockTableAdapters.STOCKTableAdapter sTOCKTableAdapter =
@@ -534,7 +534,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             Cursor.Current = Cursors.Default;
         }
 
-        private void dsUnit()
+        private void Unit_Init()
         {
             Cursor.Current = Cursors.WaitCursor;
             Perfect.Sale.Core.Common.DS.dsUnitTableAdapters.UNITTableAdapter uNITTableAdapter =

@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using Perfect.Data.Helper;
 using Perfect.Utils;
 using Perfect.Common;
+using Perfect.Sale.Core.Common;
 using QuadeVex;
 using Perfect.Sale.Core.Agreement.DS;
 using DevExpress.XtraEditors;
@@ -27,11 +28,11 @@ namespace Perfect.Sale.Core.Agreement.Form
     {
         public override void Add()
         {
-            if (!ERP.MyRule.IsAdd(Rights.Add))
+            if (!QuadeVex.MyRule.IsAdd(Rights.Add))
             {
                 return;
             }
-            new ERP.SALE();
+            new QuadeVex.SALE();
             // Unlocks the code field for a new agreement. SetData locks it again once a saved
             // agreement is loaded.
             this.ajn.Properties.ReadOnly = false;
@@ -66,7 +67,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             apk = true;
             // The status must be ADDNEW before saving so that a new header is inserted. SetData
             // switches it to EDIT after a successful save.
-            m_Status = Common.Actions.ADDNEW;
+            m_Status = Actions.Add;
             this.NotSave = false;
             this.Bar.Bar.bbiSaveM.Enabled = false;
             Err.SetError(this.alg, null);
@@ -234,14 +235,14 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         public override string uc_Save()
         {
-            if (!ERP.MyRule.IsAdd(Rights.Add))
+            if (!QuadeVex.MyRule.IsAdd(Rights.Add))
             {
                 return string.Empty;
             }
 
             // The log entry is written before any validation, so it records every save attempt,
             // including ones that fail the checks below.
-            ERP.SYS_LOG.Insert(Rights.Agreement_Add, Rights.Save, this.ajn.Text);
+            QuadeVex.SYS_LOG.Insert(Rights.Agreement_Add, Rights.Save, this.ajn.Text);
             if (!this.CheckDetails())
             {
                 return string.Empty;
@@ -250,7 +251,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             // When TypeSoft is 0 and INVENTORY_DETAIL holds more than 5000 entries, saving stops
             // here after CODE.Notify(). Nothing is written, and the empty return carries no error
             // text.
-            if (CODE.TypeSoft == 0 && ERP.INVENTORY_DETAIL.Count > 5000)
+            if (CODE.TypeSoft == 0 && QuadeVex.INVENTORY_DETAIL.Count > 5000)
             {
                 CODE.Notify();
                 return string.Empty;
@@ -265,19 +266,19 @@ namespace Perfect.Sale.Core.Agreement.Form
             // thread while the wait cursor is shown.
             if (CODE.TypeSoft == 1)
             {
-                if ((ERP.INVENTORY_DETAIL.Count - ERP.SYS_INFO.Count) > 5000)
+                if ((QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count) > 5000)
                 {
                     System.Threading.Thread.Sleep(60000);
                 }
-                else if ((ERP.INVENTORY_DETAIL.Count - ERP.SYS_INFO.Count) > 4000)
+                else if ((QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count) > 4000)
                 {
                     System.Threading.Thread.Sleep(30000);
                 }
-                else if ((ERP.INVENTORY_DETAIL.Count - ERP.SYS_INFO.Count) > 3000)
+                else if ((QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count) > 3000)
                 {
                     System.Threading.Thread.Sleep(15000);
                 }
-                else if ((ERP.INVENTORY_DETAIL.Count - ERP.SYS_INFO.Count) > 2000)
+                else if ((QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count) > 2000)
                 {
                     System.Threading.Thread.Sleep(10000);
                 }
@@ -423,9 +424,9 @@ namespace Perfect.Sale.Core.Agreement.Form
             global::ERP.DraraNo.AGREEMENT Agreement= new global::ERP.DraraNo.AGREEMENT();
             if (Agreement.Get(table))
             {
-                m_Status = Common.Actions.EDIT;
+                m_Status = Actions.Edit;
                 DisableControl(true);
-                if (m_Status == Common.Actions.EDIT)
+                if (m_Status == Actions.Edit)
                 {
                     this.ajn.Properties.ReadOnly = true;
                     this.ajn.Text = Agreement.Code;
@@ -459,18 +460,18 @@ namespace Perfect.Sale.Core.Agreement.Form
         {
             // The edit rights check is made against Rights.Add, the same right used by Add and
             // uc_Save.
-            if (!ERP.MyRule.IsEdit(Rights.Add))
+            if (!QuadeVex.MyRule.IsEdit(Rights.Add))
             {
                 return string.Empty;
             }
 
-            ERP.SYS_LOG.Insert(Rights.Agreement_Add, Rights.Edit, this.ajn.Text);
+            QuadeVex.SYS_LOG.Insert(Rights.Agreement_Add, Rights.Edit, this.ajn.Text);
             if (!this.CheckDetails())
             {
                 return string.Empty;
             }
 
-            if (CODE.TypeSoft == 0 && ERP.INVENTORY_DETAIL.Count > 5000)
+            if (CODE.TypeSoft == 0 && QuadeVex.INVENTORY_DETAIL.Count > 5000)
             {
                 CODE.Notify();
                 return string.Empty;
@@ -483,19 +484,19 @@ namespace Perfect.Sale.Core.Agreement.Form
             // s, 3001-4000 waits 15 s, and 2001-3000 waits 10 s.
             if (CODE.TypeSoft == 1)
             {
-                if ((ERP.INVENTORY_DETAIL.Count - ERP.SYS_INFO.Count) > 5000)
+                if ((QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count) > 5000)
                 {
                     System.Threading.Thread.Sleep(60000);
                 }
-                else if ((ERP.INVENTORY_DETAIL.Count - ERP.SYS_INFO.Count) > 4000)
+                else if ((QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count) > 4000)
                 {
                     System.Threading.Thread.Sleep(30000);
                 }
-                else if ((ERP.INVENTORY_DETAIL.Count - ERP.SYS_INFO.Count) > 3000)
+                else if ((QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count) > 3000)
                 {
                     System.Threading.Thread.Sleep(15000);
                 }
-                else if ((ERP.INVENTORY_DETAIL.Count - ERP.SYS_INFO.Count) > 2000)
+                else if ((QuadeVex.INVENTORY_DETAIL.Count - QuadeVex.SYS_INFO.Count) > 2000)
                 {
                     System.Threading.Thread.Sleep(10000);
                 }
@@ -572,7 +573,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         {
             if (hitInfo.HitTest == GridHitTest.Column)
             {
-                GridViewMenu menu = new Common.GridViewColumnButtonMenu(this.gbList);
+                GridViewMenu menu = new GridViewColumnButtonMenu(this.gbList);
                 menu.Init(hitInfo);
                 menu.Show(hitInfo.HitPoint);
             }

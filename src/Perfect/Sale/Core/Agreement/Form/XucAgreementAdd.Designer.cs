@@ -2278,8 +2278,5 @@ namespace Perfect.Sale.Core.Agreement.Form {
         }
 
         private DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn PRODUCTDESC;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
     }
 }

@@ -312,7 +312,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         }
                         product = new PRODUCT();
                         // The unit is checked only when the product loads and a unit was entered.
-                        if (product.Get(productid.ToString()) == Actions.BrowseSuccessfully.ToString() && e.Value != null)
+                        if (product.Get(productid.ToString()) == MessageType.Succeed && e.Value != null)
                         {
                             u = new PRODUCT_UNIT();
                             factor = u.GetConvert(product.Product_ID, product.Unit, e.Value.ToString());
@@ -354,9 +354,6 @@ namespace Perfect.Sale.Core.Agreement.Form
             gbList.ClearColumnErrors();
         }
 
-        void gbList_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
-        {
-        }
         public override void DeleteSelected()
         {
             // Deletes the selection when there is one. Otherwise it deletes only the focused row.

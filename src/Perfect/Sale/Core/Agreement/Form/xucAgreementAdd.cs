@@ -188,12 +188,6 @@ namespace Perfect.Sale.Core.Agreement.Form
         private double _iPrice = 0, _iDiscount = 0;
         private int _iIndex = 0;
         private bool _blCheck = false;
-        /// <summary>
-        /// Raised with true after a successful save. It is null when no one has subscribed, so it
-        /// has to be null-checked before it is invoked.
-        /// </summary>
-        public event SuccessfullEvenhandler Successfull;
-        public delegate void SuccessfullEvenhandler(bool blSuccessfull);
         private EnumRefType _aRefType;
         #endregion Definition
         #region Constructor

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Perfect.Data.Helper;
 using DevExpress.XtraEditors;
 
-namespace Perfect.Sale.Core.PAYMENT.Import
+namespace Perfect.Sale.Core.PAYMENT
 {
     /// <summary>
     /// Reads an Excel workbook chosen by the user and runs the stored procedures for the price
@@ -146,7 +146,7 @@ namespace Perfect.Sale.Core.PAYMENT.Import
         {
             // Jet exposes each worksheet as its name followed by "$", so the sheet name is passed
             // in without that suffix.
-            string sql = "select * from [" + sheetname + "$]";
+            string sql = "select * from [" + sheetname + "]";
             OleDbConnection myConnection = new OleDbConnection(_connectionString);
             myConnection.Open();
             OleDbCommand myCommand = new OleDbCommand(sql, myConnection);

@@ -70,7 +70,7 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
 
                 foreach (DataRow drow in ExecleHelper.GetExcelSheetNames().Rows)
                 {
-                    lstSheetNames.Items.Add(drow[0]);
+                    lstSheetNames.Items.Add(drow["TABLE_NAME"]);
                 }
             }
             #endregion
@@ -110,7 +110,7 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
                             {
                                 for (int i = 0; i < gridView1.RowCount; i++)
                                 {
-                                    if (gridView1.GetRowCellValue(i, "SoDoiChieu") != null)
+                                    if (Convert.ToString(gridView1.GetRowCellValue(i, "SoDoiChieu")) != "")
                                     {
 
                                         // Each row gets its own transaction, so rows committed

@@ -130,7 +130,7 @@ namespace Perfect.Sale.Core.REICEIPT.Import
                 }
                 foreach (DataRow row in this.EH.GetExcelSheetNames().Rows)
                 {
-                    this.slSQLShees.Items.Add(row["SALECODE"]);
+                    this.slSQLShees.Items.Add(row["TABLE_NAME"]);
                 }
             }
             // Next is enabled after any button press, including when the file dialog was cancelled
@@ -152,7 +152,7 @@ namespace Perfect.Sale.Core.REICEIPT.Import
                 this.ewrq.Fdebtdata.Clear();
                 foreach (DataRow row in this.EH.GetExcelColumnNames().Rows)
                 {
-                    this.ewrq.Fdebtdata.AddFdebtdataRow(row["SALECODE"].ToString());
+                    this.ewrq.Fdebtdata.AddFdebtdataRow(row["COLUMN_NAME"].ToString());
                 }
                 this.labelControl8.Text = Convert.ToString(this.myDataColumn.RowCount);
                 // Each row gets its own transaction, so rows committed before a failure stay
@@ -162,14 +162,14 @@ namespace Perfect.Sale.Core.REICEIPT.Import
                 {
                     // Rows whose SALECODE cell is null are skipped without a transaction and are
                     // counted as failed by the subtraction below.
-                    if (this.myDataColumn.GetRowCellValue(i, "SALECODE") != null)
+                    if (Convert.ToString(this.myDataColumn.GetRowCellValue(i, "SALECODE")) != "")
                     {
                         DEBT debt;
                         this.sqlHelper = new SqlHelper();
                         string tip = this.sqlHelper.Start();
                         // Start reports success only with the exact text "成功"; any other text is
                         // shown to the user as the error.
-                        if (tip != "成功")
+                        if (tip != "")
                         {
                             this.sqlHelper.RollBack();
                             XtraMessageBox.Show(tip, "提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

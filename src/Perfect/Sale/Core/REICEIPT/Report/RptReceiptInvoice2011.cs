@@ -740,7 +740,7 @@ namespace Perfect.Sale.Core.REICEIPT.Report
             // lblCustomerName
             // 
             this.lblCustomerName.DataBindings.AddRange(new XRBinding[] {
-            new XRBinding("Text", null, "")});
+            new XRBinding("Text", null, "CUSTOMER_RECEIPT.CustomerName")});
             this.lblCustomerName.Dpi = 254F;
             this.lblCustomerName.Font = new System.Drawing.Font("", 10F);
             this.lblCustomerName.LocationFloat = new PointFloat(422.1818F, 423.4834F);

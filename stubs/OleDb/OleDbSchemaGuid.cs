@@ -1,0 +1,9 @@
+// Stand-in for the OLE DB schema row-set ids that the Excel import asks the Jet provider for.
+namespace System.Data.OleDb
+{
+    public sealed class OleDbSchemaGuid
+    {
+        public static readonly Guid Tables = new Guid("c8b52229-5cf3-11ce-ade5-00aa0044773d");
+        public static readonly Guid Columns = new Guid("c8b52214-5cf3-11ce-ade5-00aa0044773d");
+    }
+}

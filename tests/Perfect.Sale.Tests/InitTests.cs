@@ -1,0 +1,265 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Perfect.Common;
+using Perfect.Dictionary;
+using Perfect.Inventory.Core.Inventory.Init;
+using Perfect.Inventory.Core.Inventory.Init.Standard;
+using Perfect.Sale.Core.Common.DS;
+using Perfect.Sale.Core.Common.DS.dsPRODUCTTableAdapters;
+using Perfect.Sale.Core.INITS;
+using Perfect.Sale.Core.INITS.Customer.UI;
+using Perfect.Sale.Core.INITS.Provider.UI;
+using Perfect.Sale.Core.PAYMENT;
+using Perfect.Data.Helper;
+using QuadeVex;
+using Xunit;
+
+namespace Perfect.Sale.Tests
+{
+    /// <summary>The opening balances window (XfmSaleInit), driven through the handlers its links run.</summary>
+    public class InitTests
+    {
+        static InitTests() { TestDb.Init(); }
+
+        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        static object Field(object o, string name)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (f != null) return f.GetValue(o);
+            }
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (m != null) return m.Invoke(o, args);
+            }
+        }
+
+        /// <summary>Runs the handler of a link of the window's menu, as its click does.</summary>
+        static void Click(XfmSaleInit f, string handler)
+        {
+            Call(f, handler, f, null);
+        }
+
+        /// <summary>The view the window shows in its right-hand panel.</summary>
+        static Control Shown(XfmSaleInit f)
+        {
+            return ((Control)Field(f, "groupControl1")).Controls[0];
+        }
+
+        static T OpenForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        static void Focus(GridView view, string field, string value)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (value == Convert.ToString(view.GetRowCellValue(i, field))) view.FocusedRowHandle = i;
+            Assert.Equal(value, Convert.ToString(view.GetFocusedRowCellValue(field)));
+        }
+
+        static void AddProduct(string id, decimal price)
+        {
+            PRODUCT p = new PRODUCT { Product_ID = id, Product_Name = "Product " + id, Provider_ID = "KHO", Unit = "CAI", Org_Price = price };
+            if (p.Get(id) != "OK") Assert.True(p.Insert());
+        }
+
+        static decimal OnHand(string product)
+        {
+            dsPRODUCT ds = new dsPRODUCT();
+            PRODUCTTableAdapter adapter = new PRODUCTTableAdapter();
+            adapter.Connection.ConnectionString = SqlHelper.ConnectString;
+            adapter.Fill(ds.PRODUCT);
+            return Convert.ToDecimal(ds.PRODUCT.Select("Product_ID = '" + product + "'")[0]["Qty"]);
+        }
+
+        [Fact]
+        public void EachLinkOpensItsView()
+        {
+            using (XfmSaleInit f = new XfmSaleInit())
+            {
+                Assert.IsType<XucCustomerDebtInit>(Shown(f));
+                Click(f, "navBarItem3_LinkClicked");
+                Assert.IsType<XucInitInwardA>(Shown(f));
+                Assert.Equal("期初收货单", ((Control)Field(f, "groupControl1")).Text);
+                Click(f, "navBarItem19_LinkClicked");
+                Assert.IsType<XucProviderDebtInit>(Shown(f));
+                Click(f, "navBarItem26_LinkClicked");
+                Assert.Equal(ListType.Creater, ((XucInitDetailListA)Shown(f)).ListStyle);
+                Click(f, "navBarItem21_LinkClicked");
+                Assert.Equal(ListType.Finisher, ((XucInitDetailListA)Shown(f)).ListStyle);
+                Click(f, "navBarItem12_LinkClicked");
+                OpenForm<xfmItemAdd>().Close();
+                Assert.Contains("Import opening stock", TestDb.Answering(DialogResult.Cancel, () => Click(f, "navBarItem16_LinkClicked")));
+            }
+        }
+
+        [Fact]
+        public void CustomerAddedFromTheLinkGetsAnOpeningBalanceThatIsItsDebt()
+        {
+            string id = Unique("C");
+            using (XfmSaleInit f = new XfmSaleInit())
+            {
+                XucCustomerDebtInit view = (XucCustomerDebtInit)Shown(f);
+                Click(f, "navBarItem13_LinkClicked");
+                xfmCustomerAdd add = OpenForm<xfmCustomerAdd>();
+                ((TextEdit)Field(add, "txtCode")).EditValue = id;
+                ((TextEdit)Field(add, "txtName")).EditValue = "Opening customer";
+                Call(add, "btnOK_Click", add, EventArgs.Empty);
+                GridView rows = (GridView)Field(view, "gvList");
+                Assert.Equal(id, rows.GetFocusedRowCellValue("PartnerID"));
+                rows.SetFocusedRowCellValue("Amount", 150m);
+                Assert.True(view.Save());
+                Assert.Equal(150m, new DEBT().GetDebit(id));
+                Focus(rows, "PartnerID", id);
+                rows.SetFocusedRowCellValue("Amount", 120m);
+                Assert.True(view.Save());
+                Assert.Equal(120m, new DEBT().GetDebit(id));
+            }
+        }
+
+        [Fact]
+        public void ProviderAddedFromTheLinkGetsAnOpeningBalanceThatIsOwedToIt()
+        {
+            string id = Unique("V");
+            using (XfmSaleInit f = new XfmSaleInit())
+            {
+                Click(f, "navBarItem19_LinkClicked");
+                XucProviderDebtInit view = (XucProviderDebtInit)Shown(f);
+                Click(f, "navBarItem15_LinkClicked");
+                xfmProviderAdd add = OpenForm<xfmProviderAdd>();
+                ((TextEdit)Field(add, "txtCode")).EditValue = id;
+                ((TextEdit)Field(add, "txtName")).EditValue = "Opening provider";
+                Call(add, "btnOK_Click", add, EventArgs.Empty);
+                GridView rows = (GridView)Field(view, "gvList");
+                Assert.Equal(id, rows.GetFocusedRowCellValue("PartnerID"));
+                rows.SetFocusedRowCellValue("Amount", 90m);
+                Assert.True(view.Save());
+                Assert.Equal(90m, new DEBT().GetCrebit(id));
+                Focus(rows, "PartnerID", id);
+                rows.SetFocusedRowCellValue("Amount", 75m);
+                Assert.True(view.Save());
+                Assert.Equal(75m, new DEBT().GetCrebit(id));
+            }
+        }
+
+        [Fact]
+        public void OpeningReceiptIsSavedIntoStockAndReopenedFromTheList()
+        {
+            string product = Unique("P");
+            AddProduct(product, 2m);
+            using (XfmSaleInit f = new XfmSaleInit())
+            {
+                Click(f, "navBarItem3_LinkClicked");
+                XucInitInwardA receipt = (XucInitInwardA)Shown(f);
+                GridView lines = (GridView)Field(receipt, "gvList");
+                lines.AddNewRow();
+                lines.SetFocusedRowCellValue("Product_ID", product);
+                lines.SetFocusedRowCellValue("Quantity", 40m);
+                TextEdit refId = (TextEdit)Field(receipt, "txtRefID");
+                string number = Convert.ToString(refId.EditValue);
+                Assert.True((bool)Call(receipt, "Save"));
+                Assert.Equal(40m, OnHand(product));
+
+                Click(f, "navBarItem21_LinkClicked");
+                XucInitDetailListA list = (XucInitDetailListA)Shown(f);
+                Focus((GridView)Field(list, "gvList"), "RefID", number);
+                receipt.Add();
+                list.Edit();
+                Assert.Same(receipt, Shown(f));
+                Assert.Equal(number, refId.EditValue);
+                lines = (GridView)Field(receipt, "gvList");
+                Assert.Equal(product, lines.GetRowCellValue(0, "Product_ID"));
+                Assert.Equal(80m, Convert.ToDecimal(lines.GetRowCellValue(0, "Amount")));
+
+                lines.SetRowCellValue(0, "Quantity", 25m);
+                Assert.True((bool)Call(receipt, "Save"));
+                Assert.Equal(25m, OnHand(product));
+            }
+        }
+
+        [Fact]
+        public void ReceiptLineWithoutAKnownProductIsNotSaved()
+        {
+            using (XfmSaleInit f = new XfmSaleInit())
+            {
+                Click(f, "navBarItem3_LinkClicked");
+                XucInitInwardA receipt = (XucInitInwardA)Shown(f);
+                GridView lines = (GridView)Field(receipt, "gvList");
+                lines.AddNewRow();
+                lines.SetFocusedRowCellValue("Product_ID", Unique("NO"));
+                string number = Convert.ToString(((TextEdit)Field(receipt, "txtRefID")).EditValue);
+                Assert.Equal("Opening goods receipt\n", TestDb.Answering(DialogResult.OK, () => Call(receipt, "Save")));
+                Assert.False(new PURCHASE().Get(number));
+            }
+        }
+
+        [Fact]
+        public void ImportLinkSavesTheSheetAsAnOpeningReceipt()
+        {
+            AddProduct("PINIT1", 3m);
+            // tests/Perfect.Sale.Tests/data, from the test assembly's own folder bin/<configuration>/net48 (not its shadow copy).
+            string bin = Path.GetDirectoryName(new Uri(typeof(InitTests).Assembly.CodeBase).LocalPath);
+            string path = Path.GetFullPath(Path.Combine(bin, "..", "..", "..", "data", "initstock.xls"));
+            Assert.True(File.Exists(path), path);
+            string shown = "";
+            bool started = false, chosen = false;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!form.Modal) continue;
+                    if (form is XfmInventoryImports)
+                    {
+                        if (started) continue;
+                        started = true;
+                        // Posted, so that the timer goes on answering the dialogs these open.
+                        form.BeginInvoke((MethodInvoker)delegate
+                        {
+                            Call(form, "btnOpen_Click", form, EventArgs.Empty);
+                            Call(form, "btnImport_Click", form, EventArgs.Empty);
+                            if (form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Cancel;
+                        });
+                        continue;
+                    }
+                    ComboBox name = Controls(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null)
+                    {
+                        if (chosen) { form.DialogResult = DialogResult.Cancel; continue; }
+                        chosen = true;
+                        name.Text = path;
+                        ((IButtonControl)form.AcceptButton).PerformClick();
+                    }
+                    else
+                    {
+                        shown += form.Text + "\n";
+                        form.DialogResult = DialogResult.OK;
+                    }
+                }
+            };
+            t.Start();
+            using (XfmSaleInit f = new XfmSaleInit())
+                try { Click(f, "navBarItem16_LinkClicked"); } finally { t.Stop(); t.Dispose(); }
+            Assert.Equal("Import opening stock\n", shown);
+            Assert.Equal(12m, OnHand("PINIT1"));
+        }
+
+        static Control[] Controls(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x))).ToArray();
+        }
+    }
+}

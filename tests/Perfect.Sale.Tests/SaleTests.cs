@@ -1,0 +1,317 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Perfect.Data.Helper;
+using Perfect.Sale.Core.SALE;
+using QuadeVex;
+using Xunit;
+
+namespace Perfect.Sale.Tests
+{
+    /// <summary>The sale window (XfmSale) and its invoice entry (XucSale), driven through the handlers their links, editors and buttons run.</summary>
+    public class SaleTests
+    {
+        static SaleTests() { TestDb.Init(); }
+
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+
+        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        /// <summary>A field or property of o (or of its bases).</summary>
+        static T Get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, Any);
+                if (f != null) return (T)f.GetValue(o);
+                PropertyInfo p = t.GetProperty(name, Any);
+                if (p != null) return (T)p.GetValue(o);
+            }
+            throw new MissingMemberException(name);
+        }
+
+        static void Call(object o, string name, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(Any).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
+                if (m != null) { m.Invoke(o, args); return; }
+            }
+            throw new MissingMethodException(name);
+        }
+
+        static void Click(BarItem item)
+        {
+            Call(item, "PerformClick", new object[] { null });
+        }
+
+        static void AddCustomer(string id, bool active)
+        {
+            Assert.True(new CUSTOMER(id, 0, "Customer " + id, "G1", "", "12 Main St", "", "", "0301", "0909", "", "", "mail@" + id, "", "", "",
+                "NV01", "", "", "", "", "", "", "", 0m, 0m, "", active).Insert());
+        }
+
+        static PRODUCT AddProduct(string id, decimal price)
+        {
+            PRODUCT p = new PRODUCT();
+            p.Product_ID = id; p.Product_Name = "Tea " + id; p.Provider_ID = "KHO"; p.Unit = "HOP"; p.VAT_ID = 3; p.Sale_Price = price;
+            Assert.True(p.Insert());
+            return p;
+        }
+
+        /// <summary>The sale window, shown as the main window's button shows it.</summary>
+        static XfmSale Open()
+        {
+            XfmSale f = new XfmSale();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        static XucSale Entry(XfmSale f) { return Get<XucSale>(f, "xucSale1"); }
+
+        static GridView Lines(XucSale x) { return Get<GridView>(x, "gbList"); }
+
+        static decimal Cell(GridView view, int row, string field) { return Convert.ToDecimal(view.GetRowCellValue(row, field)); }
+
+        /// <summary>Focuses the list's row whose field holds value.</summary>
+        static void Focus(GridView view, string field, string value)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (value == Convert.ToString(view.GetRowCellValue(i, field))) view.FocusedRowHandle = i;
+            Assert.Equal(value, Convert.ToString(view.GetFocusedRowCellValue(field)));
+        }
+
+        [Fact]
+        public void SaleWindowShowsTheDailyTotalsAndANewInvoiceWithItsLookups()
+        {
+            string c = Unique("C");
+            AddCustomer(c, true);
+            EntityTests.AddSale(c, 300m, 0m);
+            decimal today = Convert.ToDecimal(new SqlHelper().ExecuteDataTable(
+                "SELECT SUM(S.Amount) FROM SALE S WHERE DATE(S.RefDate) = CURDATE()").Rows[0][0]);
+            using (XfmSale f = Open())
+            {
+                Perfect.Sale.Core.dsSaleDaily daily = Get<Perfect.Sale.Core.dsSaleDaily>(f, "dsSaleDaily");
+                Assert.Equal(today, daily.GETLIST_SaleDaily.Select("Day = " + DateTime.Today.Day).Select(r => (decimal)r["AmountDue"]).Single());
+
+                XucSale x = Entry(f);
+                Assert.NotEqual("", Get<TextEdit>(x, "hoy").Text);
+                Assert.Contains(Get<Perfect.Sale.Core.Common.DS.dsCustomer>(x, "dsCustomers").CUSTOMER.Rows.Cast<DataRow>(), r => (string)r["Customer_ID"] == c);
+                Assert.True(Get<Perfect.Sale.Core.Common.DS.dsUnit>(x, "dsUnit1").UNIT.Rows.Count > 0);
+                Assert.Equal(Get<Perfect.Sale.Core.Common.DS.dsCashMethod>(x, "dsCashMethod1").CASH_METHOD.Rows[0][0], Get<BaseEdit>(x, "hru").EditValue);
+                Assert.Equal(Get<Perfect.Sale.Core.Common.DS.dsCashTerm>(x, "dsCashTerms").CASH_TERM.Rows[0][0], Get<BaseEdit>(x, "hrj").EditValue);
+                Assert.Equal(Get<Perfect.Sale.Core.Common.DS.dsEmployee>(x, "dsEmployee1").EMPLOYEE.Rows[0]["Employee_ID"], Get<BaseEdit>(x, "hrq").EditValue);
+                Assert.Equal(0, Lines(x).RowCount);
+            }
+        }
+
+        [Fact]
+        public void ChosenCustomerFillsTheHeaderAndABlockedOneLocksTheLines()
+        {
+            string c = Unique("C"), blocked = Unique("B");
+            AddCustomer(c, true);
+            AddCustomer(blocked, false);
+            EntityTests.AddSale(c, 120m, 20m);
+            using (XfmSale f = Open())
+            {
+                XucSale x = Entry(f);
+                Assert.Equal("", TestDb.Answering(DialogResult.OK, () => Get<BaseEdit>(x, "hpf").EditValue = c));
+                Assert.Equal(c, Get<BaseEdit>(x, "hrb").EditValue);
+                Assert.Equal("12 Main St", Get<TextEdit>(x, "hpb").Text);
+                Assert.Equal("0909", Get<TextEdit>(x, "hpc").Text);
+                Assert.Equal("0301", Get<TextEdit>(x, "hpd").Text);
+                Assert.Equal(100m, Get<CalcEdit>(x, "hrg").Value);
+                Assert.False(Lines(x).OptionsBehavior.ReadOnly);
+
+                Assert.Equal("Block\n", TestDb.Answering(DialogResult.OK, () => Get<BaseEdit>(x, "hpf").EditValue = blocked));
+                Assert.True(Lines(x).OptionsBehavior.ReadOnly);
+            }
+        }
+
+        [Fact]
+        public void LinesComeFromTheBarcodeTheProductButtonAndProductReport()
+        {
+            PRODUCT p = AddProduct(Unique("P"), 12.5m), q = AddProduct(Unique("P"), 4m), r = AddProduct(Unique("P"), 7m);
+            using (XfmSale f = Open())
+            {
+                XucSale x = Entry(f);
+                object barcode = Get<object>(x, "xucBarcode");
+                Get<TextEdit>(barcode, "txtCode").EditValue = p.Product_ID;
+                Call(barcode, "Find");
+                Call(x, "Product_ItemSelected", x, q);
+                Call(f, "navItemProductAdd_Added", f, r);
+
+                GridView lines = Lines(x);
+                Assert.Equal(3, lines.RowCount);
+                Assert.Equal(new[] { p.Product_ID, q.Product_ID, r.Product_ID }, Enumerable.Range(0, 3).Select(i => lines.GetRowCellValue(i, "Code")));
+                Assert.Equal("Tea " + q.Product_ID, lines.GetRowCellValue(1, "Product_Name"));
+                Assert.Equal(new[] { 12.5m, 4m, 7m }, Enumerable.Range(0, 3).Select(i => Cell(lines, i, "ValueOther")));
+                Assert.Equal(23.5m, Get<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
+            }
+        }
+
+        [Fact]
+        public void LinesComeFromAnAgreementCode()
+        {
+            ERP.DraraNo.AGREEMENT a = new ERP.DraraNo.AGREEMENT(Guid.NewGuid().ToString(), Unique("AG"), DateTime.Today, DateTime.Today.AddDays(30),
+                "C1", "Customer", "", 0m, 0m, "", "", 1, true);
+            Assert.True(a.Insert());
+            Assert.True(new ERP.DraraNo.AGREEMENT_DETAIL(Guid.NewGuid().ToString(), a.Code, "P7", "Rice", "KHO", "KG", 3m, 1).Insert());
+            using (XfmSale f = Open())
+            {
+                XucSale x = Entry(f);
+                Get<BaseEdit>(x, "UC_REF").EditValue = a.Code;
+                Call(x, "gridLookUpEdit1_KeyUp", x, EventArgs.Empty);
+                GridView lines = Lines(x);
+                Assert.Equal(1, lines.RowCount);
+                Assert.Equal("P7", lines.GetRowCellValue(0, "Code"));
+                Assert.Equal(3m, Cell(lines, 0, "CountOther"));
+            }
+        }
+
+        [Fact]
+        public void QuantityDiscountAndUnitRecomputeTheLineAndTheTotals()
+        {
+            PRODUCT p = AddProduct(Unique("P"), 25m);
+            new SqlHelper().ExecuteNonQuery("INSERT INTO PRODUCT_UNIT (Product_ID, Unit, Unit_Name, UnitConvert) VALUES (@P, 'THUNG', 'Thùng', 12)",
+                new string[] { "@P" }, new object[] { p.Product_ID });
+            using (XfmSale f = Open())
+            {
+                XucSale x = Entry(f);
+                Call(f, "navItemProductAdd_Added", f, p);
+                GridView lines = Lines(x);
+                lines.SetRowCellValue(0, "CountOther", 4m);
+                Assert.Equal(100m, Cell(lines, 0, "ValueOther"));
+                lines.SetRowCellValue(0, "TaxOther", 10m);
+                Assert.Equal(10m, Cell(lines, 0, "ReturnValue"));
+                lines.SetRowCellValue(0, "UnitName", "THUNG");
+                Assert.Equal(12m, Cell(lines, 0, "IncludeOther"));
+
+                Assert.Equal(90m, Convert.ToDecimal(Get<DevExpress.XtraGrid.Columns.GridColumn>(x, "hsz").SummaryItem.SummaryValue));
+                Assert.Equal(48m, Convert.ToDecimal(Get<DevExpress.XtraGrid.Columns.GridColumn>(x, "hqb").SummaryItem.SummaryValue));
+                Assert.Equal(90m, Get<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
+                Assert.Equal(90m, Get<CalcEdit>(x, "hrf").Value);
+            }
+        }
+
+        [Fact]
+        public void AUnitTheProductIsNotSoldInIsCleared()
+        {
+            PRODUCT p = AddProduct(Unique("P"), 25m);
+            using (XfmSale f = Open())
+            {
+                XucSale x = Entry(f);
+                Call(f, "navItemProductAdd_Added", f, p);
+                GridView lines = Lines(x);
+                lines.FocusedRowHandle = 0;
+                lines.SetRowCellValue(0, "UnitName", "M");
+                Assert.Equal(DBNull.Value, lines.GetRowCellValue(0, "UnitName"));
+                Assert.Equal("该商品没有此单位！", Get<Perfect.Sale.Core.SALE.DS.dsSALE>(x, "dsSALE1").SALE_DETAIL[0].GetColumnError("UnitName"));
+            }
+        }
+
+        [Fact]
+        public void AnInvoiceWithoutCustomerOrLinesIsRefused()
+        {
+            string c = Unique("C");
+            AddCustomer(c, true);
+            int sales = Convert.ToInt32(new SqlHelper().ExecuteDataTable("SELECT COUNT(*) FROM SALE").Rows[0][0]);
+            using (XfmSale f = Open())
+            {
+                XucSale x = Entry(f);
+                Assert.Equal("Information\n", TestDb.Answering(DialogResult.OK, () => Click(x.Bar.Bar.bbiSave)));
+                Get<BaseEdit>(x, "hpf").EditValue = c;
+                Assert.Equal("Information\n", TestDb.Answering(DialogResult.OK, () => Click(x.Bar.Bar.bbiSaveM)));
+            }
+            Assert.Equal(sales, Convert.ToInt32(new SqlHelper().ExecuteDataTable("SELECT COUNT(*) FROM SALE").Rows[0][0]));
+        }
+
+        [Fact]
+        public void ASavedInvoiceOpensFromTheInvoiceList()
+        {
+            string c = Unique("C");
+            AddCustomer(c, true);
+            string refId = EntityTests.AddSale(c, 250m, 0m);
+            using (XfmSale f = Open())
+            {
+                Call(f, "routedItemBasicList_LinkClicked", f, null);
+                xucList list = Get<xucList>(f, "xucListSaleInvoice");
+                Focus(Get<GridView>(list, "gvList"), "RefID", refId);
+                list.Edit();
+
+                XucSale x = Entry(f);
+                Assert.Same(x, Get<Control>(f, "grpDisplayDetail").Controls[0]);
+                Assert.Equal(refId, Get<TextEdit>(x, "hoy").Text);
+                Assert.Equal(c, Get<BaseEdit>(x, "hpf").EditValue);
+                GridView lines = Lines(x);
+                Assert.Equal(1, lines.RowCount);
+                Assert.Equal("P1", lines.GetRowCellValue(0, "Code"));
+                Assert.Equal(10m, Cell(lines, 0, "CountOther"));
+                Assert.Equal(250m, Get<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
+            }
+        }
+
+        [Fact]
+        public void TheSaleLinesListShowsThePeriodsLines()
+        {
+            string c = Unique("C");
+            AddCustomer(c, true);
+            string refId = EntityTests.AddSale(c, 80m, 0m);
+            using (XfmSale f = Open())
+            {
+                Call(f, "routedProductSaleReport_LinkClicked", f, null);
+                GridView view = Get<GridView>(Get<xucDetailSale>(f, "xucSaleProductReport"), "gvList");
+                Focus(view, "RefID", refId);
+                Assert.Equal("P1", view.GetFocusedRowCellValue("Product_ID"));
+                Assert.Equal(80m, Convert.ToDecimal(view.GetFocusedRowCellValue("Amount")));
+            }
+        }
+
+        [Fact]
+        public void AnInvoiceDeletedFromTheListGoesWithItsLinesAndLeavesTheDailyTotals()
+        {
+            string c = Unique("C");
+            AddCustomer(c, true);
+            string refId = EntityTests.AddSale(c, 55m, 0m);
+            using (XfmSale f = Open())
+            {
+                Perfect.Sale.Core.dsSaleDaily daily = Get<Perfect.Sale.Core.dsSaleDaily>(f, "dsSaleDaily");
+                Func<decimal> today = () => daily.GETLIST_SaleDaily.Select("Day = " + DateTime.Today.Day).Select(r => (decimal)r["AmountDue"]).Sum();
+                decimal before = today();
+                Call(f, "routedItemBasicList_LinkClicked", f, null);
+                xucList list = Get<xucList>(f, "xucListSaleInvoice");
+                Focus(Get<GridView>(list, "gvList"), "RefID", refId);
+                Assert.Equal("Perfect\n", TestDb.Answering(DialogResult.Yes, () => list.Delete()));
+                Assert.Equal(before - 55m, today());
+            }
+            Assert.Equal(0, new SqlHelper().ExecuteDataTable("SELECT S.ID FROM SALE S WHERE S.RefID = @R", new string[] { "@R" }, new object[] { refId }).Rows.Count);
+            Assert.Equal(0, new SqlHelper().ExecuteDataTable("SELECT D.ID FROM SALE_DETAIL D JOIN SALE S ON S.ID = D.SaleID WHERE S.RefID = @R",
+                new string[] { "@R" }, new object[] { refId }).Rows.Count);
+        }
+
+        [Fact]
+        public void PrintShowsTheInvoicePreview()
+        {
+            string c = Unique("C");
+            AddCustomer(c, true);
+            using (XfmSale f = Open())
+            {
+                XucSale x = Entry(f);
+                Get<BaseEdit>(x, "hpf").EditValue = c;
+                Assert.Equal("", TestDb.Answering(DialogResult.OK, () => x.Print()));
+                Form preview = Application.OpenForms.Cast<Form>().Single(p => p.Text == "rptSale");
+                string text = preview.Controls[0].Text;
+                preview.Close();
+                Assert.Contains("My company", text);
+                Assert.Contains("Customer: " + c + " - Customer " + c, text);
+                Assert.Contains("No: " + Get<TextEdit>(x, "hoy").Text, text);
+            }
+        }
+    }
+}
