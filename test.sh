@@ -1,17 +1,17 @@
 #!/bin/bash
 # Builds the program and runs its tests on a clean machine: installs Mono, Xvfb and MariaDB when
-# missing, starts MariaDB (scripts/db.sh) and Xvfb, builds, runs xunit under Mono, prints
+# missing, starts MariaDB (scripts/db.sh) and Xvfb (xvfb-run, on a free display), builds, runs xunit under Mono, prints
 # "N passed, N failed" and stops what it started.
 cd "$(dirname "$0")"
 set -e
 scripts/db.sh reset
-Xvfb :99 -screen 0 1280x1024x24 -nolisten tcp >/dev/null 2>&1 & XVFB=$!
-trap 'kill $XVFB 2>/dev/null; scripts/db.sh stop' EXIT
-export DISPLAY=:99 MONO_IOMAP=all
+trap 'scripts/db.sh stop' EXIT
+export MONO_IOMAP=all
 dotnet build tests/Perfect.Sale.Tests/Perfect.Sale.Tests.csproj -c Release -nologo -v q
 RUNNER="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
-timeout 1500 mono "$RUNNER" tests/Perfect.Sale.Tests/bin/Release/net48/Perfect.Sale.Tests.dll -parallel none -xml .run/results.xml
+rm -f .run/results.xml
+timeout 1500 xvfb-run -a -s "-screen 0 1280x1024x24 -nolisten tcp" mono "$RUNNER" tests/Perfect.Sale.Tests/bin/Release/net48/Perfect.Sale.Tests.dll -parallel none -xml .run/results.xml
 python3 - .run/results.xml <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find('assembly')

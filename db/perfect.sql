@@ -2496,3 +2496,75 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- Step 6: the sales statistics window (xfmSaleAmountReport): sales per customer, per customer region and per week, and
+-- purchases per day and per supplier, over a period (the days FromDate to ToDate). Sales are every SALE row (Amount,
+-- base currency); purchases every PURCHASE row but the opening goods receipts (RefType 5). The sales per day are
+-- SALE_SaleAmountByDay (step 5).
+DROP PROCEDURE IF EXISTS SALE_SalesAmountByCustomer;
+DROP PROCEDURE IF EXISTS SALE_SaleAmountByProvince;
+DROP PROCEDURE IF EXISTS SALE_SaleAmountByWeek;
+DROP PROCEDURE IF EXISTS PURCHASE_PurchaseAmountByDay;
+DROP PROCEDURE IF EXISTS PURCHASE_PurchaseAmountByProvider;
+
+DELIMITER $$
+
+-- xucSaleAmountByCustomer (dsSaleAmountByCustomer): per customer ('' = every customer) and currency, the sale amount
+-- (GB), the number of sales (Gma) and the last sale's reference number (ReceiptTransactionID)
+CREATE PROCEDURE SALE_SalesAmountByCustomer(IN CustomerID VARCHAR(100), IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  SELECT S.CustomerID, COALESCE(MAX(C.CustomerName), MAX(S.CustomerName), S.CustomerID) AS CustomerName,
+      IFNULL(S.CurrencyID, '') AS OrignCurrency, SUM(IFNULL(S.Amount, 0)) AS GB, COUNT(*) AS Gma,
+      SUBSTRING_INDEX(GROUP_CONCAT(S.RefID ORDER BY S.RefDate DESC, S.RefID DESC), ',', 1) AS ReceiptTransactionID, CAST(NULL AS CHAR(100)) AS Product_ID
+    FROM SALE S LEFT JOIN CUSTOMER C ON C.Customer_ID = S.CustomerID
+    WHERE S.RefDate >= DATE(FromDate) AND S.RefDate < DATE(ToDate) + INTERVAL 1 DAY
+      AND (IFNULL(CustomerID, '') = '' OR S.CustomerID = CustomerID)
+    GROUP BY S.CustomerID, IFNULL(S.CurrencyID, '')
+    ORDER BY OrignCurrency, CustomerName;
+END$$
+
+-- xucSaleAmountByProvince (dsSaleAmountByProvince): per customer region (CUSTOMER.Province; '' = every region), how many
+-- customers bought and the sale amount; a NULL bound leaves that side of the period open
+CREATE PROCEDURE SALE_SaleAmountByProvince(IN Province VARCHAR(100), IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  SELECT IFNULL(C.Province, '') AS Province, COUNT(DISTINCT S.CustomerID) AS Customers, SUM(IFNULL(S.Amount, 0)) AS SaleAmount
+    FROM SALE S LEFT JOIN CUSTOMER C ON C.Customer_ID = S.CustomerID
+    WHERE (FromDate IS NULL OR S.RefDate >= DATE(FromDate)) AND (ToDate IS NULL OR S.RefDate < DATE(ToDate) + INTERVAL 1 DAY)
+      AND (IFNULL(Province, '') = '' OR C.Province = Province)
+    GROUP BY IFNULL(C.Province, '')
+    ORDER BY Province;
+END$$
+
+-- control.xucSaleAmountByWeek: per week (Monday to Sunday; WeekNo is the ISO week number), the sale amount
+CREATE PROCEDURE SALE_SaleAmountByWeek(IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  SELECT WEEK(W.WeekStart, 3) AS WeekNo, W.WeekStart, W.WeekStart + INTERVAL 6 DAY AS WeekEnd, SUM(W.Amount) AS SaleAmount
+    FROM (SELECT DATE(S.RefDate) - INTERVAL WEEKDAY(S.RefDate) DAY AS WeekStart, IFNULL(S.Amount, 0) AS Amount
+          FROM SALE S
+          WHERE S.RefDate >= DATE(FromDate) AND S.RefDate < DATE(ToDate) + INTERVAL 1 DAY) W
+    GROUP BY W.WeekStart
+    ORDER BY W.WeekStart;
+END$$
+
+-- control.XucPurchaseAmountByDay: per day, the purchase amount
+CREATE PROCEDURE PURCHASE_PurchaseAmountByDay(IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  SELECT DATE(P.RefDate) AS PurchaseDate, SUM(IFNULL(P.Amount, 0)) AS PurchaseAmount
+    FROM PURCHASE P
+    WHERE P.RefDate >= DATE(FromDate) AND P.RefDate < DATE(ToDate) + INTERVAL 1 DAY AND IFNULL(P.RefType, 0) <> 5
+    GROUP BY DATE(P.RefDate)
+    ORDER BY PurchaseDate;
+END$$
+
+-- control.XucPurchaseAmountByCustomer: per supplier (PURCHASE.CustomerID holds the provider), the purchase amount
+CREATE PROCEDURE PURCHASE_PurchaseAmountByProvider(IN FromDate DATETIME, IN ToDate DATETIME)
+BEGIN
+  SELECT P.CustomerID, COALESCE(MAX(V.CustomerName), MAX(P.CustomerName), P.CustomerID) AS CustomerName,
+      SUM(IFNULL(P.Amount, 0)) AS PurchaseAmount
+    FROM PURCHASE P LEFT JOIN PROVIDER V ON V.Customer_ID = P.CustomerID
+    WHERE P.RefDate >= DATE(FromDate) AND P.RefDate < DATE(ToDate) + INTERVAL 1 DAY AND IFNULL(P.RefType, 0) <> 5
+    GROUP BY P.CustomerID
+    ORDER BY CustomerName;
+END$$
+
+DELIMITER ;

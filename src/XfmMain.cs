@@ -20,6 +20,7 @@ namespace Perfect.Sale
             AddButton("采购入库", () => new Core.INITS.XfmSaleInit());
             AddButton("ListData", () => new Core.REICEIPT.XfmReiceipt());
             AddButton("Sale Product", () => new Core.SALE.XfmSale());
+            AddButton("营业统计", () => new Core.Report.xfmSaleAmountReport());
         }
 
         private void AddButton(string text, Func<Form> create)

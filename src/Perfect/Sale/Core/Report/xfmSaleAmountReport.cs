@@ -15,6 +15,7 @@ using Perfect.Sale.Invoice;
 using Perfect.Inventory.Report.INPUT;
 using Perfect.Inventory.Core.BALANCE;
 using Perfect.Inventory.Report.BALANCE;
+using Perfect.Inventory.Core.Inventory.Report.xucReport;
 
 namespace Perfect.Sale.Core.Report
 {
@@ -79,9 +80,9 @@ namespace Perfect.Sale.Core.Report
 				{
 					// The file name is built from the receipt's Part, so it must match the name
 					// SaveHistory writes for the same receipt.
-					if (System.IO.File.Exists(System.Windows.Forms.Application.StartupPath + @"\XML\" + this._xucReceipt.Part + ".xml")) 
+					if (System.IO.File.Exists(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "XML", this._xucReceipt.Part + ".xml"))) 
 					{
-						System.IO.File.Delete(System.Windows.Forms.Application.StartupPath + @"\XML\" + this._xucReceipt.Part + ".xml");
+						System.IO.File.Delete(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "XML", this._xucReceipt.Part + ".xml"));
 					}
 				}
 			}	

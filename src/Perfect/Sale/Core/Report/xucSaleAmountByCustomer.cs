@@ -22,6 +22,7 @@ using Perfect.Common;
 using Perfect.Common.Base;
 using Perfect.Sale.Core.Common.DS;
 using Perfect.Sale.Core.Report.DS;
+using dsSaleAmountByCustomerTableAdapters = Perfect.Sale.Core.Report.DS.dsSaleAmountByCustomerTableAdapters;
 using System.ComponentModel;
 
 namespace Perfect.Sale.Core.Report

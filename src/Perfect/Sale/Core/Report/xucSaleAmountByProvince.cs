@@ -21,6 +21,7 @@ namespace Perfect.Sale.Core.Report
     using Perfect.Sale.Core.Common.DS;
     using Perfect.Sale.Core.Report.DS;
     using Perfect.Sale.Core.Report.DS.dsSaleAmountByProvinceTableAdapters;
+    using dsSaleAmountByProvinceTableAdapters = Perfect.Sale.Core.Report.DS.dsSaleAmountByProvinceTableAdapters;
     using System;
     using System.ComponentModel;
     using System.Data;

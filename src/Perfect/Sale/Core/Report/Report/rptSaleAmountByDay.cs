@@ -96,7 +96,7 @@ namespace Perfect.Sale.Core.Report.Report
             if (Title == null)
             {
                 REPORT rpt = new REPORT();
-                rpt.Get(Title, SysOption.Language);
+                rpt.Get(Title, SYS_OPTION.Language);
                 Parameters["Title"].Value = rpt.Title.ToUpper();
             }
             else 

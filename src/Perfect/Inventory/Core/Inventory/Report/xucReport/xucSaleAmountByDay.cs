@@ -1,11 +1,14 @@
+using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using Perfect.Common;
 using Perfect.Common.Base;
 using Perfect.Sale.Core.REICEIPT;
+using Perfect.Sale.Core.Report.Report;
+using QuadeVex;
 
 namespace Perfect.Inventory.Core.Inventory.Report.xucReport
 {
-    /// <summary>The sale amount of each day of the bar's period.</summary>
+    /// <summary>The sale amount of each day of the bar's period; Print previews it as rptSaleAmountByDay.</summary>
     public class xucSaleAmountByDay : XucBasicListL3
     {
         private readonly GridView view;
@@ -18,6 +21,16 @@ namespace Perfect.Inventory.Core.Inventory.Report.xucReport
         public override void Reload()
         {
             view.GridControl.DataSource = ListGrid.Read("SALE_SaleAmountByDay", new string[] { "@FromDate", "@ToDate" }, Bar.From, Bar.To);
+        }
+
+        /// <summary>Previews the rows shown, with the period and their total.</summary>
+        protected override void Print()
+        {
+            DataTable rows = view.GridControl.DataSource as DataTable;
+            if (rows == null || !MyRule.IsPrint(FormCode)) return;
+            rows.TableName = "SALE_SaleAmountByDay";
+            new rptSaleAmountByDay(rows, "Doanh số theo ngày", Bar.From.ToString(Options.DateTime.FormatString),
+                Bar.To.ToString(Options.DateTime.FormatString)).ShowPreview();
         }
 
         protected override bool ExportPermision()
