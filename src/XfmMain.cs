@@ -15,12 +15,12 @@ namespace Perfect.Sale
             Size = new System.Drawing.Size(640, 200);
             pnlButtons.Dock = DockStyle.Fill;
             Controls.Add(pnlButtons);
+            AddButton("Sale Product", () => new Core.SALE.XfmSale());
+            AddButton("ListData", () => new Core.REICEIPT.XfmReiceipt());
+            AddButton("营业统计", () => new Core.Report.xfmSaleAmountReport());
+            AddButton("采购入库", () => new Core.INITS.XfmSaleInit());
             AddButton("期初应收导入", () => new Core.REICEIPT.Import.xfmImportdebt());
             AddButton("Import phiếu thu công nợ", () => new Core.PAYMENT.xfmPaymentImport.xfmImportPaymentdebt());
-            AddButton("采购入库", () => new Core.INITS.XfmSaleInit());
-            AddButton("ListData", () => new Core.REICEIPT.XfmReiceipt());
-            AddButton("Sale Product", () => new Core.SALE.XfmSale());
-            AddButton("营业统计", () => new Core.Report.xfmSaleAmountReport());
         }
 
         private void AddButton(string text, Func<Form> create)

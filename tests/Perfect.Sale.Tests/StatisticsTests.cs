@@ -9,9 +9,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using Perfect.Common;
 using Perfect.Common.Base;
 using Perfect.Data.Helper;
+using Perfect.Inventory.Core.Inventory.Report.xucReport;
 using Perfect.Sale.Core.REICEIPT;
 using Perfect.Sale.Core.Report;
 using Perfect.Sale.Core.Report.DS;
+using Perfect.Sale.Core.Report.control;
 using QuadeVex;
 using Xunit;
 
@@ -104,7 +106,7 @@ namespace Perfect.Sale.Tests
             Sale(c, 30m, d.AddDays(2));
             using (xfmSaleAmountReport w = new xfmSaleAmountReport())
             {
-                var list = Open<Perfect.Inventory.Core.Inventory.Report.xucReport.xucSaleAmountByDay>(w, null, "_xucSaleAmountByDay", d, d.AddDays(6));
+                var list = Open<xucSaleAmountByDay>(w, null, "_xucSaleAmountByDay", d, d.AddDays(6));
                 Assert.Equal(new[] { d.ToString("MM-dd") + " 150.0000", d.AddDays(2).ToString("MM-dd") + " 30.0000" }, Rows(list, "SaleDate", "SaleAmount"));
             }
         }
@@ -120,7 +122,7 @@ namespace Perfect.Sale.Tests
             Sale(c, 8m, d.AddDays(2));
             using (xfmSaleAmountReport w = new xfmSaleAmountReport())
             {
-                var list = Open<Perfect.Inventory.Core.Inventory.Report.xucReport.xucSaleAmountByDay>(w, null, "_xucSaleAmountByDay", d, d.AddDays(1));
+                var list = Open<xucSaleAmountByDay>(w, null, "_xucSaleAmountByDay", d, d.AddDays(1));
                 Assert.Equal(6m, Rows(list, "SaleAmount").Sum(decimal.Parse));
             }
         }
@@ -170,7 +172,7 @@ namespace Perfect.Sale.Tests
             Sale(c, 40m, d.AddDays(7));
             using (xfmSaleAmountReport w = new xfmSaleAmountReport())
             {
-                var list = Open<Perfect.Sale.Core.Report.control.xucSaleAmountByWeek>(w, "_lnkXs_HuiZong_ID_LinkClicked", "_xucSaleAmountByWeek", d, d.AddDays(13));
+                var list = Open<xucSaleAmountByWeek>(w, "_lnkXs_HuiZong_ID_LinkClicked", "_xucSaleAmountByWeek", d, d.AddDays(13));
                 Assert.Equal(new[] { d.ToString("MM-dd") + " " + d.AddDays(6).ToString("MM-dd") + " 30.0000", d.AddDays(7).ToString("MM-dd") + " " + d.AddDays(13).ToString("MM-dd") + " 40.0000" },
                     Rows(list, "WeekStart", "WeekEnd", "SaleAmount"));
             }
@@ -186,7 +188,7 @@ namespace Perfect.Sale.Tests
             Purchase("V1", 50m, d.AddDays(1));
             using (xfmSaleAmountReport w = new xfmSaleAmountReport())
             {
-                var list = Open<Perfect.Sale.Core.Report.control.XucPurchaseAmountByDay>(w, "_lnkMonthDeptList_LinkClicked", "_xucPurchaseAmountByDay", d, d.AddDays(6));
+                var list = Open<XucPurchaseAmountByDay>(w, "_lnkMonthDeptList_LinkClicked", "_xucPurchaseAmountByDay", d, d.AddDays(6));
                 Assert.Equal(new[] { d.ToString("MM-dd") + " 123.0000", d.AddDays(1).ToString("MM-dd") + " 50.0000" }, Rows(list, "PurchaseDate", "PurchaseAmount"));
             }
         }
@@ -201,7 +203,7 @@ namespace Perfect.Sale.Tests
             Purchase(v2, 50m, d.AddDays(3));
             using (xfmSaleAmountReport w = new xfmSaleAmountReport())
             {
-                var list = Open<Perfect.Sale.Core.Report.control.XucPurchaseAmountByCustomer>(w, "_lnkDept_List_LinkClicked", "_xucPurchaseAmountByCustomer", d, d.AddDays(6));
+                var list = Open<XucPurchaseAmountByCustomer>(w, "_lnkDept_List_LinkClicked", "_xucPurchaseAmountByCustomer", d, d.AddDays(6));
                 Assert.Equal(new[] { "Supplier " + v1 + " 120.0000", "Supplier " + v2 + " 50.0000" }, Rows(list, "CustomerName", "PurchaseAmount"));
             }
         }
@@ -251,7 +253,7 @@ namespace Perfect.Sale.Tests
             Sale(c, 250.5m, d.AddDays(1));
             using (xfmSaleAmountReport w = new xfmSaleAmountReport())
             {
-                var list = Open<Perfect.Inventory.Core.Inventory.Report.xucReport.xucSaleAmountByDay>(w, null, "_xucSaleAmountByDay", d, d.AddDays(1));
+                var list = Open<xucSaleAmountByDay>(w, null, "_xucSaleAmountByDay", d, d.AddDays(1));
                 Call(list, "Print");
                 Form preview = Application.OpenForms.Cast<Form>().Last(f => f.Text == "rptSaleAmountByDay");
                 string text = preview.Controls.OfType<TextBox>().Single().Text;
