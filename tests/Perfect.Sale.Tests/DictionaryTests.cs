@@ -10,6 +10,7 @@ using Perfect.Dictionary.UI;
 using Perfect.Inventory;
 using QuadeVex;
 using Xunit;
+using static Perfect.Sale.Tests.TestDb;
 
 namespace Perfect.Sale.Tests
 {
@@ -17,18 +18,6 @@ namespace Perfect.Sale.Tests
     public class DictionaryTests
     {
         static DictionaryTests() { TestDb.Init(); }
-
-        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Call(object o, string name, params object[] args)
-        {
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-        }
 
         static void Ok(Form f)
         {

@@ -11,6 +11,7 @@ using Perfect.Data.Helper;
 using Perfect.Sale.Core.PAYMENT.xfmPaymentImport;
 using Perfect.Sale.Core.REICEIPT.Import;
 using Xunit;
+using static Perfect.Sale.Tests.TestDb;
 
 namespace Perfect.Sale.Tests
 {
@@ -26,16 +27,6 @@ namespace Perfect.Sale.Tests
             string path = Path.GetFullPath(Path.Combine(bin, "..", "..", "..", "data", name));
             Assert.True(File.Exists(path), path);
             return path;
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        static void Call(object o, string handler, object sender, EventArgs e)
-        {
-            o.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { sender, e });
         }
 
         // Runs action; when the file dialog opens, types path into its file name box and presses Open (or Cancel when path is null).

@@ -18,6 +18,7 @@ using Perfect.Sale.Core.PAYMENT;
 using Perfect.Data.Helper;
 using QuadeVex;
 using Xunit;
+using static Perfect.Sale.Tests.TestDb;
 
 namespace Perfect.Sale.Tests
 {
@@ -25,26 +26,6 @@ namespace Perfect.Sale.Tests
     public class InitTests
     {
         static InitTests() { TestDb.Init(); }
-
-        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-        static object Field(object o, string name)
-        {
-            for (Type t = o.GetType(); ; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (f != null) return f.GetValue(o);
-            }
-        }
-
-        static object Call(object o, string name, params object[] args)
-        {
-            for (Type t = o.GetType(); ; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (m != null) return m.Invoke(o, args);
-            }
-        }
 
         /// <summary>Runs the handler of a link of the window's menu, as its click does.</summary>
         static void Click(XfmSaleInit f, string handler)
@@ -55,7 +36,7 @@ namespace Perfect.Sale.Tests
         /// <summary>The view the window shows in its right-hand panel.</summary>
         static Control Shown(XfmSaleInit f)
         {
-            return ((Control)Field(f, "groupControl1")).Controls[0];
+            return ((Control)Field<object>(f, "groupControl1")).Controls[0];
         }
 
         static T OpenForm<T>() where T : Form
@@ -93,7 +74,7 @@ namespace Perfect.Sale.Tests
                 Assert.IsType<XucCustomerDebtInit>(Shown(f));
                 Click(f, "navBarItem3_LinkClicked");
                 Assert.IsType<XucInitInwardA>(Shown(f));
-                Assert.Equal("期初收货单", ((Control)Field(f, "groupControl1")).Text);
+                Assert.Equal("期初收货单", ((Control)Field<object>(f, "groupControl1")).Text);
                 Click(f, "navBarItem19_LinkClicked");
                 Assert.IsType<XucProviderDebtInit>(Shown(f));
                 Click(f, "navBarItem26_LinkClicked");
@@ -115,10 +96,10 @@ namespace Perfect.Sale.Tests
                 XucCustomerDebtInit view = (XucCustomerDebtInit)Shown(f);
                 Click(f, "navBarItem13_LinkClicked");
                 xfmCustomerAdd add = OpenForm<xfmCustomerAdd>();
-                ((TextEdit)Field(add, "txtCode")).EditValue = id;
-                ((TextEdit)Field(add, "txtName")).EditValue = "Opening customer";
+                ((TextEdit)Field<object>(add, "txtCode")).EditValue = id;
+                ((TextEdit)Field<object>(add, "txtName")).EditValue = "Opening customer";
                 Call(add, "btnOK_Click", add, EventArgs.Empty);
-                GridView rows = (GridView)Field(view, "gvList");
+                GridView rows = (GridView)Field<object>(view, "gvList");
                 Assert.Equal(id, rows.GetFocusedRowCellValue("PartnerID"));
                 rows.SetFocusedRowCellValue("Amount", 150m);
                 Assert.True(view.Save());
@@ -140,10 +121,10 @@ namespace Perfect.Sale.Tests
                 XucProviderDebtInit view = (XucProviderDebtInit)Shown(f);
                 Click(f, "navBarItem15_LinkClicked");
                 xfmProviderAdd add = OpenForm<xfmProviderAdd>();
-                ((TextEdit)Field(add, "txtCode")).EditValue = id;
-                ((TextEdit)Field(add, "txtName")).EditValue = "Opening provider";
+                ((TextEdit)Field<object>(add, "txtCode")).EditValue = id;
+                ((TextEdit)Field<object>(add, "txtName")).EditValue = "Opening provider";
                 Call(add, "btnOK_Click", add, EventArgs.Empty);
-                GridView rows = (GridView)Field(view, "gvList");
+                GridView rows = (GridView)Field<object>(view, "gvList");
                 Assert.Equal(id, rows.GetFocusedRowCellValue("PartnerID"));
                 rows.SetFocusedRowCellValue("Amount", 90m);
                 Assert.True(view.Save());
@@ -164,23 +145,23 @@ namespace Perfect.Sale.Tests
             {
                 Click(f, "navBarItem3_LinkClicked");
                 XucInitInwardA receipt = (XucInitInwardA)Shown(f);
-                GridView lines = (GridView)Field(receipt, "gvList");
+                GridView lines = (GridView)Field<object>(receipt, "gvList");
                 lines.AddNewRow();
                 lines.SetFocusedRowCellValue("Product_ID", product);
                 lines.SetFocusedRowCellValue("Quantity", 40m);
-                TextEdit refId = (TextEdit)Field(receipt, "txtRefID");
+                TextEdit refId = (TextEdit)Field<object>(receipt, "txtRefID");
                 string number = Convert.ToString(refId.EditValue);
                 Assert.True((bool)Call(receipt, "Save"));
                 Assert.Equal(40m, OnHand(product));
 
                 Click(f, "navBarItem21_LinkClicked");
                 XucInitDetailListA list = (XucInitDetailListA)Shown(f);
-                Focus((GridView)Field(list, "gvList"), "RefID", number);
+                Focus((GridView)Field<object>(list, "gvList"), "RefID", number);
                 receipt.Add();
                 list.Edit();
                 Assert.Same(receipt, Shown(f));
                 Assert.Equal(number, refId.EditValue);
-                lines = (GridView)Field(receipt, "gvList");
+                lines = (GridView)Field<object>(receipt, "gvList");
                 Assert.Equal(product, lines.GetRowCellValue(0, "Product_ID"));
                 Assert.Equal(80m, Convert.ToDecimal(lines.GetRowCellValue(0, "Amount")));
 
@@ -197,10 +178,10 @@ namespace Perfect.Sale.Tests
             {
                 Click(f, "navBarItem3_LinkClicked");
                 XucInitInwardA receipt = (XucInitInwardA)Shown(f);
-                GridView lines = (GridView)Field(receipt, "gvList");
+                GridView lines = (GridView)Field<object>(receipt, "gvList");
                 lines.AddNewRow();
                 lines.SetFocusedRowCellValue("Product_ID", Unique("NO"));
-                string number = Convert.ToString(((TextEdit)Field(receipt, "txtRefID")).EditValue);
+                string number = Convert.ToString(((TextEdit)Field<object>(receipt, "txtRefID")).EditValue);
                 Assert.Equal("Opening goods receipt\n", TestDb.Answering(DialogResult.OK, () => Call(receipt, "Save")));
                 Assert.False(new PURCHASE().Get(number));
             }

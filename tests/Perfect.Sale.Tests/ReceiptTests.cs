@@ -14,6 +14,7 @@ using Perfect.Sale.Core.REICEIPT.DS;
 using Perfect.Utils.Lib;
 using QuadeVex;
 using Xunit;
+using static Perfect.Sale.Tests.TestDb;
 using DEBT = Perfect.Sale.Core.PAYMENT.DEBT;
 
 namespace Perfect.Sale.Tests
@@ -22,16 +23,6 @@ namespace Perfect.Sale.Tests
     public class ReceiptTests
     {
         static ReceiptTests() { TestDb.Init(); }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        static void Call(object o, string name, params object[] args)
-        {
-            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-        }
 
         static string Customer()
         {

@@ -10,6 +10,7 @@ using Perfect.Data.Helper;
 using Perfect.Sale.Core.SALE;
 using QuadeVex;
 using Xunit;
+using static Perfect.Sale.Tests.TestDb;
 
 namespace Perfect.Sale.Tests
 {
@@ -17,33 +18,6 @@ namespace Perfect.Sale.Tests
     public class SaleTests
     {
         static SaleTests() { TestDb.Init(); }
-
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
-
-        static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-        /// <summary>A field or property of o (or of its bases).</summary>
-        static T Get<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, Any);
-                if (f != null) return (T)f.GetValue(o);
-                PropertyInfo p = t.GetProperty(name, Any);
-                if (p != null) return (T)p.GetValue(o);
-            }
-            throw new MissingMemberException(name);
-        }
-
-        static void Call(object o, string name, params object[] args)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethods(Any).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
-                if (m != null) { m.Invoke(o, args); return; }
-            }
-            throw new MissingMethodException(name);
-        }
 
         static void Click(BarItem item)
         {
@@ -73,9 +47,9 @@ namespace Perfect.Sale.Tests
             return f;
         }
 
-        static XucSale Entry(XfmSale f) { return Get<XucSale>(f, "xucSale1"); }
+        static XucSale Entry(XfmSale f) { return Field<XucSale>(f, "xucSale1"); }
 
-        static GridView Lines(XucSale x) { return Get<GridView>(x, "gbList"); }
+        static GridView Lines(XucSale x) { return Field<GridView>(x, "gbList"); }
 
         static decimal Cell(GridView view, int row, string field) { return Convert.ToDecimal(view.GetRowCellValue(row, field)); }
 
@@ -97,16 +71,16 @@ namespace Perfect.Sale.Tests
                 "SELECT SUM(S.Amount) FROM SALE S WHERE DATE(S.RefDate) = CURDATE()").Rows[0][0]);
             using (XfmSale f = Open())
             {
-                Perfect.Sale.Core.dsSaleDaily daily = Get<Perfect.Sale.Core.dsSaleDaily>(f, "dsSaleDaily");
+                Perfect.Sale.Core.dsSaleDaily daily = Field<Perfect.Sale.Core.dsSaleDaily>(f, "dsSaleDaily");
                 Assert.Equal(today, daily.GETLIST_SaleDaily.Select("Day = " + DateTime.Today.Day).Select(r => (decimal)r["AmountDue"]).Single());
 
                 XucSale x = Entry(f);
-                Assert.NotEqual("", Get<TextEdit>(x, "hoy").Text);
-                Assert.Contains(Get<Perfect.Sale.Core.Common.DS.dsCustomer>(x, "dsCustomers").CUSTOMER.Rows.Cast<DataRow>(), r => (string)r["Customer_ID"] == c);
-                Assert.True(Get<Perfect.Sale.Core.Common.DS.dsUnit>(x, "dsUnit1").UNIT.Rows.Count > 0);
-                Assert.Equal(Get<Perfect.Sale.Core.Common.DS.dsCashMethod>(x, "dsCashMethod1").CASH_METHOD.Rows[0][0], Get<BaseEdit>(x, "hru").EditValue);
-                Assert.Equal(Get<Perfect.Sale.Core.Common.DS.dsCashTerm>(x, "dsCashTerms").CASH_TERM.Rows[0][0], Get<BaseEdit>(x, "hrj").EditValue);
-                Assert.Equal(Get<Perfect.Sale.Core.Common.DS.dsEmployee>(x, "dsEmployee1").EMPLOYEE.Rows[0]["Employee_ID"], Get<BaseEdit>(x, "hrq").EditValue);
+                Assert.NotEqual("", Field<TextEdit>(x, "hoy").Text);
+                Assert.Contains(Field<Perfect.Sale.Core.Common.DS.dsCustomer>(x, "dsCustomers").CUSTOMER.Rows.Cast<DataRow>(), r => (string)r["Customer_ID"] == c);
+                Assert.True(Field<Perfect.Sale.Core.Common.DS.dsUnit>(x, "dsUnit1").UNIT.Rows.Count > 0);
+                Assert.Equal(Field<Perfect.Sale.Core.Common.DS.dsCashMethod>(x, "dsCashMethod1").CASH_METHOD.Rows[0][0], Field<BaseEdit>(x, "hru").EditValue);
+                Assert.Equal(Field<Perfect.Sale.Core.Common.DS.dsCashTerm>(x, "dsCashTerms").CASH_TERM.Rows[0][0], Field<BaseEdit>(x, "hrj").EditValue);
+                Assert.Equal(Field<Perfect.Sale.Core.Common.DS.dsEmployee>(x, "dsEmployee1").EMPLOYEE.Rows[0]["Employee_ID"], Field<BaseEdit>(x, "hrq").EditValue);
                 Assert.Equal(0, Lines(x).RowCount);
             }
         }
@@ -121,15 +95,15 @@ namespace Perfect.Sale.Tests
             using (XfmSale f = Open())
             {
                 XucSale x = Entry(f);
-                Assert.Equal("", TestDb.Answering(DialogResult.OK, () => Get<BaseEdit>(x, "hpf").EditValue = c));
-                Assert.Equal(c, Get<BaseEdit>(x, "hrb").EditValue);
-                Assert.Equal("12 Main St", Get<TextEdit>(x, "hpb").Text);
-                Assert.Equal("0909", Get<TextEdit>(x, "hpc").Text);
-                Assert.Equal("0301", Get<TextEdit>(x, "hpd").Text);
-                Assert.Equal(100m, Get<CalcEdit>(x, "hrg").Value);
+                Assert.Equal("", TestDb.Answering(DialogResult.OK, () => Field<BaseEdit>(x, "hpf").EditValue = c));
+                Assert.Equal(c, Field<BaseEdit>(x, "hrb").EditValue);
+                Assert.Equal("12 Main St", Field<TextEdit>(x, "hpb").Text);
+                Assert.Equal("0909", Field<TextEdit>(x, "hpc").Text);
+                Assert.Equal("0301", Field<TextEdit>(x, "hpd").Text);
+                Assert.Equal(100m, Field<CalcEdit>(x, "hrg").Value);
                 Assert.False(Lines(x).OptionsBehavior.ReadOnly);
 
-                Assert.Equal("Block\n", TestDb.Answering(DialogResult.OK, () => Get<BaseEdit>(x, "hpf").EditValue = blocked));
+                Assert.Equal("Block\n", TestDb.Answering(DialogResult.OK, () => Field<BaseEdit>(x, "hpf").EditValue = blocked));
                 Assert.True(Lines(x).OptionsBehavior.ReadOnly);
             }
         }
@@ -141,8 +115,8 @@ namespace Perfect.Sale.Tests
             using (XfmSale f = Open())
             {
                 XucSale x = Entry(f);
-                object barcode = Get<object>(x, "xucBarcode");
-                Get<TextEdit>(barcode, "txtCode").EditValue = p.Product_ID;
+                object barcode = Field<object>(x, "xucBarcode");
+                Field<TextEdit>(barcode, "txtCode").EditValue = p.Product_ID;
                 Call(barcode, "Find");
                 Call(x, "Product_ItemSelected", x, q);
                 Call(f, "navItemProductAdd_Added", f, r);
@@ -152,7 +126,7 @@ namespace Perfect.Sale.Tests
                 Assert.Equal(new[] { p.Product_ID, q.Product_ID, r.Product_ID }, Enumerable.Range(0, 3).Select(i => lines.GetRowCellValue(i, "Code")));
                 Assert.Equal("Tea " + q.Product_ID, lines.GetRowCellValue(1, "Product_Name"));
                 Assert.Equal(new[] { 12.5m, 4m, 7m }, Enumerable.Range(0, 3).Select(i => Cell(lines, i, "ValueOther")));
-                Assert.Equal(23.5m, Get<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
+                Assert.Equal(23.5m, Field<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
             }
         }
 
@@ -166,7 +140,7 @@ namespace Perfect.Sale.Tests
             using (XfmSale f = Open())
             {
                 XucSale x = Entry(f);
-                Get<BaseEdit>(x, "UC_REF").EditValue = a.Code;
+                Field<BaseEdit>(x, "UC_REF").EditValue = a.Code;
                 Call(x, "gridLookUpEdit1_KeyUp", x, EventArgs.Empty);
                 GridView lines = Lines(x);
                 Assert.Equal(1, lines.RowCount);
@@ -193,10 +167,10 @@ namespace Perfect.Sale.Tests
                 lines.SetRowCellValue(0, "UnitName", "THUNG");
                 Assert.Equal(12m, Cell(lines, 0, "IncludeOther"));
 
-                Assert.Equal(90m, Convert.ToDecimal(Get<DevExpress.XtraGrid.Columns.GridColumn>(x, "hsz").SummaryItem.SummaryValue));
-                Assert.Equal(48m, Convert.ToDecimal(Get<DevExpress.XtraGrid.Columns.GridColumn>(x, "hqb").SummaryItem.SummaryValue));
-                Assert.Equal(90m, Get<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
-                Assert.Equal(90m, Get<CalcEdit>(x, "hrf").Value);
+                Assert.Equal(90m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "hsz").SummaryItem.SummaryValue));
+                Assert.Equal(48m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "hqb").SummaryItem.SummaryValue));
+                Assert.Equal(90m, Field<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
+                Assert.Equal(90m, Field<CalcEdit>(x, "hrf").Value);
             }
         }
 
@@ -212,7 +186,7 @@ namespace Perfect.Sale.Tests
                 lines.FocusedRowHandle = 0;
                 lines.SetRowCellValue(0, "UnitName", "M");
                 Assert.Equal(DBNull.Value, lines.GetRowCellValue(0, "UnitName"));
-                Assert.Equal("该商品没有此单位！", Get<Perfect.Sale.Core.SALE.DS.dsSALE>(x, "dsSALE1").SALE_DETAIL[0].GetColumnError("UnitName"));
+                Assert.Equal("该商品没有此单位！", Field<Perfect.Sale.Core.SALE.DS.dsSALE>(x, "dsSALE1").SALE_DETAIL[0].GetColumnError("UnitName"));
             }
         }
 
@@ -226,7 +200,7 @@ namespace Perfect.Sale.Tests
             {
                 XucSale x = Entry(f);
                 Assert.Equal("Information\n", TestDb.Answering(DialogResult.OK, () => Click(x.Bar.Bar.bbiSave)));
-                Get<BaseEdit>(x, "hpf").EditValue = c;
+                Field<BaseEdit>(x, "hpf").EditValue = c;
                 Assert.Equal("Information\n", TestDb.Answering(DialogResult.OK, () => Click(x.Bar.Bar.bbiSaveM)));
             }
             Assert.Equal(sales, Convert.ToInt32(new SqlHelper().ExecuteDataTable("SELECT COUNT(*) FROM SALE").Rows[0][0]));
@@ -241,19 +215,19 @@ namespace Perfect.Sale.Tests
             using (XfmSale f = Open())
             {
                 Call(f, "routedItemBasicList_LinkClicked", f, null);
-                xucList list = Get<xucList>(f, "xucListSaleInvoice");
-                Focus(Get<GridView>(list, "gvList"), "RefID", refId);
+                xucList list = Field<xucList>(f, "xucListSaleInvoice");
+                Focus(Field<GridView>(list, "gvList"), "RefID", refId);
                 list.Edit();
 
                 XucSale x = Entry(f);
-                Assert.Same(x, Get<Control>(f, "grpDisplayDetail").Controls[0]);
-                Assert.Equal(refId, Get<TextEdit>(x, "hoy").Text);
-                Assert.Equal(c, Get<BaseEdit>(x, "hpf").EditValue);
+                Assert.Same(x, Field<Control>(f, "grpDisplayDetail").Controls[0]);
+                Assert.Equal(refId, Field<TextEdit>(x, "hoy").Text);
+                Assert.Equal(c, Field<BaseEdit>(x, "hpf").EditValue);
                 GridView lines = Lines(x);
                 Assert.Equal(1, lines.RowCount);
                 Assert.Equal("P1", lines.GetRowCellValue(0, "Code"));
                 Assert.Equal(10m, Cell(lines, 0, "CountOther"));
-                Assert.Equal(250m, Get<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
+                Assert.Equal(250m, Field<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
             }
         }
 
@@ -266,7 +240,7 @@ namespace Perfect.Sale.Tests
             using (XfmSale f = Open())
             {
                 Call(f, "routedProductSaleReport_LinkClicked", f, null);
-                GridView view = Get<GridView>(Get<xucDetailSale>(f, "xucSaleProductReport"), "gvList");
+                GridView view = Field<GridView>(Field<xucDetailSale>(f, "xucSaleProductReport"), "gvList");
                 Focus(view, "RefID", refId);
                 Assert.Equal("P1", view.GetFocusedRowCellValue("Product_ID"));
                 Assert.Equal(80m, Convert.ToDecimal(view.GetFocusedRowCellValue("Amount")));
@@ -281,12 +255,12 @@ namespace Perfect.Sale.Tests
             string refId = EntityTests.AddSale(c, 55m, 0m);
             using (XfmSale f = Open())
             {
-                Perfect.Sale.Core.dsSaleDaily daily = Get<Perfect.Sale.Core.dsSaleDaily>(f, "dsSaleDaily");
+                Perfect.Sale.Core.dsSaleDaily daily = Field<Perfect.Sale.Core.dsSaleDaily>(f, "dsSaleDaily");
                 Func<decimal> today = () => daily.GETLIST_SaleDaily.Select("Day = " + DateTime.Today.Day).Select(r => (decimal)r["AmountDue"]).Sum();
                 decimal before = today();
                 Call(f, "routedItemBasicList_LinkClicked", f, null);
-                xucList list = Get<xucList>(f, "xucListSaleInvoice");
-                Focus(Get<GridView>(list, "gvList"), "RefID", refId);
+                xucList list = Field<xucList>(f, "xucListSaleInvoice");
+                Focus(Field<GridView>(list, "gvList"), "RefID", refId);
                 Assert.Equal("Perfect\n", TestDb.Answering(DialogResult.Yes, () => list.Delete()));
                 Assert.Equal(before - 55m, today());
             }
@@ -303,14 +277,14 @@ namespace Perfect.Sale.Tests
             using (XfmSale f = Open())
             {
                 XucSale x = Entry(f);
-                Get<BaseEdit>(x, "hpf").EditValue = c;
+                Field<BaseEdit>(x, "hpf").EditValue = c;
                 Assert.Equal("", TestDb.Answering(DialogResult.OK, () => x.Print()));
                 Form preview = Application.OpenForms.Cast<Form>().Single(p => p.Text == "rptSale");
                 string text = preview.Controls[0].Text;
                 preview.Close();
                 Assert.Contains("My company", text);
                 Assert.Contains("Customer: " + c + " - Customer " + c, text);
-                Assert.Contains("No: " + Get<TextEdit>(x, "hoy").Text, text);
+                Assert.Contains("No: " + Field<TextEdit>(x, "hoy").Text, text);
             }
         }
     }

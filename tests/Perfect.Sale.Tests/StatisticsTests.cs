@@ -16,6 +16,7 @@ using Perfect.Sale.Core.Report.DS;
 using Perfect.Sale.Core.Report.control;
 using QuadeVex;
 using Xunit;
+using static Perfect.Sale.Tests.TestDb;
 
 namespace Perfect.Sale.Tests
 {
@@ -26,16 +27,6 @@ namespace Perfect.Sale.Tests
 
         static readonly DateTime Base = new DateTime(1990, 1, 1).AddDays(7 * new Random().Next(0, 2000));
         static int weeks;
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        static void Call(object o, string name, params object[] args)
-        {
-            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
-        }
 
         static void Sql(string sql, params object[] values)
         {

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Perfect.Data.Helper;
 
@@ -18,6 +20,34 @@ namespace Perfect.Sale.Tests
         }
 
         public static void Init() { }
+
+        public static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+
+        /// <summary>A field or property of o (or of its bases), as the window's own code reads it.</summary>
+        public static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, Any);
+                if (f != null) return (T)f.GetValue(o);
+                PropertyInfo p = t.GetProperty(name, Any);
+                if (p != null) return (T)p.GetValue(o);
+            }
+            throw new MissingMemberException(name);
+        }
+
+        /// <summary>Runs a method of o (or of its bases) by name, as the control or button wired to it would.</summary>
+        public static object Call(object o, string name, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(Any).FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
+                if (m != null) return m.Invoke(o, args);
+            }
+            throw new MissingMethodException(name);
+        }
 
         /// <summary>Answers every message box that opens while action runs, with the given result; returns the captions shown.</summary>
         public static string Answering(DialogResult answer, Action action)
