@@ -1,5 +1,4 @@
 // Namespaces that first-commit files import but hold no type of their own yet.
-namespace Perfect.Security { }
 namespace Perfect.Common.Reports { }
 namespace Perfect.DAT { }
 namespace Perfect.Data.Command { }

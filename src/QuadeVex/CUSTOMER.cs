@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Perfect.Data.Helper;
 
 namespace QuadeVex
@@ -56,30 +53,18 @@ namespace QuadeVex
         /// <summary>Adds the customer as constructed; true on success.</summary>
         public bool Insert()
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            return myHelper.ExecuteNonQuery("CUSTOMER_Insert", Params, m_Values) == SqlHelperExceptions.OK;
+            return Db.Execute("CUSTOMER_Insert", Params, m_Values);
         }
 
         /// <summary>Loads the customer with this code.</summary>
         public string Get(string Customer_ID)
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
+            SqlHelper myHelper = Db.Helper();
             DataTable dt = myHelper.ExecuteDataTable("CUSTOMER_Get", new string[] { "@Customer_ID" }, new object[] { Customer_ID });
             if (dt == null) return myHelper.Result;
             if (dt.Rows.Count == 0) return string.Empty;
-            for (int i = 0; i < Params.Length; i++)
-            {
-                object value = dt.Rows[0][Params[i].Substring(1)];
-                m_Values[i] = value == DBNull.Value ? null : value;
-            }
+            Db.Fill(dt.Rows[0], Params, m_Values);
             return "OK";
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 }

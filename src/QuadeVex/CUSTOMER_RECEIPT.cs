@@ -1,8 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using Perfect.Data.Helper;
 
 namespace QuadeVex
 {
@@ -43,23 +40,13 @@ namespace QuadeVex
 
         public bool Insert(SqlTransaction myTransaction)
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            return myHelper.ExecuteNonQuery(myTransaction, "sp_CUSTOMER_RECEIPT_Insert", Params, m_Values) == SqlHelperExceptions.OK;
+            return Db.Execute(myTransaction, "sp_CUSTOMER_RECEIPT_Insert", Params, m_Values);
         }
 
         /// <summary>Deletes the receipt ID and its lines; a non-empty RefOrgNo must match too.</summary>
         public bool Delete(string ID, string RefOrgNo)
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            return myHelper.ExecuteNonQuery("sp_CUSTOMER_RECEIPT_Delete", new string[] { "@ID", "@RefOrgNo" },
-                new object[] { ID, RefOrgNo }) == SqlHelperExceptions.OK;
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return Db.Execute("sp_CUSTOMER_RECEIPT_Delete", new string[] { "@ID", "@RefOrgNo" }, new object[] { ID, RefOrgNo });
         }
     }
 }

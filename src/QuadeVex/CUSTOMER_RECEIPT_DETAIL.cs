@@ -1,8 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using Perfect.Data.Helper;
 
 namespace QuadeVex
 {
@@ -23,7 +20,7 @@ namespace QuadeVex
             decimal Amount, decimal Balance, decimal Payment, decimal FAmount, decimal FBalance, decimal FPayment,
             decimal Discount, decimal FDiscount, string CustomerName, long Sorted)
         {
-            return Execute(myTransaction, "CUSTOMER_RECEIPT_DETAIL_Insert", Params, new object[] {
+            return Db.Execute(myTransaction, "CUSTOMER_RECEIPT_DETAIL_Insert", Params, new object[] {
                 Guid.NewGuid().ToString(), DebtID, ReceiptID, SaleID, CurrencyID, ExchangeRate, RefType, Amount, Balance,
                 Payment, FAmount, FBalance, FPayment, Discount, FDiscount, CustomerName, Sorted });
         }
@@ -34,19 +31,7 @@ namespace QuadeVex
         /// </summary>
         public bool UpdateSaleTable(SqlTransaction myTransaction, string RefID)
         {
-            return Execute(myTransaction, "CUSTOMER_RECEIPT_DETAIL_UpdateSaleTable", new string[] { "@RefID" }, new object[] { RefID });
-        }
-
-        private bool Execute(SqlTransaction myTransaction, string procedure, string[] names, object[] values)
-        {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            return myHelper.ExecuteNonQuery(myTransaction, procedure, names, values) == SqlHelperExceptions.OK;
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return Db.Execute(myTransaction, "CUSTOMER_RECEIPT_DETAIL_UpdateSaleTable", new string[] { "@RefID" }, new object[] { RefID });
         }
     }
 }

@@ -1,5 +1,3 @@
-using Perfect.Data.Helper;
-
 namespace QuadeVex
 {
     /// <summary>Inventory lines: every purchase line and sale line moves stock.</summary>
@@ -8,14 +6,7 @@ namespace QuadeVex
         /// <summary>Number of lines held; when the database cannot be read the trial limit counts as reached.</summary>
         public static int Count
         {
-            get
-            {
-                SqlHelper h = new SqlHelper();
-                if (h.Open() != SqlHelperExceptions.OK) return int.MaxValue;
-                int n = h.ExecuteScalar(h.Connection, "SELECT (SELECT COUNT(*) FROM PURCHASE_DETAIL) + (SELECT COUNT(*) FROM SALE_DETAIL)", int.MaxValue);
-                h.Close();
-                return n;
-            }
+            get { return Db.Count("SELECT (SELECT COUNT(*) FROM PURCHASE_DETAIL) + (SELECT COUNT(*) FROM SALE_DETAIL)", int.MaxValue); }
         }
     }
 }

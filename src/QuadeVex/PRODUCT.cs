@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Perfect.Data.Helper;
 
 namespace QuadeVex
@@ -30,39 +28,34 @@ namespace QuadeVex
         /// <summary>Adds the product with the values of its properties; true on success.</summary>
         public bool Insert()
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            return myHelper.ExecuteNonQuery("PRODUCT_Insert",
-                new string[] { "@Product_ID", "@Product_Name", "@Product_Type_ID", "@Provider_ID", "@Customer_ID", "@Unit", "@VAT_ID",
-                    "@Org_Price", "@Sale_Price", "@ExpiryValue" },
-                new object[] { Product_ID, Product_Name, Product_Type_ID, Provider_ID, Customer_ID, Unit, VAT_ID,
-                    Org_Price, Sale_Price, ExpiryValue }) == SqlHelperExceptions.OK;
+            return Save("PRODUCT_Insert");
         }
 
         /// <summary>Saves the values of its properties to the product with this Product_ID; true on success.</summary>
         public bool Update()
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            return myHelper.ExecuteNonQuery("PRODUCT_Update",
+            return Save("PRODUCT_Update");
+        }
+
+        private bool Save(string procedure)
+        {
+            return Db.Execute(procedure,
                 new string[] { "@Product_ID", "@Product_Name", "@Product_Type_ID", "@Provider_ID", "@Customer_ID", "@Unit", "@VAT_ID",
                     "@Org_Price", "@Sale_Price", "@ExpiryValue" },
                 new object[] { Product_ID, Product_Name, Product_Type_ID, Provider_ID, Customer_ID, Unit, VAT_ID,
-                    Org_Price, Sale_Price, ExpiryValue }) == SqlHelperExceptions.OK;
+                    Org_Price, Sale_Price, ExpiryValue });
         }
 
         public string Get(string Product_ID)
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
+            SqlHelper myHelper = Db.Helper();
             return Read(myHelper, myHelper.ExecuteDataTable("PRODUCT_Get", new string[] { "@Product_ID" }, new object[] { Product_ID }));
         }
 
         /// <summary>Get, inside the caller's transaction, with the Quantity on hand in stock Provider_ID.</summary>
         public string GetByStockAll(SqlTransaction myTransaction, string Product_ID, string Provider_ID)
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
+            SqlHelper myHelper = Db.Helper();
             return Read(myHelper, myHelper.ExecuteDataTable(myTransaction, "PRODUCT_GetByStockAll",
                 new string[] { "@Product_ID", "@Provider_ID" }, new object[] { Product_ID, Provider_ID }));
         }
@@ -72,28 +65,18 @@ namespace QuadeVex
             if (dt == null) return myHelper.Result;
             if (dt.Rows.Count == 0) return string.Empty;
             DataRow row = dt.Rows[0];
-            Product_ID = Convert.ToString(Value(row, "Product_ID"));
-            Product_Name = Convert.ToString(Value(row, "Product_Name"));
-            Product_Type_ID = Convert.ToInt32(Value(row, "Product_Type_ID"));
-            Provider_ID = Convert.ToString(Value(row, "Provider_ID"));
-            Customer_ID = Convert.ToString(Value(row, "Customer_ID"));
-            Unit = Convert.ToString(Value(row, "Unit"));
-            VAT_ID = Convert.ToInt32(Value(row, "VAT_ID"));
-            Org_Price = Convert.ToDecimal(Value(row, "Org_Price"));
-            Sale_Price = Convert.ToDecimal(Value(row, "Sale_Price"));
-            ExpiryValue = Convert.ToInt32(Value(row, "ExpiryValue"));
-            if (dt.Columns.Contains("Quantity")) Quantity = Convert.ToDouble(Value(row, "Quantity"));
+            Product_ID = Convert.ToString(Db.Value(row, "Product_ID"));
+            Product_Name = Convert.ToString(Db.Value(row, "Product_Name"));
+            Product_Type_ID = Convert.ToInt32(Db.Value(row, "Product_Type_ID"));
+            Provider_ID = Convert.ToString(Db.Value(row, "Provider_ID"));
+            Customer_ID = Convert.ToString(Db.Value(row, "Customer_ID"));
+            Unit = Convert.ToString(Db.Value(row, "Unit"));
+            VAT_ID = Convert.ToInt32(Db.Value(row, "VAT_ID"));
+            Org_Price = Convert.ToDecimal(Db.Value(row, "Org_Price"));
+            Sale_Price = Convert.ToDecimal(Db.Value(row, "Sale_Price"));
+            ExpiryValue = Convert.ToInt32(Db.Value(row, "ExpiryValue"));
+            if (dt.Columns.Contains("Quantity")) Quantity = Convert.ToDouble(Db.Value(row, "Quantity"));
             return "OK";
-        }
-
-        private static object Value(DataRow row, string column)
-        {
-            return row[column] == DBNull.Value ? null : row[column];
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 }

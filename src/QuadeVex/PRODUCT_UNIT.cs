@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using Perfect.Data.Helper;
 
 namespace QuadeVex
 {
@@ -24,15 +21,8 @@ namespace QuadeVex
 
         private object Scalar(string procedure, string[] names, object[] values)
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            DataTable dt = myHelper.ExecuteDataTable(procedure, names, values);
+            DataTable dt = Db.Helper().ExecuteDataTable(procedure, names, values);
             return dt == null || dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value ? null : dt.Rows[0][0];
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 }

@@ -1,8 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using Perfect.Data.Helper;
 
 namespace QuadeVex
 {
@@ -24,7 +21,7 @@ namespace QuadeVex
 
         public bool Insert(SqlTransaction myTransaction)
         {
-            return Execute(myTransaction, "PROVIDER_DEBT_Insert",
+            return Db.Execute(myTransaction, "PROVIDER_DEBT_Insert",
                 new string[] { "@ID", "@RefID", "@RefDate", "@RefType", "@CustomerID", "@Amount", "@Balance", "@Description", "@CreatedBy" },
                 new object[] { ID, RefID, RefDate, RefType, CustomerID, Amount, Balance, Description, MyLogin.Account });
         }
@@ -32,20 +29,8 @@ namespace QuadeVex
         /// <summary>Rewrites Amount, Balance and Description of the row with this ID.</summary>
         public bool Update(SqlTransaction myTransaction)
         {
-            return Execute(myTransaction, "PROVIDER_DEBT_Update", new string[] { "@ID", "@Amount", "@Balance", "@Description" },
+            return Db.Execute(myTransaction, "PROVIDER_DEBT_Update", new string[] { "@ID", "@Amount", "@Balance", "@Description" },
                 new object[] { ID, Amount, Balance, Description });
-        }
-
-        private bool Execute(SqlTransaction myTransaction, string procedure, string[] names, object[] values)
-        {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            return myHelper.ExecuteNonQuery(myTransaction, procedure, names, values) == SqlHelperExceptions.OK;
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 }

@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using Perfect.Data.Helper;
 
 namespace QuadeVex
 {
@@ -16,17 +13,10 @@ namespace QuadeVex
         /// <summary>Loads the title of report ID in Language; false (Title unchanged) when there is none.</summary>
         public bool Get(string ID, string Language)
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            DataTable dt = myHelper.ExecuteDataTable("REPORT_Get", new string[] { "@ID", "@Language" }, new object[] { ID, Language });
+            DataTable dt = Db.Helper().ExecuteDataTable("REPORT_Get", new string[] { "@ID", "@Language" }, new object[] { ID, Language });
             if (dt == null || dt.Rows.Count == 0) return false;
             m_Title = Convert.ToString(dt.Rows[0]["Title"]);
             return true;
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 }

@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using Perfect.Data.Helper;
 
 namespace QuadeVex
 {
@@ -81,45 +78,27 @@ namespace QuadeVex
         /// <summary>The next reference number after key that no voucher uses (see TRANS_REF); none is reserved.</summary>
         public string CreateKey(string key)
         {
-            return SqlHelper.GenCode("TRANS_REF", "RefID", key);
+            return new TRANS_REF().NewID(key);
         }
 
         public bool Insert(SqlTransaction myTransaction)
         {
-            return Execute(myTransaction, "SALE_Insert");
+            return Db.Execute(myTransaction, "SALE_Insert", Params, m_Values);
         }
 
         /// <summary>Writes every column but CreatedBy, CreatedDate and Paid.</summary>
         public bool Update(SqlTransaction myTransaction)
         {
-            return Execute(myTransaction, "SALE_Update");
+            return Db.Execute(myTransaction, "SALE_Update", Params, m_Values);
         }
 
         /// <summary>Loads the sale whose ID or reference number is ID; false when there is none.</summary>
         public bool Get(string ID)
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            DataTable dt = myHelper.ExecuteDataTable("SALE_Get", new string[] { "@ID" }, new object[] { ID });
+            DataTable dt = Db.Helper().ExecuteDataTable("SALE_Get", new string[] { "@ID" }, new object[] { ID });
             if (dt == null || dt.Rows.Count == 0) return false;
-            for (int i = 0; i < Params.Length; i++)
-            {
-                object value = dt.Rows[0][Params[i].Substring(1)];
-                m_Values[i] = value == DBNull.Value ? null : value;
-            }
+            Db.Fill(dt.Rows[0], Params, m_Values);
             return true;
-        }
-
-        private bool Execute(SqlTransaction myTransaction, string procedure)
-        {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            return myHelper.ExecuteNonQuery(myTransaction, procedure, Params, m_Values) == SqlHelperExceptions.OK;
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 }

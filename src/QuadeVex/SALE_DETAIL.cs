@@ -1,8 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using Perfect.Data.Helper;
 
 namespace QuadeVex
 {
@@ -30,7 +27,7 @@ namespace QuadeVex
             string Description, string ContractID, string AgreementID, long StoreID, long Sorted, string CustomerName,
             bool Active)
         {
-            return Execute(myTransaction, "SALE_DETAIL_Insert", Params, new object[] {
+            return Db.Execute(myTransaction, "SALE_DETAIL_Insert", Params, new object[] {
                 ID, SaleID, StockID, RefType, Product_ID, ItemID, Product_Name, UnitConvert, Thung, Met, Vien, Vat,
                 VatAmount, Quantity, QuantityConvert, ReQuantity, UnitPrice, Amount, RemainQuantity, DiscountRate,
                 Discount, Charge, FUnitPrice, FAmount, FDiscount, FCharge, ExpiryDate, Cost, CostAmount, FCost, Unit,
@@ -48,7 +45,7 @@ namespace QuadeVex
             string Description, string ContractID, string AgreementID, long StoreID, long Sorted, string CustomerName,
             bool Active)
         {
-            return Execute(myTransaction, "SALE_DETAIL_Update", Params, new object[] {
+            return Db.Execute(myTransaction, "SALE_DETAIL_Update", Params, new object[] {
                 ID, SaleID, StockID, RefType, Product_ID, ItemID, Product_Name, UnitConvert, Thung, Met, Vien, Vat,
                 VatAmount, Quantity, QuantityConvert, ReQuantity, UnitPrice, Amount, RemainQuantity, DiscountRate,
                 Discount, Charge, FUnitPrice, FAmount, FDiscount, FCharge, ExpiryDate, Cost, CostAmount, FCost, Unit,
@@ -57,19 +54,7 @@ namespace QuadeVex
 
         public bool Delete(SqlTransaction myTransaction, string ID)
         {
-            return Execute(myTransaction, "SALE_DETAIL_Delete", new string[] { "@ID" }, new object[] { ID });
-        }
-
-        private bool Execute(SqlTransaction myTransaction, string procedure, string[] names, object[] values)
-        {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            return myHelper.ExecuteNonQuery(myTransaction, procedure, names, values) == SqlHelperExceptions.OK;
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return Db.Execute(myTransaction, "SALE_DETAIL_Delete", new string[] { "@ID" }, new object[] { ID });
         }
     }
 }

@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using Perfect.Data.Helper;
 
 namespace QuadeVex
 {
@@ -21,8 +19,7 @@ namespace QuadeVex
 
         private static object Read(string column)
         {
-            DataTable dt = new SqlHelper().ExecuteDataTable("SELECT O." + column + " FROM SYS_OPTION O ORDER BY O.ID LIMIT 1");
-            return dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value ? dt.Rows[0][0] : null;
+            return Db.First("SYS_OPTION", column);
         }
     }
 }

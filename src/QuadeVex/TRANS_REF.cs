@@ -1,6 +1,4 @@
 using System.Data;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Perfect.Data.Helper;
 
 namespace QuadeVex
@@ -20,20 +18,13 @@ namespace QuadeVex
         /// <summary>True when a voucher already uses RefID; false also when the lookup fails (the error is shown).</summary>
         public bool Exist(string RefID)
         {
-            SqlHelper myHelper = new SqlHelper();
-            myHelper.Error += new SqlHelper.ErrorEventHander(Error);
-            DataTable dt = myHelper.ExecuteDataTable("TRANS_REF_Exist", new string[] { "@RefID" }, new object[] { RefID });
+            DataTable dt = Db.Helper().ExecuteDataTable("TRANS_REF_Exist", new string[] { "@RefID" }, new object[] { RefID });
             return dt != null && dt.Rows.Count > 0;
         }
 
         public bool ExistByID(string RefID)
         {
             return Exist(RefID);
-        }
-
-        private void Error(object sender, SqlHelperException e)
-        {
-            XtraMessageBox.Show(e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ERP.DraraNo;
 using Perfect.Data.Helper;
 using Xunit;
+using static Perfect.Sale.Tests.TestDb;
 
 namespace Perfect.Sale.Tests
 {
@@ -16,11 +17,6 @@ namespace Perfect.Sale.Tests
         {
             return new AGREEMENT(Guid.NewGuid().ToString(), new AGREEMENT().NewID("AG"), new DateTime(2026, 1, 5), new DateTime(2026, 12, 31),
                 "C01", "Customer One", "Street 1", 5m, 1000m, "Yearly", "E01", 1, true);
-        }
-
-        static bool Has(DataTable dt, string column, string value)
-        {
-            return dt.Rows.Cast<DataRow>().Any(r => Convert.ToString(r[column]) == value);
         }
 
         [Fact]

@@ -1,10 +1,9 @@
 using System;
-using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using Perfect.Sale.Core.PAYMENT;
 using QuadeVex;
 using Xunit;
+using static Perfect.Sale.Tests.TestDb;
 
 namespace Perfect.Sale.Tests
 {
@@ -13,11 +12,6 @@ namespace Perfect.Sale.Tests
         static DebtTests() { TestDb.Init(); }
 
         static readonly DateTime Day = new DateTime(2026, 3, 1);
-
-        static bool Has(DataTable dt, string column, string value)
-        {
-            return dt.Rows.Cast<DataRow>().Any(r => Convert.ToString(r[column]) == value);
-        }
 
         [Fact]
         public void PmDebtRowIsCreatedReadUpdatedListedAndDeleted()

@@ -24,14 +24,6 @@ namespace Perfect.Sale.Tests
             Call(f, "btnOK_Click", f, EventArgs.Empty);
         }
 
-        /// <summary>Focuses the list's row whose field holds value, as a click on it would.</summary>
-        static void Focus(GridView view, string field, string value)
-        {
-            for (int i = 0; i < view.RowCount; i++)
-                if (value == Convert.ToString(view.GetRowCellValue(i, field))) view.FocusedRowHandle = i;
-            Assert.Equal(value, Convert.ToString(view.GetFocusedRowCellValue(field)));
-        }
-
         [Fact]
         public void ProductAddedInItemAddIsPickedInProducts()
         {

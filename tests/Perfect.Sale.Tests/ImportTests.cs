@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -20,15 +19,6 @@ namespace Perfect.Sale.Tests
     {
         static ImportTests() { TestDb.Init(); }
 
-        // tests/Perfect.Sale.Tests/data, from the test assembly in bin/<configuration>/net48 (CodeBase: the runner may run a shadow copy).
-        static string DataFile(string name)
-        {
-            string bin = Path.GetDirectoryName(new Uri(typeof(ImportTests).Assembly.CodeBase).LocalPath);
-            string path = Path.GetFullPath(Path.Combine(bin, "..", "..", "..", "data", name));
-            Assert.True(File.Exists(path), path);
-            return path;
-        }
-
         // Runs action; when the file dialog opens, types path into its file name box and presses Open (or Cancel when path is null).
         static void ChoosingFile(string path, Action action)
         {
@@ -46,11 +36,6 @@ namespace Perfect.Sale.Tests
             };
             t.Start();
             try { action(); } finally { t.Stop(); t.Dispose(); }
-        }
-
-        static Control[] AllControls(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x))).ToArray();
         }
 
         static DataTable Rows(string where)

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -44,13 +43,6 @@ namespace Perfect.Sale.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
-        static void Focus(GridView view, string field, string value)
-        {
-            for (int i = 0; i < view.RowCount; i++)
-                if (value == Convert.ToString(view.GetRowCellValue(i, field))) view.FocusedRowHandle = i;
-            Assert.Equal(value, Convert.ToString(view.GetFocusedRowCellValue(field)));
-        }
-
         static void AddProduct(string id, decimal price)
         {
             PRODUCT p = new PRODUCT { Product_ID = id, Product_Name = "Product " + id, Provider_ID = "KHO", Unit = "CAI", Org_Price = price };
@@ -87,53 +79,46 @@ namespace Perfect.Sale.Tests
             }
         }
 
-        [Fact]
-        public void CustomerAddedFromTheLinkGetsAnOpeningBalanceThatIsItsDebt()
+        /// <summary>
+        /// Opens the balances view (after its link, when given), adds a partner through the add link's dialog, then saves a
+        /// balance for it twice, each time read back through balance.
+        /// </summary>
+        static void OpeningBalanceOfAnAddedPartner<TView, TAdd>(string viewLink, string addLink, string id, string name,
+            decimal first, decimal second, Func<string, decimal> balance) where TView : XucDebtInitBase where TAdd : Form
         {
-            string id = Unique("C");
             using (XfmSaleInit f = new XfmSaleInit())
             {
-                XucCustomerDebtInit view = (XucCustomerDebtInit)Shown(f);
-                Click(f, "navBarItem13_LinkClicked");
-                xfmCustomerAdd add = OpenForm<xfmCustomerAdd>();
+                if (viewLink != null) Click(f, viewLink);
+                TView view = (TView)Shown(f);
+                Click(f, addLink);
+                TAdd add = OpenForm<TAdd>();
                 ((TextEdit)Field<object>(add, "txtCode")).EditValue = id;
-                ((TextEdit)Field<object>(add, "txtName")).EditValue = "Opening customer";
+                ((TextEdit)Field<object>(add, "txtName")).EditValue = name;
                 Call(add, "btnOK_Click", add, EventArgs.Empty);
                 GridView rows = (GridView)Field<object>(view, "gvList");
                 Assert.Equal(id, rows.GetFocusedRowCellValue("PartnerID"));
-                rows.SetFocusedRowCellValue("Amount", 150m);
+                rows.SetFocusedRowCellValue("Amount", first);
                 Assert.True(view.Save());
-                Assert.Equal(150m, new DEBT().GetDebit(id));
+                Assert.Equal(first, balance(id));
                 Focus(rows, "PartnerID", id);
-                rows.SetFocusedRowCellValue("Amount", 120m);
+                rows.SetFocusedRowCellValue("Amount", second);
                 Assert.True(view.Save());
-                Assert.Equal(120m, new DEBT().GetDebit(id));
+                Assert.Equal(second, balance(id));
             }
+        }
+
+        [Fact]
+        public void CustomerAddedFromTheLinkGetsAnOpeningBalanceThatIsItsDebt()
+        {
+            OpeningBalanceOfAnAddedPartner<XucCustomerDebtInit, xfmCustomerAdd>(null, "navBarItem13_LinkClicked", Unique("C"),
+                "Opening customer", 150m, 120m, id => new DEBT().GetDebit(id));
         }
 
         [Fact]
         public void ProviderAddedFromTheLinkGetsAnOpeningBalanceThatIsOwedToIt()
         {
-            string id = Unique("V");
-            using (XfmSaleInit f = new XfmSaleInit())
-            {
-                Click(f, "navBarItem19_LinkClicked");
-                XucProviderDebtInit view = (XucProviderDebtInit)Shown(f);
-                Click(f, "navBarItem15_LinkClicked");
-                xfmProviderAdd add = OpenForm<xfmProviderAdd>();
-                ((TextEdit)Field<object>(add, "txtCode")).EditValue = id;
-                ((TextEdit)Field<object>(add, "txtName")).EditValue = "Opening provider";
-                Call(add, "btnOK_Click", add, EventArgs.Empty);
-                GridView rows = (GridView)Field<object>(view, "gvList");
-                Assert.Equal(id, rows.GetFocusedRowCellValue("PartnerID"));
-                rows.SetFocusedRowCellValue("Amount", 90m);
-                Assert.True(view.Save());
-                Assert.Equal(90m, new DEBT().GetCrebit(id));
-                Focus(rows, "PartnerID", id);
-                rows.SetFocusedRowCellValue("Amount", 75m);
-                Assert.True(view.Save());
-                Assert.Equal(75m, new DEBT().GetCrebit(id));
-            }
+            OpeningBalanceOfAnAddedPartner<XucProviderDebtInit, xfmProviderAdd>("navBarItem19_LinkClicked", "navBarItem15_LinkClicked",
+                Unique("V"), "Opening provider", 90m, 75m, id => new DEBT().GetCrebit(id));
         }
 
         [Fact]
@@ -191,10 +176,7 @@ namespace Perfect.Sale.Tests
         public void ImportLinkSavesTheSheetAsAnOpeningReceipt()
         {
             AddProduct("PINIT1", 3m);
-            // tests/Perfect.Sale.Tests/data, from the test assembly's own folder bin/<configuration>/net48 (not its shadow copy).
-            string bin = Path.GetDirectoryName(new Uri(typeof(InitTests).Assembly.CodeBase).LocalPath);
-            string path = Path.GetFullPath(Path.Combine(bin, "..", "..", "..", "data", "initstock.xls"));
-            Assert.True(File.Exists(path), path);
+            string path = DataFile("initstock.xls");
             string shown = "";
             bool started = false, chosen = false;
             Timer t = new Timer { Interval = 100 };
@@ -216,7 +198,7 @@ namespace Perfect.Sale.Tests
                         });
                         continue;
                     }
-                    ComboBox name = Controls(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    ComboBox name = AllControls(form).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name != null)
                     {
                         if (chosen) { form.DialogResult = DialogResult.Cancel; continue; }
@@ -236,11 +218,6 @@ namespace Perfect.Sale.Tests
                 try { Click(f, "navBarItem16_LinkClicked"); } finally { t.Stop(); t.Dispose(); }
             Assert.Equal("Import opening stock\n", shown);
             Assert.Equal(12m, OnHand("PINIT1"));
-        }
-
-        static Control[] Controls(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x))).ToArray();
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Perfect.Sale.Tests
 
         static string Customer()
         {
-            string id = "R" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string id = Unique("R");
             EntityTests.AddCustomer(id);
             return id;
         }

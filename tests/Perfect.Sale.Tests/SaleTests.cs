@@ -53,14 +53,6 @@ namespace Perfect.Sale.Tests
 
         static decimal Cell(GridView view, int row, string field) { return Convert.ToDecimal(view.GetRowCellValue(row, field)); }
 
-        /// <summary>Focuses the list's row whose field holds value.</summary>
-        static void Focus(GridView view, string field, string value)
-        {
-            for (int i = 0; i < view.RowCount; i++)
-                if (value == Convert.ToString(view.GetRowCellValue(i, field))) view.FocusedRowHandle = i;
-            Assert.Equal(value, Convert.ToString(view.GetFocusedRowCellValue(field)));
-        }
-
         [Fact]
         public void SaleWindowShowsTheDailyTotalsAndANewInvoiceWithItsLookups()
         {

@@ -39,7 +39,7 @@ namespace Perfect.Sale.Tests
 
         static string Customer(string province = "")
         {
-            string id = "T" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string id = Unique("T");
             EntityTests.AddCustomer(id);
             Sql("UPDATE CUSTOMER C SET C.Province = @V0 WHERE C.Customer_ID = @V1", province, id);
             return id;
@@ -140,7 +140,7 @@ namespace Perfect.Sale.Tests
         public void RegionSummarySumsTheSalesOfEachCustomerRegion()
         {
             DateTime d = Monday();
-            string region = "P" + Guid.NewGuid().ToString("N").Substring(0, 8), a = Customer(region), b = Customer(region);
+            string region = Unique("P"), a = Customer(region), b = Customer(region);
             Sale(a, 100m, d);
             Sale(a, 20m, d.AddDays(3));
             Sale(b, 7m, d.AddDays(6));
@@ -188,7 +188,7 @@ namespace Perfect.Sale.Tests
         public void PurchasesBySupplierSumEachSuppliersPurchases()
         {
             DateTime d = Monday();
-            string v1 = "V" + Guid.NewGuid().ToString("N").Substring(0, 8), v2 = "W" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string v1 = Unique("V"), v2 = Unique("W");
             Purchase(v1, 100m, d);
             Purchase(v1, 20m, d.AddDays(2));
             Purchase(v2, 50m, d.AddDays(3));

@@ -1,8 +1,12 @@
 using System;
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using Perfect.Data.Helper;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -47,6 +51,34 @@ namespace Perfect.Sale.Tests
                 if (m != null) return m.Invoke(o, args);
             }
             throw new MissingMethodException(name);
+        }
+
+        /// <summary>Focuses the list's row whose field holds value, as a click on it would.</summary>
+        public static void Focus(GridView view, string field, string value)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (value == Convert.ToString(view.GetRowCellValue(i, field))) view.FocusedRowHandle = i;
+            Assert.Equal(value, Convert.ToString(view.GetFocusedRowCellValue(field)));
+        }
+
+        public static bool Has(DataTable dt, string column, string value)
+        {
+            return dt.Rows.Cast<DataRow>().Any(r => Convert.ToString(r[column]) == value);
+        }
+
+        /// <summary>tests/Perfect.Sale.Tests/data/name, from the test assembly in bin/<configuration>/net48 (CodeBase: the runner may run a shadow copy).</summary>
+        public static string DataFile(string name)
+        {
+            string bin = Path.GetDirectoryName(new Uri(typeof(TestDb).Assembly.CodeBase).LocalPath);
+            string path = Path.GetFullPath(Path.Combine(bin, "..", "..", "..", "data", name));
+            Assert.True(File.Exists(path), path);
+            return path;
+        }
+
+        /// <summary>c's controls, their controls and so on.</summary>
+        public static Control[] AllControls(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x))).ToArray();
         }
 
         /// <summary>Answers every message box that opens while action runs, with the given result; returns the captions shown.</summary>

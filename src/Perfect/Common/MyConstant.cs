@@ -13,12 +13,12 @@ namespace Perfect.Common
         public const string ERR = "ERR";
     }
 
-    /// <summary>Settings the data classes read.</summary>
+    /// <summary>Settings the data classes read (the combo texts as MyConstant's, under the names AGREEMENT reads).</summary>
     public static class MyParamaters
     {
         public static bool IsShowWarning = true;
-        public const string AllValue = "(All)";
-        public const string DefaultValue = "";
-        public const string EmptyValue = "";
+        public const string AllValue = MyConstant.MSG_COMBO_AllItem;
+        public const string DefaultValue = MyConstant.MSG_COMBO_DefaultValue;
+        public const string EmptyValue = MyConstant.MSG_COMBO_AllKey;
     }
 }

@@ -57,7 +57,7 @@ namespace Perfect.Common
             }
         }
 
-        internal static void WriteCsv(GridView view, string path)
+        private static void WriteCsv(GridView view, string path)
         {
             GridColumn[] columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
             StringBuilder text = new StringBuilder();

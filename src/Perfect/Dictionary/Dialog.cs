@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
+using Perfect.Common;
 
 namespace Perfect.Dictionary
 {
@@ -101,6 +102,97 @@ namespace Perfect.Dictionary
         internal static void Warn(string text)
         {
             XtraMessageBox.Show(text, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+    }
+
+    /// <summary>
+    /// A list to pick from (xfmCustomers, xfmProducts, xfmProviders): a read-only grid whose first field is the key.
+    /// Double-click or Enter on a row hands its key to OnPicked, and closes the list when opened with closeOnSelect
+    /// and OnPicked found the row.
+    /// </summary>
+    public abstract class PickList : XtraForm
+    {
+        private readonly bool m_CloseOnSelect;
+        private string m_Key;
+        private GridView gvList;
+
+        protected PickList(bool closeOnSelect)
+        {
+            m_CloseOnSelect = closeOnSelect;
+        }
+
+        /// <summary>Shows the fields of table under their captions; the first field is the key.</summary>
+        protected void List(DataTable table, string[] fields, string[] captions)
+        {
+            m_Key = fields[0];
+            gvList = Dialog.Grid(this, table, fields, captions);
+            gvList.DoubleClick += delegate { Pick(); };
+        }
+
+        /// <summary>Raises the list's ItemSelected with the row of this key; false when no such row is found.</summary>
+        protected abstract bool OnPicked(string code);
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Enter)
+            {
+                Pick();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        private void Pick()
+        {
+            object code = gvList.GetFocusedRowCellValue(m_Key);
+            if (code != null && OnPicked(code.ToString()) && m_CloseOnSelect) Close();
+        }
+    }
+
+    /// <summary>
+    /// Adds a partner (xfmCustomerAdd, xfmProviderAdd; Actions.Add, ADD) or shows one read-only (any other action):
+    /// code, name, address, tax code, tel and email. OK checks that code and name are filled, then closes once Save succeeds.
+    /// </summary>
+    public abstract class PartnerAdd : XtraForm
+    {
+        private readonly TextEdit txtCode = new TextEdit();
+        private readonly TextEdit txtName = new TextEdit();
+        private readonly TextEdit txtAddress = new TextEdit();
+        private readonly TextEdit txtTax = new TextEdit();
+        private readonly TextEdit txtTel = new TextEdit();
+        private readonly TextEdit txtEmail = new TextEdit();
+
+        protected PartnerAdd(string text, Actions action, string code, string name, string address, string tax, string tel, string email)
+        {
+            Text = text;
+            Control[] editors = new Control[] { txtCode, txtName, txtAddress, txtTax, txtTel, txtEmail };
+            SimpleButton btnOK = Dialog.Fields(this, new string[] { "Code", "Name", "Address", "Tax code", "Tel", "Email" }, editors);
+            btnOK.Click += new EventHandler(btnOK_Click);
+            txtCode.EditValue = code;
+            txtName.EditValue = name;
+            txtAddress.EditValue = address;
+            txtTax.EditValue = tax;
+            txtTel.EditValue = tel;
+            txtEmail.EditValue = email;
+            if (action != Actions.Add && action != Actions.ADD)
+            {
+                Dialog.ReadOnly(editors);
+                btnOK.Visible = false;
+            }
+        }
+
+        /// <summary>Inserts the partner with these fields (code, name, address, tax code, tel, email) and raises Added; true on success.</summary>
+        protected abstract bool Save(string[] fields);
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            if (Dialog.Text(txtCode) == "" || Dialog.Text(txtName) == "")
+            {
+                Dialog.Warn("Enter the " + Text.ToLower() + "'s code and name.");
+                return;
+            }
+            if (Save(new string[] { Dialog.Text(txtCode), Dialog.Text(txtName), Dialog.Text(txtAddress), Dialog.Text(txtTax),
+                Dialog.Text(txtTel), Dialog.Text(txtEmail) })) Close();
         }
     }
 }

@@ -1,26 +1,13 @@
-using System;
-using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Perfect.Common;
 using QuadeVex;
 
 namespace Perfect.Dictionary
 {
-    /// <summary>
-    /// Adds a customer (Actions.Add, ADD, or a customer to start from) or shows one read-only (any other action).
-    /// OK checks that code and name are filled, saves through CUSTOMER.Insert and raises Added.
-    /// </summary>
-    public class xfmCustomerAdd : XtraForm
+    /// <summary>Adds a customer (Actions.Add, ADD, or a customer to start from) or shows one read-only (see PartnerAdd); saves through CUSTOMER.Insert and raises Added.</summary>
+    public class xfmCustomerAdd : PartnerAdd
     {
         public delegate void AddedEventHander(object sender, CUSTOMER e);
         public event AddedEventHander Added;
-
-        private readonly TextEdit txtCode = new TextEdit();
-        private readonly TextEdit txtName = new TextEdit();
-        private readonly TextEdit txtAddress = new TextEdit();
-        private readonly TextEdit txtTax = new TextEdit();
-        private readonly TextEdit txtTel = new TextEdit();
-        private readonly TextEdit txtEmail = new TextEdit();
 
         public xfmCustomerAdd(Actions action) : this(action, new CUSTOMER())
         {
@@ -31,37 +18,17 @@ namespace Perfect.Dictionary
         }
 
         private xfmCustomerAdd(Actions action, CUSTOMER item)
+            : base("Customer", action, item.Customer_ID, item.CustomerName, item.CustomerAddress, item.Tax, item.Tel, item.Email)
         {
-            Text = "Customer";
-            Control[] editors = new Control[] { txtCode, txtName, txtAddress, txtTax, txtTel, txtEmail };
-            SimpleButton btnOK = Dialog.Fields(this, new string[] { "Code", "Name", "Address", "Tax code", "Tel", "Email" }, editors);
-            btnOK.Click += new EventHandler(btnOK_Click);
-            txtCode.EditValue = item.Customer_ID;
-            txtName.EditValue = item.CustomerName;
-            txtAddress.EditValue = item.CustomerAddress;
-            txtTax.EditValue = item.Tax;
-            txtTel.EditValue = item.Tel;
-            txtEmail.EditValue = item.Email;
-            if (action != Actions.Add && action != Actions.ADD)
-            {
-                Dialog.ReadOnly(editors);
-                btnOK.Visible = false;
-            }
         }
 
-        private void btnOK_Click(object sender, EventArgs e)
+        protected override bool Save(string[] f)
         {
-            if (Dialog.Text(txtCode) == "" || Dialog.Text(txtName) == "")
-            {
-                Dialog.Warn("Enter the customer's code and name.");
-                return;
-            }
-            CUSTOMER item = new CUSTOMER(Dialog.Text(txtCode), 0, Dialog.Text(txtName), "", "", Dialog.Text(txtAddress), "", "",
-                Dialog.Text(txtTax), Dialog.Text(txtTel), "", "", Dialog.Text(txtEmail), "", "", "", "", "", "", "", "", "", "", "",
+            CUSTOMER item = new CUSTOMER(f[0], 0, f[1], "", "", f[2], "", "", f[3], f[4], "", "", f[5], "", "", "", "", "", "", "", "", "", "", "",
                 0, 0, "", true);
-            if (!item.Insert()) return;
+            if (!item.Insert()) return false;
             if (Added != null) Added(this, item);
-            Close();
+            return true;
         }
     }
 }

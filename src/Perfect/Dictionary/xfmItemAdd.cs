@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Perfect.Common;
-using Perfect.Data.Helper;
 using Perfect.Sale.Core.Common.DS;
 using Perfect.Sale.Core.Common.DS.dsProviderTableAdapters;
 using Perfect.Sale.Core.Common.DS.dsStockTableAdapters;
@@ -44,15 +43,9 @@ namespace Perfect.Dictionary
         {
             m_Action = action;
             Text = "Product";
-            UNITTableAdapter units = new UNITTableAdapter();
-            units.Connection.ConnectionString = SqlHelper.ConnectString;
-            units.Fill(m_Unit.UNIT);
-            STOCKTableAdapter stocks = new STOCKTableAdapter();
-            stocks.Connection.ConnectionString = SqlHelper.ConnectString;
-            stocks.Fill(m_Stock.STOCK);
-            PROVIDERTableAdapter providers = new PROVIDERTableAdapter();
-            providers.Connection.ConnectionString = SqlHelper.ConnectString;
-            providers.Fill(m_Provider.PROVIDER);
+            new UNITTableAdapter().Fill(m_Unit.UNIT);
+            new STOCKTableAdapter().Fill(m_Stock.STOCK);
+            new PROVIDERTableAdapter().Fill(m_Provider.PROVIDER);
             m_VAT.VAT.AddVATRow(0, fMain.VAT0);
             m_VAT.VAT.AddVATRow(1, fMain.VAT_1);
             m_VAT.VAT.AddVATRow(2, fMain.VAT_2);

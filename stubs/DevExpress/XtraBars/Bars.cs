@@ -25,19 +25,12 @@ namespace DevExpress.XtraBars
 
     public class BarManager : Component, ISupportInitialize
     {
-        private readonly BarCollection bars = new BarCollection();
-        private readonly BarItemCollection items = new BarItemCollection();
+        private readonly Collection<Bar> bars = new Collection<Bar>();
+        private readonly Collection<BarItem> items = new Collection<BarItem>();
         private Control form;
 
-        public BarManager() { }
-
-        public BarManager(IContainer container)
-        {
-            container.Add(this);
-        }
-
-        public BarCollection Bars { get { return bars; } }
-        public BarItemCollection Items { get { return items; } }
+        public Collection<Bar> Bars { get { return bars; } }
+        public Collection<BarItem> Items { get { return items; } }
 
         public Control Form
         {
@@ -69,22 +62,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarCollection : Collection<Bar>
-    {
-        public void AddRange(Bar[] bars)
-        {
-            foreach (Bar bar in bars) Add(bar);
-        }
-    }
-
-    public class BarItemCollection : Collection<BarItem>
-    {
-        public void AddRange(BarItem[] items)
-        {
-            foreach (BarItem item in items) Add(item);
-        }
-    }
-
     public class Bar
     {
         private readonly LinksInfo linksPersistInfo;
@@ -98,12 +75,6 @@ namespace DevExpress.XtraBars
 
         public string BarName { get; set; }
         public LinksInfo LinksPersistInfo { get { return linksPersistInfo; } }
-
-        public string Text
-        {
-            get { return Strip.Text; }
-            set { Strip.Text = value; }
-        }
     }
 
     public class PopupMenu : Component
@@ -114,11 +85,6 @@ namespace DevExpress.XtraBars
         public PopupMenu()
         {
             linksPersistInfo = new LinksInfo(Strip);
-        }
-
-        public PopupMenu(IContainer container) : this()
-        {
-            container.Add(this);
         }
 
         public BarManager Manager { get; set; }
@@ -154,11 +120,6 @@ namespace DevExpress.XtraBars
             this.strip = strip;
         }
 
-        public void AddRange(LinkPersistInfo[] links)
-        {
-            foreach (LinkPersistInfo link in links) Add(link);
-        }
-
         protected override void InsertItem(int index, LinkPersistInfo info)
         {
             base.InsertItem(index, info);
@@ -191,7 +152,6 @@ namespace DevExpress.XtraBars
         private BarItemVisibility visibility;
         internal readonly List<BarItemLink> Links = new List<BarItemLink>();
 
-        public string Name { get; set; }
         public string Caption { get { return caption; } set { caption = value; UpdateLinks(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; UpdateLinks(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; UpdateLinks(); } }

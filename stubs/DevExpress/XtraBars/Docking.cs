@@ -58,12 +58,8 @@ namespace DevExpress.XtraBars.Docking
         public bool ShowCloseButton { get; set; }
     }
 
-    public class DockPanelCollection : Collection<DockPanel>
+    public class DockPanelCollection : RangeCollection<DockPanel>
     {
-        public void AddRange(DockPanel[] panels)
-        {
-            foreach (DockPanel panel in panels) Add(panel);
-        }
     }
 
     public class DockPanel : Panel

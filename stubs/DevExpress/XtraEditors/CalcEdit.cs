@@ -38,11 +38,6 @@ namespace DevExpress.XtraEditors
             return new RepositoryItemSpinEdit();
         }
 
-        public new RepositoryItemSpinEdit Properties
-        {
-            get { return (RepositoryItemSpinEdit)base.Properties; }
-        }
-
         public decimal Value
         {
             get { return CalcEdit.ToDecimal(EditValue); }

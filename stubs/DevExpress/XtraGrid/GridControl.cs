@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraGrid.GridControl: a user control hosting the DataGridView that its MainView fills from DataSource.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -55,12 +54,8 @@ namespace DevExpress.XtraGrid
         public string TextStringFormat { get; set; }
     }
 
-    public class ViewRepositoryCollection : Collection<BaseView>
+    public class ViewRepositoryCollection : RangeCollection<BaseView>
     {
-        public void AddRange(BaseView[] views)
-        {
-            foreach (BaseView v in views) Add(v);
-        }
     }
 
     public class GridControl : UserControl, ISupportInitialize

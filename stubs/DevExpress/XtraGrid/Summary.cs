@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress grid summaries and style format conditions: totals computed from the view's rows.
 using System;
 using System.Collections;
-using System.Collections.ObjectModel;
 using System.Globalization;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -84,12 +83,8 @@ namespace DevExpress.XtraGrid
         internal GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
-    public class GridGroupSummaryItemCollection : Collection<GridSummaryItem>
+    public class GridGroupSummaryItemCollection : RangeCollection<GridSummaryItem>
     {
-        public void AddRange(GridSummaryItem[] items)
-        {
-            foreach (GridSummaryItem i in items) Add(i);
-        }
     }
 
     // Paints the cells of Column whose value meets Condition.
@@ -137,11 +132,7 @@ namespace DevExpress.XtraGrid
         }
     }
 
-    public class StyleFormatConditionCollection : Collection<StyleFormatCondition>
+    public class StyleFormatConditionCollection : RangeCollection<StyleFormatCondition>
     {
-        public void AddRange(StyleFormatCondition[] items)
-        {
-            foreach (StyleFormatCondition i in items) Add(i);
-        }
     }
 }

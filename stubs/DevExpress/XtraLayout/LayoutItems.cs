@@ -1,5 +1,4 @@
 // Stand-in for the DevExpress layout items: each item holds its control, caption and visibility; hiding an item hides its control.
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -196,18 +195,13 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public class LayoutGroupItemCollection : Collection<BaseLayoutItem>
+    public class LayoutGroupItemCollection : RangeCollection<BaseLayoutItem>
     {
         private readonly LayoutControlGroup group;
 
         internal LayoutGroupItemCollection(LayoutControlGroup group)
         {
             this.group = group;
-        }
-
-        public void AddRange(BaseLayoutItem[] items)
-        {
-            foreach (BaseLayoutItem item in items) Add(item);
         }
 
         protected override void InsertItem(int index, BaseLayoutItem item)

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraNavBar: a panel listing each visible group as a header and its visible items as links that raise LinkClicked; its layout file keeps the groups' expanded state.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -214,18 +213,13 @@ namespace DevExpress.XtraNavBar
         internal NavBarGroup Group { get; set; }
     }
 
-    public class NavGroupCollection : Collection<NavBarGroup>
+    public class NavGroupCollection : RangeCollection<NavBarGroup>
     {
         private readonly NavBarControl navBar;
 
         internal NavGroupCollection(NavBarControl navBar)
         {
             this.navBar = navBar;
-        }
-
-        public void AddRange(NavBarGroup[] groups)
-        {
-            foreach (NavBarGroup group in groups) Add(group);
         }
 
         protected override void InsertItem(int index, NavBarGroup group)
@@ -236,26 +230,17 @@ namespace DevExpress.XtraNavBar
         }
     }
 
-    public class NavItemCollection : Collection<NavBarItem>
+    public class NavItemCollection : RangeCollection<NavBarItem>
     {
-        public void AddRange(NavBarItem[] items)
-        {
-            foreach (NavBarItem item in items) Add(item);
-        }
     }
 
-    public class NavLinkCollection : Collection<NavBarItemLink>
+    public class NavLinkCollection : RangeCollection<NavBarItemLink>
     {
         private readonly NavBarGroup group;
 
         internal NavLinkCollection(NavBarGroup group)
         {
             this.group = group;
-        }
-
-        public void AddRange(NavBarItemLink[] links)
-        {
-            foreach (NavBarItemLink link in links) Add(link);
         }
 
         protected override void InsertItem(int index, NavBarItemLink link)

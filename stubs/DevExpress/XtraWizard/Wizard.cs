@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraWizard: a wizard that shows one page at a time under a title, with Back, Next, Finish and Cancel buttons.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -131,18 +130,13 @@ namespace DevExpress.XtraWizard
         }
     }
 
-    public class WizardPageCollection : Collection<BaseWizardPage>
+    public class WizardPageCollection : RangeCollection<BaseWizardPage>
     {
         private readonly WizardControl wizard;
 
         internal WizardPageCollection(WizardControl wizard)
         {
             this.wizard = wizard;
-        }
-
-        public void AddRange(BaseWizardPage[] pages)
-        {
-            foreach (BaseWizardPage page in pages) Add(page);
         }
 
         protected override void InsertItem(int index, BaseWizardPage page)

@@ -62,7 +62,8 @@ namespace Perfect.Common.Base
         public DateTime From { get { return from.DateTime; } set { from.DateTime = value; } }
         public DateTime To { get { return to.DateTime; } set { to.DateTime = value; } }
 
-        private static Label Caption(string text)
+        /// <summary>A caption that lines up with the editors beside it in a flow panel.</summary>
+        internal static Label Caption(string text)
         {
             Label label = new Label();
             label.Text = text;

@@ -1,8 +1,6 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.IO;
-using Perfect.Data.Helper;
 
 namespace Perfect.Net.Info
 {
@@ -26,8 +24,7 @@ namespace Perfect.Net.Info
 
         private static object Read(string column)
         {
-            DataTable dt = new SqlHelper().ExecuteDataTable("SELECT I." + column + " FROM SYS_INFO I ORDER BY I.ID LIMIT 1");
-            return dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value ? dt.Rows[0][0] : null;
+            return QuadeVex.Db.First("SYS_INFO", column);
         }
     }
 }

@@ -14,11 +14,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             provider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
         }
 
-        public DXErrorProvider(IContainer container) : this()
-        {
-            if (container != null) container.Add(this);
-        }
-
         public void SetError(Control control, string text)
         {
             provider.SetError(control, text ?? "");

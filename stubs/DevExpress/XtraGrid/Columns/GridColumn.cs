@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Collections.ObjectModel;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
@@ -69,7 +68,6 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; private set; }
         public OptionsColumnFilter OptionsFilter { get; private set; }
         public GridColumnSummaryItem SummaryItem { get; private set; }
-        public int MinWidth { get; set; }
         public UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; }
         public bool ShowUnboundExpressionMenu { get; set; }
@@ -169,7 +167,7 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    public class GridColumnCollection : Collection<GridColumn>
+    public class GridColumnCollection : RangeCollection<GridColumn>
     {
         readonly ColumnView view;
 
@@ -187,11 +185,6 @@ namespace DevExpress.XtraGrid.Columns
                     if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c;
                 return null;
             }
-        }
-
-        public void AddRange(GridColumn[] columns)
-        {
-            foreach (GridColumn c in columns) Add(c);
         }
 
         internal GridColumn AddField(string fieldName)
@@ -237,18 +230,13 @@ namespace DevExpress.XtraGrid.Columns
     }
 
     // The view's sorting, kept in the columns' SortOrder; the first GroupCount entries are the group columns.
-    public class GridColumnSortInfoCollection : Collection<GridColumnSortInfo>
+    public class GridColumnSortInfoCollection : RangeCollection<GridColumnSortInfo>
     {
         readonly ColumnView view;
 
         public GridColumnSortInfoCollection(ColumnView view)
         {
             this.view = view;
-        }
-
-        public void AddRange(GridColumnSortInfo[] items)
-        {
-            foreach (GridColumnSortInfo i in items) Add(i);
         }
 
         protected override void InsertItem(int index, GridColumnSortInfo item)

@@ -61,11 +61,18 @@ namespace Perfect.Sale.Core.REICEIPT
             return column;
         }
 
-        public static GridColumn Amount(string field, string caption)
+        public static GridColumn Number(string field, string caption)
         {
             GridColumn column = Text(field, caption);
             column.DisplayFormat.FormatType = FormatType.Numeric;
             column.DisplayFormat.FormatString = "#,##0.##";
+            return column;
+        }
+
+        /// <summary>A number column whose total the footer shows.</summary>
+        public static GridColumn Amount(string field, string caption)
+        {
+            GridColumn column = Number(field, caption);
             column.SummaryItem.SummaryType = SummaryItemType.Sum;
             column.SummaryItem.DisplayFormat = "{0:#,##0.##}";
             return column;

@@ -15,6 +15,7 @@ namespace Perfect.Sale.Core.REICEIPT
                 ListGrid.Text("RefID", "Số phiếu"), ListGrid.Date("RefDate", "Ngày"), ListGrid.Text("CustomerName", "Khách hàng"),
                 ListGrid.Text("RefOrgNo", "Chứng từ gốc"), ListGrid.Amount("Amount", "Số tiền"), ListGrid.Text("Description", "Diễn giải"));
             view.DoubleClick += delegate { Edit(); };
+            _exportView = view;
         }
 
         public override void Reload()
@@ -31,12 +32,6 @@ namespace Perfect.Sale.Core.REICEIPT
         public override void Detail()
         {
             Edit();
-        }
-
-        protected override bool ExportPermision()
-        {
-            _exportView = view;
-            return base.ExportPermision();
         }
     }
 }

@@ -1,13 +1,11 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Perfect.Common;
 using Perfect.Common.Base;
 using Perfect.Data.Helper;
+using Perfect.Sale.Core.REICEIPT;
 using QuadeVex;
 
 namespace Perfect.Sale.Core.SALE
@@ -21,41 +19,20 @@ namespace Perfect.Sale.Core.SALE
         public delegate void DeleteEvenhandler();
         public event DeleteEvenhandler Successfull;
 
-        private readonly GridControl gcList = new GridControl();
-        private readonly GridView gvList = new GridView();
+        private readonly GridView gvList;
 
         public xucList(ListType style) : base(style)
         {
-            gcList.MainView = gvList;
-            gcList.Dock = DockStyle.Fill;
-            layoutControl1.Controls.Add(gcList);
-            gvList.OptionsBehavior.Editable = false;
-            Column(gvList, "RefID", "Invoice No", "");
-            Column(gvList, "RefDate", "Date", "dd/MM/yyyy");
-            Column(gvList, "CustomerID", "Customer", "");
-            Column(gvList, "CustomerName", "Customer name", "");
-            Column(gvList, "Amount", "Amount", "N2");
-            Column(gvList, "Payment", "Paid", "N2");
+            gvList = ListGrid.Add(this, layoutControl1, lgList, ListGrid.Text("RefID", "Invoice No"), ListGrid.Date("RefDate", "Date"),
+                ListGrid.Text("CustomerID", "Customer"), ListGrid.Text("CustomerName", "Customer name"), ListGrid.Amount("Amount", "Amount"),
+                ListGrid.Amount("Payment", "Paid"));
             gvList.DoubleClick += delegate { Edit(); };
             _exportView = gvList;
         }
 
-        /// <summary>Adds a shown column of field to view (formatted by format when it is not empty).</summary>
-        internal static void Column(GridView view, string field, string caption, string format)
-        {
-            GridColumn column = new GridColumn();
-            column.FieldName = field;
-            column.Caption = caption;
-            column.Visible = true;
-            view.Columns.Add(column);
-            if (format == "") return;
-            column.DisplayFormat.FormatType = format.StartsWith("N") ? DevExpress.Utils.FormatType.Numeric : DevExpress.Utils.FormatType.DateTime;
-            column.DisplayFormat.FormatString = format;
-        }
-
         public override void Reload()
         {
-            gcList.DataSource = new SqlHelper().ExecuteDataTable(
+            gvList.GridControl.DataSource = new SqlHelper().ExecuteDataTable(
                 "SELECT S.ID, S.RefID, S.RefDate, S.CustomerID, S.CustomerName, S.Amount, S.Payment FROM SALE S" +
                 " WHERE S.RefDate >= @From AND S.RefDate < @To ORDER BY S.RefDate, S.RefID",
                 new string[] { "@From", "@To" }, new object[] { Bar.From.Date, Bar.To.Date.AddDays(1) });

@@ -62,18 +62,13 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
     }
 
-    public class GridBandCollection : Collection<GridBand>
+    public class GridBandCollection : RangeCollection<GridBand>
     {
         readonly BandedGridView view;
 
         public GridBandCollection(BandedGridView view)
         {
             this.view = view;
-        }
-
-        public void AddRange(GridBand[] bands)
-        {
-            foreach (GridBand b in bands) Add(b);
         }
 
         protected override void InsertItem(int index, GridBand item)

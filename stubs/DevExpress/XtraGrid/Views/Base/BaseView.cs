@@ -7,7 +7,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -274,12 +273,6 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return list != null ? list.Count : 0; }
         }
 
-        // Data rows (and the new-item row when the view shows one).
-        public virtual int RowCount
-        {
-            get { return DataRowCount; }
-        }
-
         internal IEnumerable<int> AllDataRows()
         {
             for (int i = 0; i < DataRowCount; i++) yield return i;
@@ -323,11 +316,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column != null && column.UnboundType != UnboundColumnType.Bound) return GetUnboundValue(column, row);
             PropertyDescriptor p = GetProperty(fieldName);
             return p != null ? p.GetValue(row) : null;
-        }
-
-        public object GetFocusedRowCellValue(GridColumn column)
-        {
-            return GetRowCellValue(focusedRow, column);
         }
 
         public object GetFocusedRowCellValue(string fieldName)
@@ -557,10 +545,6 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = rows.Length - 1; i >= 0; i--) DeleteRow(rows[i]);
         }
 
-        public virtual void SelectAll()
-        {
-        }
-
         public void ClearColumnsFilter()
         {
             DataView v = list as DataView;
@@ -705,12 +689,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 case SummaryItemType.Max: return max;
             }
             return null;
-        }
-
-        // The repository item that edits (or shows) a cell: the column's ColumnEdit unless a handler picks another.
-        internal virtual RepositoryItem GetCellEdit(int rowHandle, GridColumn column, bool forEditing)
-        {
-            return column.ColumnEdit;
         }
     }
 }

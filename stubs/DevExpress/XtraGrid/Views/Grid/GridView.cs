@@ -39,7 +39,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public bool AllowHtmlDrawHeaders { get; set; }
-        public bool EnableIndentsInGroupsWithoutBorders { get; set; }
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public FilterButtonShowMode HeaderFilterButtonShowMode { get; set; }
@@ -224,7 +223,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return OptionsView.NewItemRowPosition != NewItemRowPosition.None && CanEdit(null); }
         }
 
-        public override int RowCount
+        // Data rows (and the new-item row when the view shows one).
+        public int RowCount
         {
             get { return DataRowCount + (ShowsNewItemRow ? 1 : 0); }
         }
@@ -242,7 +242,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return column == null || (column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly);
         }
 
-        internal override RepositoryItem GetCellEdit(int rowHandle, GridColumn column, bool forEditing)
+        // The repository item that edits (or shows) a cell: the column's ColumnEdit unless a handler picks another.
+        internal RepositoryItem GetCellEdit(int rowHandle, GridColumn column, bool forEditing)
         {
             if (CustomRowCellEdit == null && (!forEditing || CustomRowCellEditForEditing == null)) return column.ColumnEdit;
             CustomRowCellEditEventArgs e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
@@ -275,7 +276,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rows.ToArray();
         }
 
-        public override void SelectAll()
+        public void SelectAll()
         {
             if (attached != null && OptionsSelection.MultiSelect) attached.Grid.SelectAll();
         }

@@ -8,7 +8,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Perfect.Common;
-using Perfect.Data.Helper;
+using Perfect.Common.Base;
+using Perfect.Dictionary;
 using Perfect.Sale.Core.Common.DS;
 using Perfect.Sale.Core.Common.DS.dsStockTableAdapters;
 
@@ -20,7 +21,7 @@ namespace Perfect.Inventory.Core.Inventory.Init
     /// </summary>
     public class XfmInventoryImports : XtraForm
     {
-        private readonly LookUpEdit lkStock = new LookUpEdit();
+        private readonly LookUpEdit lkStock;
         private readonly GridControl gcList = new GridControl();
         private readonly GridView gvList = new GridView();
         private readonly dsStock m_Stock = new dsStock();
@@ -31,12 +32,8 @@ namespace Perfect.Inventory.Core.Inventory.Init
             Text = "Import opening stock";
             Size = new Size(640, 420);
             StartPosition = FormStartPosition.CenterParent;
-            STOCKTableAdapter stock = new STOCKTableAdapter();
-            stock.Connection.ConnectionString = SqlHelper.ConnectString;
-            stock.Fill(m_Stock.STOCK);
-            lkStock.Properties.DataSource = m_Stock.STOCK;
-            lkStock.Properties.ValueMember = "Stock_ID";
-            lkStock.Properties.DisplayMember = "Stock_Name";
+            new STOCKTableAdapter().Fill(m_Stock.STOCK);
+            lkStock = Dialog.Lookup(m_Stock.STOCK, "Stock_ID", "Stock_Name");
             lkStock.EditValue = m_Stock.STOCK.Rows.Count > 0 ? m_Stock.STOCK.Rows[0]["Stock_ID"] : null;
             lkStock.Width = 160;
             SimpleButton btnOpen = new SimpleButton();
@@ -45,14 +42,10 @@ namespace Perfect.Inventory.Core.Inventory.Init
             SimpleButton btnImport = new SimpleButton();
             btnImport.Text = "Import";
             btnImport.Click += new EventHandler(btnImport_Click);
-            Label lblStock = new Label();
-            lblStock.Text = "Stock";
-            lblStock.AutoSize = true;
-            lblStock.Padding = new Padding(0, 5, 0, 0);
             FlowLayoutPanel top = new FlowLayoutPanel();
             top.Dock = DockStyle.Top;
             top.Height = 32;
-            top.Controls.AddRange(new Control[] { btnOpen, lblStock, lkStock, btnImport });
+            top.Controls.AddRange(new Control[] { btnOpen, xucBarL.Caption("Stock"), lkStock, btnImport });
             gcList.Dock = DockStyle.Fill;
             gcList.MainView = gvList;
             gvList.OptionsBehavior.Editable = false;

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Perfect.Common;
 using Perfect.Data.Helper;
+using Perfect.Dictionary;
 using Perfect.Sale.Core.Common.DS;
 using Perfect.Sale.Core.Common.DS.dsPRODUCTTableAdapters;
 using Perfect.Sale.Core.Common.DS.dsStockTableAdapters;
@@ -30,7 +31,7 @@ namespace Perfect.Inventory.Core.Inventory.Init
         private readonly EnumRefType m_RefType;
         private readonly TextEdit txtRefID = new TextEdit();
         private readonly DateEdit dtRefDate = new DateEdit();
-        private readonly LookUpEdit lkStock = new LookUpEdit();
+        private readonly LookUpEdit lkStock;
         private readonly TextEdit txtDescription = new TextEdit();
         private readonly GridControl gcList = new GridControl();
         private readonly GridView gvList = new GridView();
@@ -43,9 +44,7 @@ namespace Perfect.Inventory.Core.Inventory.Init
         public XucInitInwardA(EnumRefType refType)
         {
             m_RefType = refType;
-            lkStock.Properties.DataSource = m_Stock.STOCK;
-            lkStock.Properties.ValueMember = "Stock_ID";
-            lkStock.Properties.DisplayMember = "Stock_Name";
+            lkStock = Dialog.Lookup(m_Stock.STOCK, "Stock_ID", "Stock_Name");
             repProduct.DataSource = m_Product.PRODUCT;
             repProduct.ValueMember = "Product_ID";
             repProduct.DisplayMember = "Product_ID";
@@ -115,12 +114,8 @@ namespace Perfect.Inventory.Core.Inventory.Init
 
         private void LoadLookups()
         {
-            STOCKTableAdapter stock = new STOCKTableAdapter();
-            stock.Connection.ConnectionString = SqlHelper.ConnectString;
-            stock.Fill(m_Stock.STOCK);
-            PRODUCTTableAdapter product = new PRODUCTTableAdapter();
-            product.Connection.ConnectionString = SqlHelper.ConnectString;
-            product.Fill(m_Product.PRODUCT);
+            new STOCKTableAdapter().Fill(m_Stock.STOCK);
+            new PRODUCTTableAdapter().Fill(m_Product.PRODUCT);
         }
 
         private void LoadLines()

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using Perfect.Data.Helper;
 
 namespace Perfect.Sale.Core.Common.DS
 {
@@ -24,7 +25,7 @@ namespace Perfect.Sale.Core.Common.DS
         }
     }
 
-    /// <summary>Base of the table adapters: fills a table from its SQL text over Connection.</summary>
+    /// <summary>Base of the table adapters: fills a table from its SQL text over Connection (SqlHelper.ConnectString unless set).</summary>
     public class DsTableAdapter : Component
     {
         private readonly string m_Sql;
@@ -32,7 +33,7 @@ namespace Perfect.Sale.Core.Common.DS
         protected DsTableAdapter(string sql)
         {
             m_Sql = sql;
-            Connection = new SqlConnection();
+            Connection = new SqlConnection(SqlHelper.ConnectString);
             ClearBeforeFill = true;
         }
 

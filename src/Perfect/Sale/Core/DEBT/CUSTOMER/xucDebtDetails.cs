@@ -25,6 +25,7 @@ namespace Perfect.Sale.Core.DEBT.CUSTOMER
             view.GroupCount = 1;
             view.OptionsBehavior.AutoExpandAllGroups = true;
             view.DoubleClick += delegate { Detail(); };
+            _exportView = view;
         }
 
         public override void Reload()
@@ -42,12 +43,6 @@ namespace Perfect.Sale.Core.DEBT.CUSTOMER
         {
             object id = view.GetFocusedRowCellValue("DebtID");
             if (id != null) RaiseAddNewClick2EventHander(id.ToString());
-        }
-
-        protected override bool ExportPermision()
-        {
-            _exportView = view;
-            return base.ExportPermision();
         }
     }
 }

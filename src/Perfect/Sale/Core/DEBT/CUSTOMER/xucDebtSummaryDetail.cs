@@ -20,6 +20,7 @@ namespace Perfect.Sale.Core.DEBT.CUSTOMER
         {
             view = ListGrid.Add(this, layoutControl1, lgList, ListGrid.Text("CustomerID", "Mã khách hàng"),
                 ListGrid.Text("CustomerName", "Khách hàng"), ListGrid.Text("CustomerAddress", "Địa chỉ"), ListGrid.Amount("Amount", "Còn nợ"));
+            _exportView = view;
         }
 
         public override void Reload()
@@ -32,12 +33,6 @@ namespace Perfect.Sale.Core.DEBT.CUSTOMER
         protected override void Print()
         {
             new rptSummary(data.SUMMARY, "Tổng hợp công nợ khách hàng", string.Empty).ShowPreview();
-        }
-
-        protected override bool ExportPermision()
-        {
-            _exportView = view;
-            return base.ExportPermision();
         }
     }
 }

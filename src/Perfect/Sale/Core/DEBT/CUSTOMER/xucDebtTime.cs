@@ -15,17 +15,12 @@ namespace Perfect.Sale.Core.DEBT.CUSTOMER
             view = ListGrid.Add(this, layoutControl1, lgList, ListGrid.Text("CustomerName", "Khách hàng"), ListGrid.Text("RefID", "Chứng từ"),
                 ListGrid.Date("RefDate", "Ngày"), ListGrid.Date("DueDate", "Hạn trả"), ListGrid.Amount("Remaining", "Còn lại"),
                 ListGrid.Text("Days", "Số ngày"));
+            _exportView = view;
         }
 
         public override void Reload()
         {
             view.GridControl.DataSource = ListGrid.Read("CUSTOMER_DEBT_Time", new string[] { "@AtDate" }, Bar.To);
-        }
-
-        protected override bool ExportPermision()
-        {
-            _exportView = view;
-            return base.ExportPermision();
         }
     }
 }

@@ -14,17 +14,12 @@ namespace Perfect.Sale.Core.DEBT.CUSTOMER
             view = ListGrid.Add(this, layoutControl1, lgList, ListGrid.Text("CustomerID", "Mã khách hàng"),
                 ListGrid.Text("CustomerName", "Khách hàng"), ListGrid.Amount("Increase", "Phát sinh"), ListGrid.Amount("Received", "Đã thu"),
                 ListGrid.Amount("Balance", "Còn nợ"));
+            _exportView = view;
         }
 
         public override void Reload()
         {
             view.GridControl.DataSource = ListGrid.Read("CUSTOMER_DEBT_Summary", new string[] { "@FromDate", "@ToDate" }, Bar.From, Bar.To);
-        }
-
-        protected override bool ExportPermision()
-        {
-            _exportView = view;
-            return base.ExportPermision();
         }
     }
 }

@@ -14,17 +14,12 @@ namespace Perfect.Sale.Core.Report.control
         {
             view = ListGrid.Add(this, layoutControl1, lgList, ListGrid.Text("CustomerID", "Mã nhà cung cấp"),
                 ListGrid.Text("CustomerName", "Nhà cung cấp"), ListGrid.Amount("PurchaseAmount", "Tiền hàng"));
+            _exportView = view;
         }
 
         public override void Reload()
         {
             view.GridControl.DataSource = ListGrid.Read("PURCHASE_PurchaseAmountByProvider", new string[] { "@FromDate", "@ToDate" }, Bar.From, Bar.To);
-        }
-
-        protected override bool ExportPermision()
-        {
-            _exportView = view;
-            return base.ExportPermision();
         }
     }
 }

@@ -13,17 +13,12 @@ namespace Perfect.Sale.Core.Report.control
         public XucPurchaseAmountByDay(ListType style) : base(style)
         {
             view = ListGrid.Add(this, layoutControl1, lgList, ListGrid.Date("PurchaseDate", "Ngày"), ListGrid.Amount("PurchaseAmount", "Tiền hàng"));
+            _exportView = view;
         }
 
         public override void Reload()
         {
             view.GridControl.DataSource = ListGrid.Read("PURCHASE_PurchaseAmountByDay", new string[] { "@FromDate", "@ToDate" }, Bar.From, Bar.To);
-        }
-
-        protected override bool ExportPermision()
-        {
-            _exportView = view;
-            return base.ExportPermision();
         }
     }
 }

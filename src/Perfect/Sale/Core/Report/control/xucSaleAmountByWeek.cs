@@ -13,17 +13,12 @@ namespace Perfect.Sale.Core.Report.control
         {
             view = ListGrid.Add(this, layoutControl1, lgList, ListGrid.Text("WeekNo", "Tuần"), ListGrid.Date("WeekStart", "Từ ngày"),
                 ListGrid.Date("WeekEnd", "Đến ngày"), ListGrid.Amount("SaleAmount", "Doanh số"));
+            _exportView = view;
         }
 
         public override void Reload()
         {
             view.GridControl.DataSource = ListGrid.Read("SALE_SaleAmountByWeek", new string[] { "@FromDate", "@ToDate" }, Bar.From, Bar.To);
-        }
-
-        protected override bool ExportPermision()
-        {
-            _exportView = view;
-            return base.ExportPermision();
         }
     }
 }

@@ -1,12 +1,12 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using Perfect.Sale.Core.Common.DS;
 
 namespace Perfect.Sale.Core.SALE.DS.dsSALETableAdapters
 {
     /// <summary>Fills dsSALE.SALE_DETAIL with the lines of one sale.</summary>
-    public class SALE_DETAILTableAdapter : Component
+    public class SALE_DETAILTableAdapter : DsTableAdapter
     {
         // The columns in the order of SALE_DETAILDataTable's columns (the rows are loaded by position, so a screen
         // may give the table's columns its own names).
@@ -16,14 +16,7 @@ namespace Perfect.Sale.Core.SALE.DS.dsSALETableAdapters
             " D.DiscountRate, D.Discount, D.ExpiryDate, D.Batch, D.SerialNo, D.Description, D.Unit_Name, D.StoreID, D.Charge" +
             " FROM SALE_DETAIL D LEFT JOIN PRODUCT P ON P.Product_ID = D.Product_ID WHERE D.SaleID = @SaleID ORDER BY D.Sorted";
 
-        public SALE_DETAILTableAdapter()
-        {
-            Connection = new SqlConnection();
-            ClearBeforeFill = true;
-        }
-
-        public SqlConnection Connection { get; set; }
-        public bool ClearBeforeFill { get; set; }
+        public SALE_DETAILTableAdapter() : base(Sql) { }
 
         public int Fill(dsSALE.SALE_DETAILDataTable dataTable, Guid saleId)
         {

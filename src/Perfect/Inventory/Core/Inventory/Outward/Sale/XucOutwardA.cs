@@ -7,8 +7,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Perfect.Common;
-using Perfect.Data.Helper;
+using Perfect.Common.Base;
+using Perfect.Dictionary;
 using Perfect.Sale.Core.Common.DS;
+using Perfect.Sale.Core.Common.DS.dsPRODUCTTableAdapters;
+using Perfect.Sale.Core.Common.DS.dsStockTableAdapters;
 using QuadeVex;
 
 namespace Perfect.Inventory.Core.Inventory.Outward.Sale
@@ -22,7 +25,7 @@ namespace Perfect.Inventory.Core.Inventory.Outward.Sale
         private readonly EnumRefType m_RefType;
         private readonly TextEdit txtRefID = new TextEdit();
         private readonly DateEdit dtpRefDate = new DateEdit();
-        private readonly LookUpEdit lkStock = new LookUpEdit();
+        private readonly LookUpEdit lkStock;
         private readonly GridControl gcLines = new GridControl();
         private readonly GridView gvLines = new GridView();
         private readonly RepositoryItemLookUpEdit rpiProduct = new RepositoryItemLookUpEdit();
@@ -35,9 +38,7 @@ namespace Perfect.Inventory.Core.Inventory.Outward.Sale
             m_RefType = refType;
             lines.Columns.Add("Product_ID", typeof(string));
             lines.Columns.Add("Quantity", typeof(decimal));
-            lkStock.Properties.DataSource = dsStock1.STOCK;
-            lkStock.Properties.ValueMember = "Stock_ID";
-            lkStock.Properties.DisplayMember = "Stock_Name";
+            lkStock = Dialog.Lookup(dsStock1.STOCK, "Stock_ID", "Stock_Name");
             rpiProduct.DataSource = dsPRODUCT1.PRODUCT;
             rpiProduct.ValueMember = "Product_ID";
             rpiProduct.DisplayMember = "Product_Name";
@@ -47,7 +48,8 @@ namespace Perfect.Inventory.Core.Inventory.Outward.Sale
             head.Height = 30;
             txtRefID.Width = dtpRefDate.Width = 120;
             lkStock.Width = 180;
-            head.Controls.AddRange(new Control[] { Caption("No"), txtRefID, Caption("Date"), dtpRefDate, Caption("Stock"), lkStock });
+            head.Controls.AddRange(new Control[] { xucBarL.Caption("No"), txtRefID, xucBarL.Caption("Date"), dtpRefDate,
+                xucBarL.Caption("Stock"), lkStock });
 
             gcLines.MainView = gvLines;
             gcLines.Dock = DockStyle.Fill;
@@ -67,15 +69,6 @@ namespace Perfect.Inventory.Core.Inventory.Outward.Sale
             Controls.Add(head);
         }
 
-        private static Label Caption(string text)
-        {
-            Label label = new Label();
-            label.Text = text;
-            label.AutoSize = true;
-            label.Padding = new Padding(0, 5, 0, 0);
-            return label;
-        }
-
         /// <summary>A new issue: the next reference number, today, no lines.</summary>
         public void Add()
         {
@@ -89,12 +82,8 @@ namespace Perfect.Inventory.Core.Inventory.Outward.Sale
         /// <summary>Reloads the stock and product lists.</summary>
         public void Updated()
         {
-            Perfect.Sale.Core.Common.DS.dsStockTableAdapters.STOCKTableAdapter stock = new Perfect.Sale.Core.Common.DS.dsStockTableAdapters.STOCKTableAdapter();
-            stock.Connection.ConnectionString = SqlHelper.ConnectString;
-            stock.Fill(dsStock1.STOCK);
-            Perfect.Sale.Core.Common.DS.dsPRODUCTTableAdapters.PRODUCTTableAdapter product = new Perfect.Sale.Core.Common.DS.dsPRODUCTTableAdapters.PRODUCTTableAdapter();
-            product.Connection.ConnectionString = SqlHelper.ConnectString;
-            product.Fill(dsPRODUCT1.PRODUCT);
+            new STOCKTableAdapter().Fill(dsStock1.STOCK);
+            new PRODUCTTableAdapter().Fill(dsPRODUCT1.PRODUCT);
         }
     }
 }
