@@ -94,7 +94,6 @@ namespace Perfect.Sale.Core.REICEIPT
             receiptId = null;
             Status = Actions.Add;
             CUSTOMERTableAdapter adapter = new CUSTOMERTableAdapter();
-            adapter.Connection.ConnectionString = SqlHelper.ConnectString;
             adapter.Fill(customers.CUSTOMER);
             txtRefID.Text = txtRefOrgNo.Text = txtDescription.Text = string.Empty;
             dteRefDate.DateTime = MyLogin.LoginDate;

@@ -84,11 +84,7 @@ namespace Perfect.Sale.Core.Agreement.DS.dsAgreementTableAdapters
 
         public int Fill(dsAgreement.AGREEMENT_GetListDataTable dataTable, System.DateTime from, System.DateTime to)
         {
-            SqlCommand command = new SqlCommand(Sql, Connection);
-            command.Parameters.AddWithValue("@From", from);
-            command.Parameters.AddWithValue("@To", to);
-            if (ClearBeforeFill) dataTable.Clear();
-            return new SqlDataAdapter(command).Fill(dataTable);
+            return FillTable(dataTable, new[] { "@From", "@To" }, new object[] { from, to });
         }
     }
 }

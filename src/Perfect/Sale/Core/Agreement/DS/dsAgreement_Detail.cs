@@ -73,10 +73,7 @@ namespace Perfect.Sale.Core.Agreement.DS.dsAgreement_DetailTableAdapters
 
         public int Fill(dsAgreement_Detail.AGREEMENT_DETAILDataTable dataTable, string code)
         {
-            SqlCommand command = new SqlCommand(Sql, Connection);
-            command.Parameters.AddWithValue("@Code", code);
-            if (ClearBeforeFill) dataTable.Clear();
-            return new SqlDataAdapter(command).Fill(dataTable);
+            return FillTable(dataTable, new[] { "@Code" }, new object[] { code });
         }
     }
 }

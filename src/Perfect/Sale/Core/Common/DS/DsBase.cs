@@ -40,10 +40,14 @@ namespace Perfect.Sale.Core.Common.DS
         public SqlConnection Connection { get; set; }
         public bool ClearBeforeFill { get; set; }
 
-        protected int FillTable(DataTable table)
+        /// <summary>Fills table; the adapter's text is SQL text if it has a space, else a stored procedure name (as SqlHelper).</summary>
+        protected int FillTable(DataTable table, string[] names = null, object[] values = null)
         {
+            SqlCommand command = new SqlCommand(m_Sql, Connection);
+            if (m_Sql.IndexOf(' ') < 0) command.CommandType = CommandType.StoredProcedure;
+            for (int i = 0; names != null && i < names.Length; i++) command.Parameters.AddWithValue(names[i], values[i] ?? DBNull.Value);
             if (ClearBeforeFill) table.Clear();
-            return new SqlDataAdapter(new SqlCommand(m_Sql, Connection)).Fill(table);
+            return new SqlDataAdapter(command).Fill(table);
         }
     }
 }

@@ -25,7 +25,6 @@ namespace Perfect.Sale.Core.DEBT.CUSTOMER
 
         public override void Reload()
         {
-            adapter.Connection.ConnectionString = SqlHelper.ConnectString;
             adapter.Fill(data.SUMMARY);
             view.GridControl.DataSource = data.SUMMARY;
         }

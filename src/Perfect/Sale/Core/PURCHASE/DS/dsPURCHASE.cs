@@ -123,11 +123,7 @@ namespace Perfect.Sale.Core.PURCHASE.DS.dsPURCHASETableAdapters
         /// <summary>The lines of the purchase whose ID or reference number is purchase.</summary>
         public int Fill(dsPURCHASE.PURCHASE_DETAILDataTable dataTable, string purchase)
         {
-            SqlCommand command = new SqlCommand(Procedure, Connection);
-            command.CommandType = CommandType.StoredProcedure;
-            command.Parameters.AddWithValue("@Purchase", purchase);
-            if (ClearBeforeFill) dataTable.Clear();
-            return new SqlDataAdapter(command).Fill(dataTable);
+            return FillTable(dataTable, new[] { "@Purchase" }, new object[] { purchase });
         }
     }
 }

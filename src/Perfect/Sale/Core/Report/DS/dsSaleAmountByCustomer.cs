@@ -48,13 +48,7 @@ namespace Perfect.Sale.Core.Report.DS.dsSaleAmountByCustomerTableAdapters
         /// <summary>The rows of customer customerId ('' = every customer) over the days from fromDate to toDate.</summary>
         public int Fill(dsSaleAmountByCustomer.SALE_SalesAmountByCustomerDataTable dataTable, string customerId, DateTime fromDate, DateTime toDate)
         {
-            SqlCommand command = new SqlCommand(Procedure, Connection);
-            command.CommandType = CommandType.StoredProcedure;
-            command.Parameters.AddWithValue("@CustomerID", customerId);
-            command.Parameters.AddWithValue("@FromDate", fromDate);
-            command.Parameters.AddWithValue("@ToDate", toDate);
-            if (ClearBeforeFill) dataTable.Clear();
-            return new SqlDataAdapter(command).Fill(dataTable);
+            return FillTable(dataTable, new[] { "@CustomerID", "@FromDate", "@ToDate" }, new object[] { customerId, fromDate, toDate });
         }
     }
 }

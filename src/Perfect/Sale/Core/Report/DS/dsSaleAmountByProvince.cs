@@ -41,13 +41,7 @@ namespace Perfect.Sale.Core.Report.DS.dsSaleAmountByProvinceTableAdapters
         /// <summary>The rows of region province ('' = every region) over the days from fromDate to toDate (null = no bound).</summary>
         public int Fill(dsSaleAmountByProvince.SALE_SaleAmountByProvinceDataTable dataTable, string province, DateTime? fromDate, DateTime? toDate)
         {
-            SqlCommand command = new SqlCommand(Procedure, Connection);
-            command.CommandType = CommandType.StoredProcedure;
-            command.Parameters.AddWithValue("@Province", province);
-            command.Parameters.AddWithValue("@FromDate", (object)fromDate ?? DBNull.Value);
-            command.Parameters.AddWithValue("@ToDate", (object)toDate ?? DBNull.Value);
-            if (ClearBeforeFill) dataTable.Clear();
-            return new SqlDataAdapter(command).Fill(dataTable);
+            return FillTable(dataTable, new[] { "@Province", "@FromDate", "@ToDate" }, new object[] { province, fromDate, toDate });
         }
     }
 }
