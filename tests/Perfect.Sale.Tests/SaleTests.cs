@@ -123,21 +123,58 @@ namespace Perfect.Sale.Tests
         }
 
         [Fact]
-        public void LinesComeFromAnAgreementCode()
+        public void ABarcodeTopsUpOrReplacesTheLineOfAProductAlreadyOnTheInvoice()
         {
+            PRODUCT p = AddProduct(Unique("P"), 25000m), q = AddProduct(Unique("P"), 7m);
+            using (XfmSale f = Open())
+            {
+                XucSale x = Entry(f);
+                object barcode = Field<object>(x, "xucBarcode");
+                Action<PRODUCT, int, int> scan = (product, action, quantity) =>
+                {
+                    Field<ComboBoxEdit>(barcode, "cboAction").SelectedIndex = action;
+                    Field<SpinEdit>(barcode, "spnQuantity").Value = quantity;
+                    Field<TextEdit>(barcode, "txtCode").EditValue = product.Product_ID;
+                    Call(barcode, "Find");
+                };
+                scan(p, 0, 1);
+                scan(p, 1, 3);
+                GridView lines = Lines(x);
+                Assert.Equal(1, lines.RowCount);
+                Assert.Equal(4m, Cell(lines, 0, "CountOther"));
+                Assert.Equal(100000m, Cell(lines, 0, "ValueOther"));
+                Assert.Equal(100000m, Field<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
+
+                scan(p, 2, 2);
+                Assert.Equal(new[] { 2m, 25000m, 50000m }, new[] { "CountOther", "PriceOther", "ValueOther" }.Select(c => Cell(lines, 0, c)));
+                scan(q, 1, 3);
+                Assert.Equal(2, lines.RowCount);
+            }
+        }
+
+        [Fact]
+        public void AnAgreementCodeGivesItsLinesAndItsCustomer()
+        {
+            string c = Unique("C");
+            AddCustomer(c, true);
             ERP.DraraNo.AGREEMENT a = new ERP.DraraNo.AGREEMENT(Guid.NewGuid().ToString(), Unique("AG"), DateTime.Today, DateTime.Today.AddDays(30),
-                "C1", "Customer", "", 0m, 0m, "", "", 1, true);
+                c, "Customer", "", 0m, 0m, "", "", 1, true);
             Assert.True(a.Insert());
             Assert.True(new ERP.DraraNo.AGREEMENT_DETAIL(Guid.NewGuid().ToString(), a.Code, "P7", "Rice", "KHO", "KG", 3m, 1).Insert());
             using (XfmSale f = Open())
             {
                 XucSale x = Entry(f);
                 Field<BaseEdit>(x, "UC_REF").EditValue = a.Code;
-                Call(x, "gridLookUpEdit1_KeyUp", x, EventArgs.Empty);
+                TestDb.Answering(DialogResult.OK, () => Call(x, "gridLookUpEdit1_KeyUp", x, EventArgs.Empty));
                 GridView lines = Lines(x);
                 Assert.Equal(1, lines.RowCount);
                 Assert.Equal("P7", lines.GetRowCellValue(0, "Code"));
                 Assert.Equal(3m, Cell(lines, 0, "CountOther"));
+                Assert.Equal(c, Field<BaseEdit>(x, "hpf").EditValue);
+                Assert.Equal("12 Main St", Field<TextEdit>(x, "hpb").Text);
+
+                Field<BaseEdit>(x, "lkbEMPLOYEE3_ID").EditValue = "NV01";
+                Assert.Equal(c, Field<BaseEdit>(x, "hpf").EditValue);
             }
         }
 

@@ -252,7 +252,7 @@ namespace Perfect.Sale.Core.SALE
 
                 DataTable dt = agreementDetailCtrl.GetDetail(UC_REF.EditValue == null || UC_REF.EditValue == DBNull.Value ? string.Empty : UC_REF.EditValue.ToString());
                 // Each detail row is added to SALE_DETAIL without clearing the existing rows.
-                // Every row gets a new Guid, quantity 1, and the price from Price_Currency_Level.
+                // Every row gets a new Guid and the agreement line's Quantity, with no price.
                 foreach (DataRow dr in dt.Rows)
                 {
                     m_SALE_DS.SALE_DETAIL.AddSALE_DETAILRow(

@@ -277,6 +277,7 @@ namespace Perfect.Sale.Core.SALE
             this.lkbPAYMENT_RECEIVE_ID.Properties.ButtonClick += new ButtonPressedEventHandler(this.UC_CUSTOMER_ButtonClick);
             this.lkbPAYMENT_RECEIVE_ID.CloseUp += new CloseUpEventHandler(this.UC_CUSTOMER_CloseUp);
             this.lkbCUSTOMER_ID.KeyUp += new KeyEventHandler(this.glCustomerName_KeyUp);
+            this.lkbCUSTOMER_ID.EditValueChanged += new System.EventHandler(this.UC_CUSTOMER_EditValueChanged);
             this.lkbAGREEMENT_ID.KeyUp += new KeyEventHandler(this.gridLookUpEdit1_KeyUp);
             this.lkbAGREEMENT_ID.CloseUp += new CloseUpEventHandler(this.GridLookUpEdit_CloseUp_Product);
             this.lkbEMPLOYEE_ID.CloseUp += new CloseUpEventHandler(this.GridLookUpEdit_CloseUp_Staff);
@@ -368,7 +369,8 @@ namespace Perfect.Sale.Core.SALE
         private TextEdit hsa { get { return txtCONTACT_NAME; } }
         private MemoEdit hpe { get { return txtDESCRIPTION; } }
         private GridLookUpEdit hrq { get { return lkbEMPLOYEE_ID; } }
-        private GridLookUpEdit UC_EMPL { get { return lkbEMPLOYEE3_ID; } }
+        // The agreement choice writes its customer into UC_EMPL; UC_CUSTOMER_EditValueChanged copies it into the customer.
+        private GridLookUpEdit UC_EMPL { get { return lkbCUSTOMER_ID; } }
         private GridLookUpEdit hru { get { return lkbCASH_ID; } }
         private GridLookUpEdit hrj { get { return lkbCASH_TERM_ID; } }
         private DateEdit hro { get { return dtpDUE_DATE; } }

@@ -548,22 +548,22 @@ namespace Perfect.Sale.Core.SALE
                                     valid = true;
                                     // Adds the scanned quantity to the line's existing one. For
                                     // example, a line holding 3 with a scan of 2 becomes 5.
-                                    double qty = Convert.ToDouble(tblSALE_CLIENT_DETAIL.Rows[i]["QUANTITY"] == null ? 0 : tblSALE_CLIENT_DETAIL.Rows[i]["QUANTITY"]);
+                                    double qty = Convert.ToDouble(tblSALE_CLIENT_DETAIL.Rows[i]["CountOther"] == null ? 0 : tblSALE_CLIENT_DETAIL.Rows[i]["CountOther"]);
                                     qty += e.Quantity;
-                                    double price = Convert.ToDouble(tblSALE_CLIENT_DETAIL.Rows[i]["UNIT_PRICE"] == null ? 0 : tblSALE_CLIENT_DETAIL.Rows[i]["UNIT_PRICE"]);
-                                    tblSALE_CLIENT_DETAIL.Rows[i]["QUANTITY"] = qty;
+                                    double price = Convert.ToDouble(tblSALE_CLIENT_DETAIL.Rows[i]["PriceOther"] == null ? 0 : tblSALE_CLIENT_DETAIL.Rows[i]["PriceOther"]);
+                                    tblSALE_CLIENT_DETAIL.Rows[i]["CountOther"] = qty;
                                     // An existing unit price is kept. The scanned price is used
                                     // only when the line has no price yet, that is, when the price
                                     // is zero.
                                     if (price == 0)
                                     {
-                                        tblSALE_CLIENT_DETAIL.Rows[i]["UNIT_PRICE"] = e.Price;
+                                        tblSALE_CLIENT_DETAIL.Rows[i]["PriceOther"] = e.Price;
                                         price = e.Price;
                                     }
-                                    // AMOUNT is recomputed from the final price and the new total
+                                    // ValueOther is recomputed from the final price and the new total
                                     // quantity. For example, a price of 12.5 and a quantity of 5
                                     // give 62.5.
-                                    tblSALE_CLIENT_DETAIL.Rows[i]["AMOUNT"] = (price * qty);
+                                    tblSALE_CLIENT_DETAIL.Rows[i]["ValueOther"] = (price * qty);
                                     // Only the first matching line is topped up, even if the same
                                     // product appears on several lines.
                                     break;
@@ -593,9 +593,9 @@ namespace Perfect.Sale.Core.SALE
                                     // Replace overwrites quantity, price and amount with the
                                     // scanned values, without adding them to what the line already
                                     // held.
-                                    tblcli.Rows[i]["QUANTITY"] = e.Quantity;
-                                    tblcli.Rows[i]["UNIT_PRICE"] = e.Price;
-                                    tblcli.Rows[i]["AMOUNT"] = e.Amount;
+                                    tblcli.Rows[i]["CountOther"] = e.Quantity;
+                                    tblcli.Rows[i]["PriceOther"] = e.Price;
+                                    tblcli.Rows[i]["ValueOther"] = e.Amount;
                                     break;
                                 }
                         }
