@@ -2413,8 +2413,9 @@ END$$
 
 CREATE PROCEDURE CUSTOMER_RECEIPT_DETAIL_List(IN ReceiptID VARCHAR(36))
 BEGIN
-  SELECT D.DebtID, L.RefID, L.RefDate, D.Amount, D.Amount - D.Balance AS Paid, D.Balance AS Remaining, D.Payment
-    FROM CUSTOMER_RECEIPT_DETAIL D LEFT JOIN CUSTOMER_DEBT_LINE L ON L.DebtID = D.DebtID
+  SELECT D.DebtID, L.RefID, L.RefDate, D.Amount, D.Amount - D.Balance AS Paid, D.Balance AS Remaining, D.Payment,
+      COALESCE(C.CustomerName, L.CustomerID) AS CustomerName
+    FROM CUSTOMER_RECEIPT_DETAIL D LEFT JOIN CUSTOMER_DEBT_LINE L ON L.DebtID = D.DebtID LEFT JOIN CUSTOMER C ON C.Customer_ID = L.CustomerID
     WHERE D.ReceiptID = ReceiptID
     ORDER BY D.Sorted, L.RefID;
 END$$
@@ -2515,7 +2516,7 @@ CREATE PROCEDURE SALE_SalesAmountByCustomer(IN CustomerID VARCHAR(100), IN FromD
 BEGIN
   SELECT S.CustomerID, COALESCE(MAX(C.CustomerName), MAX(S.CustomerName), S.CustomerID) AS CustomerName,
       IFNULL(S.CurrencyID, '') AS OrignCurrency, SUM(IFNULL(S.Amount, 0)) AS GB, COUNT(*) AS Gma,
-      SUBSTRING_INDEX(GROUP_CONCAT(S.RefID ORDER BY S.RefDate DESC, S.RefID DESC), ',', 1) AS ReceiptTransactionID, CAST(NULL AS CHAR(100)) AS Product_ID
+      SUBSTRING_INDEX(GROUP_CONCAT(S.RefID ORDER BY S.RefDate DESC, S.RefID DESC), ',', 1) AS ReceiptTransactionID
     FROM SALE S LEFT JOIN CUSTOMER C ON C.Customer_ID = S.CustomerID
     WHERE S.RefDate >= DATE(FromDate) AND S.RefDate < DATE(ToDate) + INTERVAL 1 DAY
       AND (IFNULL(CustomerID, '') = '' OR S.CustomerID = CustomerID)

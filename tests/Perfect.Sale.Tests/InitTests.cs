@@ -79,6 +79,16 @@ namespace Perfect.Sale.Tests
             }
         }
 
+        /// <summary>Adds a partner through the add link's dialog.</summary>
+        static void AddPartner<TAdd>(XfmSaleInit f, string addLink, string id, string name) where TAdd : Form
+        {
+            Click(f, addLink);
+            TAdd add = OpenForm<TAdd>();
+            ((TextEdit)Field<object>(add, "txtCode")).EditValue = id;
+            ((TextEdit)Field<object>(add, "txtName")).EditValue = name;
+            Call(add, "btnOK_Click", add, EventArgs.Empty);
+        }
+
         /// <summary>
         /// Opens the balances view (after its link, when given), adds a partner through the add link's dialog, then saves a
         /// balance for it twice, each time read back through balance.
@@ -90,11 +100,7 @@ namespace Perfect.Sale.Tests
             {
                 if (viewLink != null) Click(f, viewLink);
                 TView view = (TView)Shown(f);
-                Click(f, addLink);
-                TAdd add = OpenForm<TAdd>();
-                ((TextEdit)Field<object>(add, "txtCode")).EditValue = id;
-                ((TextEdit)Field<object>(add, "txtName")).EditValue = name;
-                Call(add, "btnOK_Click", add, EventArgs.Empty);
+                AddPartner<TAdd>(f, addLink, id, name);
                 GridView rows = (GridView)Field<object>(view, "gvList");
                 Assert.Equal(id, rows.GetFocusedRowCellValue("PartnerID"));
                 rows.SetFocusedRowCellValue("Amount", first);
@@ -119,6 +125,35 @@ namespace Perfect.Sale.Tests
         {
             OpeningBalanceOfAnAddedPartner<XucProviderDebtInit, xfmProviderAdd>("navBarItem19_LinkClicked", "navBarItem15_LinkClicked",
                 Unique("V"), "Opening provider", 90m, 75m, id => new DEBT().GetCrebit(id));
+        }
+
+        [Fact]
+        public void SaveWithACellLeftHoldingTextThatIsNoNumberWritesTheValidBalances()
+        {
+            string[] ids = { Unique("V"), Unique("V") };
+            using (XfmSaleInit f = new XfmSaleInit())
+            {
+                Click(f, "navBarItem19_LinkClicked");
+                XucProviderDebtInit view = (XucProviderDebtInit)Shown(f);
+                foreach (string id in ids) AddPartner<xfmProviderAdd>(f, "navBarItem15_LinkClicked", id, "Provider " + id);
+                f.Show();
+                Application.DoEvents();
+                GridView rows = (GridView)Field<object>(view, "gvList");
+                DataGridView grid = AllControls(view).OfType<DataGridView>().Single();
+                int amount = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Opening balance").Index;
+                for (int i = 0; i < 2; i++)
+                {
+                    Focus(rows, "PartnerID", ids[i]);
+                    grid.CurrentCell = grid[amount, grid.CurrentCell.RowIndex];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = i == 0 ? "777" : "12a";
+                }
+                ((Button)AllControls(view).Single(c => c.Text == "Save")).PerformClick();
+                Application.DoEvents();
+                Assert.Equal(777m, new DEBT().GetCrebit(ids[0]));
+                Assert.Equal(0m, new DEBT().GetCrebit(ids[1]));
+                Focus(rows, "PartnerID", ids[1]);
+            }
         }
 
         [Fact]
@@ -176,6 +211,7 @@ namespace Perfect.Sale.Tests
         public void ImportLinkSavesTheSheetAsAnOpeningReceipt()
         {
             AddProduct("PINIT1", 3m);
+            AddProduct("PINIT2", 2m);
             string path = DataFile("initstock.xls");
             string shown = "";
             bool started = false, chosen = false;
@@ -192,9 +228,15 @@ namespace Perfect.Sale.Tests
                         // Posted, so that the timer goes on answering the dialogs these open.
                         form.BeginInvoke((MethodInvoker)delegate
                         {
-                            Call(form, "btnOpen_Click", form, EventArgs.Empty);
-                            Call(form, "btnImport_Click", form, EventArgs.Empty);
-                            if (form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Cancel;
+                            try
+                            {
+                                Call(form, "btnOpen_Click", form, EventArgs.Empty);
+                                Call(form, "btnImport_Click", form, EventArgs.Empty);
+                            }
+                            finally
+                            {
+                                if (form.DialogResult == DialogResult.None) form.DialogResult = DialogResult.Cancel;
+                            }
                         });
                         continue;
                     }
@@ -218,6 +260,7 @@ namespace Perfect.Sale.Tests
                 try { Click(f, "navBarItem16_LinkClicked"); } finally { t.Stop(); t.Dispose(); }
             Assert.Equal("Import opening stock\n", shown);
             Assert.Equal(12m, OnHand("PINIT1"));
+            Assert.Equal(5m, OnHand("PINIT2"));
         }
     }
 }

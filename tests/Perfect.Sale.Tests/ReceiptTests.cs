@@ -231,6 +231,7 @@ namespace Perfect.Sale.Tests
                 GridView lines = Field<GridView>(receipt, "view");
                 Assert.Equal(saleRef, lines.GetRowCellValue(0, "RefID"));
                 Assert.Equal(300m, (decimal)lines.GetRowCellValue(0, "Payment"));
+                Assert.Equal("Customer " + cid, lines.GetRowCellValue(0, "CustomerName"));
             }
         }
 

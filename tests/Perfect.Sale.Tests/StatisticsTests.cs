@@ -133,6 +133,8 @@ namespace Perfect.Sale.Tests
                 DataRow row = CustomerRow(list, a);
                 Assert.Equal(new object[] { "Customer " + a, "VND", 150m, 2, last }, new[] { row["CustomerName"], row["OrignCurrency"], row["GB"], row["Gma"], row["ReceiptTransactionID"] });
                 Assert.Equal(70m, CustomerRow(list, b)["GB"]);
+                Focus(list, a);
+                Assert.Equal("", TestDb.Answering(DialogResult.Cancel, list.ProductDetail));
             }
         }
 

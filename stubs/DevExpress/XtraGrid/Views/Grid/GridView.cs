@@ -391,7 +391,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 BuildDisplay();
                 int rows = display.Count;
-                if ((columnsDirty || g.RowCount != rows) && g.IsCurrentCellInEditMode) g.EndEdit();
+                if ((columnsDirty || g.RowCount != rows) && g.IsCurrentCellInEditMode && !g.EndEdit()) g.CancelEdit();
                 if (columnsDirty) BuildColumns(g);
                 if (g.Columns.Count == 0) rows = 0;
                 if (g.RowCount != rows) g.RowCount = rows;
@@ -518,7 +518,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             DataGridView g = attached.Grid;
             int row = display.IndexOf(FocusedRowHandle);
-            if (row < 0 || g.Columns.Count == 0 || g.RowCount == 0) return;
+            if (row < 0 || g.Columns.Count == 0 || g.RowCount == 0 || !g.IsHandleCreated) return;
             int col = g.CurrentCell != null ? g.CurrentCell.ColumnIndex : 0;
             for (int i = 0; i < g.Columns.Count; i++)
                 if (FocusedColumn != null && g.Columns[i].Tag == FocusedColumn) col = i;

@@ -7,7 +7,8 @@ namespace Perfect.Sale.Core.Report.DS
 {
     /// <summary>
     /// The sales of a period per customer and currency: CustomerName, GB (sale amount), OrignCurrency (the sales' currency),
-    /// CustomerID, Gma (number of sales), ReceiptTransactionID (the last sale's reference number), Product_ID (none: a row is a customer).
+    /// CustomerID, Gma (number of sales), ReceiptTransactionID (the last sale's reference number); no
+    /// Product_ID: a row is a customer.
     /// </summary>
     public class dsSaleAmountByCustomer : DataSet
     {
@@ -31,7 +32,6 @@ namespace Perfect.Sale.Core.Report.DS
                 Add("GB", typeof(decimal));
                 Add("Gma", typeof(int));
                 Add("ReceiptTransactionID", typeof(string));
-                Add("Product_ID", typeof(string));
             }
         }
     }
