@@ -6,7 +6,6 @@ cd "$(dirname "$0")"
 set -e
 scripts/db.sh reset
 trap 'scripts/db.sh stop' EXIT
-export MONO_IOMAP=all
 dotnet build tests/Perfect.Sale.Tests/Perfect.Sale.Tests.csproj -c Release -nologo -v q
 RUNNER="$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e

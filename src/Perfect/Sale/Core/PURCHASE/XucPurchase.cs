@@ -198,7 +198,8 @@ namespace Perfect.Sale.Core.PURCHASE
         public XucPurchase()
         {
             m_Table = aw.DTH;
-            InitializeComponent(); CreateControls();
+            InitializeComponent();
+            CreateControls();
             cboType.SelectedIndex = 0;
             ReferenceType = EnumRefType.NORMAL;
             ReferenceType = EnumRefType.TYPE1;

@@ -471,7 +471,7 @@ namespace Perfect.Sale.Core.SALE
                     this.gbList.SetColumnError(this.hpp, null);
                     object unitCode = this.gbList.GetRowCellValue(e.RowHandle, "Code") == DBNull.Value ? string.Empty : this.gbList.GetRowCellValue(e.RowHandle, "Code");
                     PRODUCT product = new PRODUCT();
-                    // The unit is checked only when Get returns "0" for the code. An empty or
+                    // The unit is checked only when Get returns MessageType.Succeed for the code. An empty or
                     // DBNull code is passed as an empty string.
                     if (product.Get(unitCode.ToString()) == MessageType.Succeed 
                         && e.Value != null)

@@ -144,8 +144,8 @@ namespace Perfect.Sale.Core.PAYMENT
         /// <returns>DataTable</returns>
         public DataTable GetSheetData(string sheetname)
         {
-            // Jet exposes each worksheet as its name followed by "$", so the sheet name is passed
-            // in without that suffix.
+            // Jet exposes each worksheet as its name followed by "$"; the sheet name is passed
+            // in with that suffix, as the schema's TABLE_NAME gives it.
             string sql = "select * from [" + sheetname + "]";
             OleDbConnection myConnection = new OleDbConnection(_connectionString);
             myConnection.Open();

@@ -160,14 +160,14 @@ namespace Perfect.Sale.Core.REICEIPT.Import
                 // remaining rows unprocessed and the result labels unset.
                 for (int i = 0; i < this.myDataColumn.RowCount; i++)
                 {
-                    // Rows whose SALECODE cell is null are skipped without a transaction and are
+                    // Rows whose SALECODE cell is null or empty are skipped without a transaction and are
                     // counted as failed by the subtraction below.
                     if (Convert.ToString(this.myDataColumn.GetRowCellValue(i, "SALECODE")) != "")
                     {
                         DEBT debt;
                         this.sqlHelper = new SqlHelper();
                         string tip = this.sqlHelper.Start();
-                        // Start reports success only with the exact text "成功"; any other text is
+                        // Start reports success with an empty text; any other text is
                         // shown to the user as the error.
                         if (tip != "")
                         {
