@@ -918,6 +918,7 @@ BEGIN
   SELECT COUNT(*) FROM CUSTOMER_DEBT C;
 END$$
 
+-- The callers send each value wrapped in single quotes; a row matches when every field equals its value
 CREATE PROCEDURE CUSTOMER_DEBT_Search(
     IN RefDate VARCHAR(1024),
     IN RefOrgNo VARCHAR(1024),
@@ -941,26 +942,26 @@ CREATE PROCEDURE CUSTOMER_DEBT_Search(
     IN Description VARCHAR(1024))
 BEGIN
   SELECT C.* FROM CUSTOMER_DEBT C
-    WHERE DATE_FORMAT(C.RefDate, '%m/%d/%Y %H:%i:%s') LIKE RefDate
-      AND C.RefOrgNo LIKE RefOrgNo
-      AND C.RefType LIKE RefType
-      AND C.RefStatus LIKE RefStatus
-      AND C.PaymentMethod LIKE PaymentMethod
-      AND C.ProductName LIKE ProductName
-      AND C.ExchangeRate LIKE ExchangeRate
-      AND DATE_FORMAT(C.DueDate, '%m/%d/%Y %H:%i:%s') LIKE DueDate
-      AND C.Quantity LIKE Quantity
-      AND C.ReQuantity LIKE ReQuantity
-      AND C.Amount LIKE Amount
-      AND C.Discount LIKE Discount
-      AND C.Payment LIKE Payment
-      AND C.Balance LIKE Balance
-      AND C.FAmount LIKE FAmount
-      AND C.FPayment LIKE FPayment
-      AND C.FBalance LIKE FBalance
-      AND C.FDiscount LIKE FDiscount
-      AND IF(C.IsChanged, 'True', 'False') LIKE IsChanged
-      AND C.Description LIKE Description
+    WHERE DATE_FORMAT(C.RefDate, '%m/%d/%Y %H:%i:%s') = TRIM(BOTH '''' FROM RefDate)
+      AND C.RefOrgNo = TRIM(BOTH '''' FROM RefOrgNo)
+      AND C.RefType = TRIM(BOTH '''' FROM RefType)
+      AND C.RefStatus = TRIM(BOTH '''' FROM RefStatus)
+      AND C.PaymentMethod = TRIM(BOTH '''' FROM PaymentMethod)
+      AND C.ProductName = TRIM(BOTH '''' FROM ProductName)
+      AND C.ExchangeRate = TRIM(BOTH '''' FROM ExchangeRate)
+      AND DATE_FORMAT(C.DueDate, '%m/%d/%Y %H:%i:%s') = TRIM(BOTH '''' FROM DueDate)
+      AND C.Quantity = TRIM(BOTH '''' FROM Quantity)
+      AND C.ReQuantity = TRIM(BOTH '''' FROM ReQuantity)
+      AND C.Amount = TRIM(BOTH '''' FROM Amount)
+      AND C.Discount = TRIM(BOTH '''' FROM Discount)
+      AND C.Payment = TRIM(BOTH '''' FROM Payment)
+      AND C.Balance = TRIM(BOTH '''' FROM Balance)
+      AND C.FAmount = TRIM(BOTH '''' FROM FAmount)
+      AND C.FPayment = TRIM(BOTH '''' FROM FPayment)
+      AND C.FBalance = TRIM(BOTH '''' FROM FBalance)
+      AND C.FDiscount = TRIM(BOTH '''' FROM FDiscount)
+      AND IF(C.IsChanged, 'True', 'False') = TRIM(BOTH '''' FROM IsChanged)
+      AND C.Description = TRIM(BOTH '''' FROM Description)
     ORDER BY C.RefDate, C.RefID;
 END$$
 
@@ -1165,6 +1166,7 @@ BEGIN
   SELECT COUNT(*) FROM PROVIDER_PAYMENT P;
 END$$
 
+-- The callers send each value wrapped in single quotes; a row matches when every field equals its value
 CREATE PROCEDURE sp_PROVIDER_PAYMENT_Search(
     IN RefDate VARCHAR(1024),
     IN RefOrgNo VARCHAR(1024),
@@ -1185,23 +1187,23 @@ CREATE PROCEDURE sp_PROVIDER_PAYMENT_Search(
     IN Description VARCHAR(1024))
 BEGIN
   SELECT P.* FROM PROVIDER_PAYMENT P
-    WHERE DATE_FORMAT(P.RefDate, '%m/%d/%Y %H:%i:%s') LIKE RefDate
-      AND P.RefOrgNo LIKE RefOrgNo
-      AND P.RefType LIKE RefType
-      AND P.RefStatus LIKE RefStatus
-      AND P.PaymentMethod LIKE PaymentMethod
-      AND P.Barcode LIKE Barcode
-      AND P.ExchangeRate LIKE ExchangeRate
-      AND P.CustomerName LIKE CustomerName
-      AND P.CustomerAddress LIKE CustomerAddress
-      AND P.CustomerTax LIKE CustomerTax
-      AND P.ContactName LIKE ContactName
-      AND P.Amount LIKE Amount
-      AND P.FAmount LIKE FAmount
-      AND P.Discount LIKE Discount
-      AND P.FDiscount LIKE FDiscount
-      AND IF(P.Reconciled, 'True', 'False') LIKE Reconciled
-      AND P.Description LIKE Description
+    WHERE DATE_FORMAT(P.RefDate, '%m/%d/%Y %H:%i:%s') = TRIM(BOTH '''' FROM RefDate)
+      AND P.RefOrgNo = TRIM(BOTH '''' FROM RefOrgNo)
+      AND P.RefType = TRIM(BOTH '''' FROM RefType)
+      AND P.RefStatus = TRIM(BOTH '''' FROM RefStatus)
+      AND P.PaymentMethod = TRIM(BOTH '''' FROM PaymentMethod)
+      AND P.Barcode = TRIM(BOTH '''' FROM Barcode)
+      AND P.ExchangeRate = TRIM(BOTH '''' FROM ExchangeRate)
+      AND P.CustomerName = TRIM(BOTH '''' FROM CustomerName)
+      AND P.CustomerAddress = TRIM(BOTH '''' FROM CustomerAddress)
+      AND P.CustomerTax = TRIM(BOTH '''' FROM CustomerTax)
+      AND P.ContactName = TRIM(BOTH '''' FROM ContactName)
+      AND P.Amount = TRIM(BOTH '''' FROM Amount)
+      AND P.FAmount = TRIM(BOTH '''' FROM FAmount)
+      AND P.Discount = TRIM(BOTH '''' FROM Discount)
+      AND P.FDiscount = TRIM(BOTH '''' FROM FDiscount)
+      AND IF(P.Reconciled, 'True', 'False') = TRIM(BOTH '''' FROM Reconciled)
+      AND P.Description = TRIM(BOTH '''' FROM Description)
     ORDER BY P.RefDate, P.RefID;
 END$$
 

@@ -1308,7 +1308,7 @@ namespace QuadeVex
             // Twenty names paired by index with the twenty values below. Both lists must keep the
             // same order.
             string[] myParameter = new string[] { "@RefDate", "@RefOrgNo", "@RefType", "@RefStatus", "@PaymentMethod", "@ProductName", "@ExchangeRate", "@DueDate", "@Quantity", "@ReQuantity", "@Amount", "@Discount", "@Payment", "@Balance", "@FAmount", "@FPayment", "@FBalance", "@FDiscount", "@IsChanged" ,  "@Description"};
-            object[] obj = { "%" + RefDate + "%", "%" + RefOrgNo + "%", "%" + RefType + "%", "%" + RefStatus + "%", "%" + PaymentMethod + "%", "%" + ProductName + "%", "%" + ExchangeRate + "%", "%" + DueDate + "%", "%" + Quantity + "%", "%" + ReQuantity + "%", "%" + Amount + "%", "%" + Discount + "%", "%" + Payment + "%", "%" + Balance + "%", "%" + FAmount + "%", "%" + FPayment + "%", "%" + FBalance + "%", "%" + FDiscount + "%", "%" + IsChanged + "%",  "%" + Description + "%" };
+            object[] obj = { "'" + RefDate + "'", "'" + RefOrgNo + "'", "'" + RefType + "'", "'" + RefStatus + "'", "'" + PaymentMethod + "'", "'" + ProductName + "'", "'" + ExchangeRate + "'", "'" + DueDate + "'", "'" + Quantity + "'", "'" + ReQuantity + "'", "'" + Amount + "'", "'" + Discount + "'", "'" + Payment + "'", "'" + Balance + "'", "'" + FAmount + "'", "'" + FPayment + "'", "'" + FBalance + "'", "'" + FDiscount + "'", "'" + IsChanged + "'",  "'" + Description + "'" };
 
             SqlHelper sql = new SqlHelper();
             sql.Error += new SqlHelper.ErrorEventHander(ErrorHandler);
@@ -1318,7 +1318,7 @@ namespace QuadeVex
         public DataTable Search(SqlTransaction myTransaction, DateTime RefDate, string RefOrgNo, int RefType, int RefStatus, string PaymentMethod, string ProductName, decimal ExchangeRate, DateTime DueDate, decimal Quantity, decimal ReQuantity, decimal Amount, decimal Discount, decimal Payment, decimal Balance, decimal FAmount, decimal FPayment, decimal FBalance, decimal FDiscount, bool IsChanged, string Description)
         {
             string[] myParameter = new string[] { "@RefDate", "@RefOrgNo", "@RefType", "@RefStatus", "@PaymentMethod", "@ProductName", "@ExchangeRate", "@DueDate", "@Quantity", "@ReQuantity", "@Amount", "@Discount", "@Payment", "@Balance", "@FAmount", "@FPayment", "@FBalance", "@FDiscount", "@IsChanged" ,  "@Description"};
-            object[] obj = { "%" + RefDate + "%", "%" + RefOrgNo + "%", "%" + RefType + "%", "%" + RefStatus + "%", "%" + PaymentMethod + "%", "%" + ProductName + "%", "%" + ExchangeRate + "%", "%" + DueDate + "%", "%" + Quantity + "%", "%" + ReQuantity + "%", "%" + Amount + "%", "%" + Discount + "%", "%" + Payment + "%", "%" + Balance + "%", "%" + FAmount + "%", "%" + FPayment + "%", "%" + FBalance + "%", "%" + FDiscount + "%", "%" + IsChanged + "%",  "%" + Description + "%" };
+            object[] obj = { "'" + RefDate + "'", "'" + RefOrgNo + "'", "'" + RefType + "'", "'" + RefStatus + "'", "'" + PaymentMethod + "'", "'" + ProductName + "'", "'" + ExchangeRate + "'", "'" + DueDate + "'", "'" + Quantity + "'", "'" + ReQuantity + "'", "'" + Amount + "'", "'" + Discount + "'", "'" + Payment + "'", "'" + Balance + "'", "'" + FAmount + "'", "'" + FPayment + "'", "'" + FBalance + "'", "'" + FDiscount + "'", "'" + IsChanged + "'",  "'" + Description + "'" };
 
             SqlHelper sql = new SqlHelper();
             sql.Error += new SqlHelper.ErrorEventHander(ErrorHandler);

@@ -1098,7 +1098,7 @@ namespace QuadeVex
         {
 
             string[] paramFields = new string[] { "@RefDate", "@RefOrgNo", "@RefType", "@RefStatus", "@PaymentMethod", "@Barcode", "@ExchangeRate", "@CustomerName", "@CustomerAddress", "@CustomerTax", "@ContactName", "@Amount", "@FAmount", "@Discount", "@FDiscount", "@Reconciled", "@Description" };
-            object[] paramValues = new object[] { "%" + RefDate + "%", "%" + RefOrgNo + "%", "%" + RefType + "%", "%" + RefStatus + "%", "%" + PaymentMethod + "%", "%" + Barcode + "%", "%" + ExchangeRate + "%", "%" + CustomerName + "%", "%" + CustomerAddress + "%", "%" + CustomerTax + "%", "%" + ContactName + "%", "%" + Amount + "%", "%" + FAmount + "%", "%" + Discount + "%", "%" + FDiscount + "%", "%" + Reconciled + "%", "%" + Description + "%" };
+            object[] paramValues = new object[] { "'" + RefDate + "'", "'" + RefOrgNo + "'", "'" + RefType + "'", "'" + RefStatus + "'", "'" + PaymentMethod + "'", "'" + Barcode + "'", "'" + ExchangeRate + "'", "'" + CustomerName + "'", "'" + CustomerAddress + "'", "'" + CustomerTax + "'", "'" + ContactName + "'", "'" + Amount + "'", "'" + FAmount + "'", "'" + Discount + "'", "'" + FDiscount + "'", "'" + Reconciled + "'", "'" + Description + "'" };
             SqlHelper myHelper = new SqlHelper();
             myHelper.Error += new SqlHelper.ErrorEventHander(SqlError);
             return myHelper.ExecuteDataTable(myConnection, "sp_PROVIDER_PAYMENT_Search", paramFields, paramValues);
@@ -1107,7 +1107,7 @@ namespace QuadeVex
         public DataTable Search(SqlTransaction myTransaction, DateTime RefDate, string RefOrgNo, int RefType, int RefStatus, string PaymentMethod, string Barcode, decimal ExchangeRate, string CustomerName, string CustomerAddress, string CustomerTax, string ContactName, decimal Amount, decimal FAmount, decimal Discount, decimal FDiscount, bool Reconciled, string Description)
         {
             string[] paramFields = new string[] { "@RefDate", "@RefOrgNo", "@RefType", "@RefStatus", "@PaymentMethod", "@Barcode", "@ExchangeRate", "@CustomerName", "@CustomerAddress", "@CustomerTax", "@ContactName", "@Amount", "@FAmount", "@Discount", "@FDiscount", "@Reconciled", "@Description" };
-            object[] paramValues = new object[] { "%" + RefDate + "%", "%" + RefOrgNo + "%", "%" + RefType + "%", "%" + RefStatus + "%", "%" + PaymentMethod + "%", "%" + Barcode + "%", "%" + ExchangeRate + "%", "%" + CustomerName + "%", "%" + CustomerAddress + "%", "%" + CustomerTax + "%", "%" + ContactName + "%", "%" + Amount + "%", "%" + FAmount + "%", "%" + Discount + "%", "%" + FDiscount + "%", "%" + Reconciled + "%", "%" + Description + "%" };
+            object[] paramValues = new object[] { "'" + RefDate + "'", "'" + RefOrgNo + "'", "'" + RefType + "'", "'" + RefStatus + "'", "'" + PaymentMethod + "'", "'" + Barcode + "'", "'" + ExchangeRate + "'", "'" + CustomerName + "'", "'" + CustomerAddress + "'", "'" + CustomerTax + "'", "'" + ContactName + "'", "'" + Amount + "'", "'" + FAmount + "'", "'" + Discount + "'", "'" + FDiscount + "'", "'" + Reconciled + "'", "'" + Description + "'" };
             SqlHelper myHelper = new SqlHelper();
             myHelper.Error += new SqlHelper.ErrorEventHander(SqlError);
             return myHelper.ExecuteDataTable(myTransaction, "sp_PROVIDER_PAYMENT_Search", paramFields, paramValues);
