@@ -5,21 +5,21 @@ namespace System.Data.OleDb
 {
     public sealed class OleDbCommand
     {
+        private readonly string commandText;
+        private readonly OleDbConnection connection;
+
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
-            CommandText = cmdText;
-            Connection = connection;
+            commandText = cmdText;
+            this.connection = connection;
         }
-
-        public string CommandText { get; set; }
-        public OleDbConnection Connection { get; set; }
 
         // The sheet the query reads.
         internal DataTable Execute()
         {
-            Match m = Regex.Match(CommandText, @"^\s*select\s+\*\s+from\s+\[(.+)\]\s*$", RegexOptions.IgnoreCase);
-            if (!m.Success) throw new InvalidOperationException("Syntax error in query: " + CommandText);
-            return Connection.Sheet(m.Groups[1].Value);
+            Match m = Regex.Match(commandText, @"^\s*select\s+\*\s+from\s+\[(.+)\]\s*$", RegexOptions.IgnoreCase);
+            if (!m.Success) throw new InvalidOperationException("Syntax error in query: " + commandText);
+            return connection.Sheet(m.Groups[1].Value);
         }
     }
 }

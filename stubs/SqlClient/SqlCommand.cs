@@ -61,8 +61,7 @@ namespace System.Data.SqlClient
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return ExecuteReader(behavior); }
 
-        public new SqlParameter CreateParameter() { return new SqlParameter(); }
-        protected override DbParameter CreateDbParameter() { return CreateParameter(); }
+        protected override DbParameter CreateDbParameter() { return new SqlParameter(); }
 
         public override void Prepare() { }
         public override void Cancel() { }

@@ -55,8 +55,7 @@ namespace System.Data.SqlClient
 
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return BeginTransaction(isolationLevel); }
 
-        public new SqlCommand CreateCommand() { return new SqlCommand(null, this); }
-        protected override DbCommand CreateDbCommand() { return CreateCommand(); }
+        protected override DbCommand CreateDbCommand() { return new SqlCommand(null, this); }
 
         protected override void Dispose(bool disposing)
         {

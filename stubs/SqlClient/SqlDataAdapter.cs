@@ -7,7 +7,5 @@ namespace System.Data.SqlClient
     {
         public SqlDataAdapter() { }
         public SqlDataAdapter(SqlCommand selectCommand) { SelectCommand = selectCommand; }
-
-        public new SqlCommand SelectCommand { get { return (SqlCommand)base.SelectCommand; } set { base.SelectCommand = value; } }
     }
 }

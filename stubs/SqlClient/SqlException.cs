@@ -1,4 +1,4 @@
-// Stand-in for SQL Server's SqlException: carries a MySqlConnector MySqlException's message and (MariaDB) error number.
+// Stand-in for SQL Server's SqlException: carries a MySqlConnector MySqlException's message.
 using System.Data.Common;
 using MySqlConnector;
 
@@ -8,10 +8,6 @@ namespace System.Data.SqlClient
     {
         internal SqlException(MySqlException inner) : base(inner.Message, inner)
         {
-            Number = inner.Number;
         }
-
-        /// <summary>MariaDB's error number (1062 duplicate key, 1451/1452 foreign key, 1305 no such procedure...).</summary>
-        public int Number { get; private set; }
     }
 }

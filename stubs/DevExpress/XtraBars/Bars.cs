@@ -13,14 +13,12 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link)
+        public ItemClickEventArgs(BarItem item)
         {
             Item = item;
-            Link = link;
         }
 
         public BarItem Item { get; private set; }
-        public BarItemLink Link { get; private set; }
     }
 
     public class BarManager : Component, ISupportInitialize
@@ -160,7 +158,7 @@ namespace DevExpress.XtraBars
 
         internal void PerformClick(BarItemLink link)
         {
-            if (enabled && ItemClick != null) ItemClick(this, new ItemClickEventArgs(this, link));
+            if (enabled && ItemClick != null) ItemClick(this, new ItemClickEventArgs(this));
         }
 
         internal void Update(BarItemLink link)

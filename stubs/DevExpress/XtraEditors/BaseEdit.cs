@@ -71,20 +71,12 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
-        // Sets the value, raising EditValueChanging (which may cancel it) and EditValueChanged.
+        // Sets the value, raising EditValueChanged.
         protected void SetEditValue(object value, bool updateDisplay)
         {
             if (Equals(editValue, value)) return;
-            ChangingEventArgs e = new ChangingEventArgs(editValue, value);
-            if (EditValueChanging != null) EditValueChanging(this, e);
-            if (e.Cancel)
-            {
-                UpdateDisplay();
-                return;
-            }
-            editValue = e.NewValue;
+            editValue = value;
             if (updateDisplay) UpdateDisplay();
             OnEditValueChanged(EventArgs.Empty);
         }

@@ -14,12 +14,6 @@ namespace DevExpress.XtraNavBar
 
     public class NavBarLinkEventArgs : EventArgs
     {
-        public NavBarLinkEventArgs(NavBarItemLink link)
-        {
-            Link = link;
-        }
-
-        public NavBarItemLink Link { get; private set; }
     }
 
     public class NavBarControl : Panel, ISupportInitialize
@@ -193,7 +187,7 @@ namespace DevExpress.XtraNavBar
 
         internal void RaiseLinkClicked(NavBarItemLink link)
         {
-            if (LinkClicked != null) LinkClicked(this, new NavBarLinkEventArgs(link));
+            if (LinkClicked != null) LinkClicked(this, new NavBarLinkEventArgs());
         }
 
         private void Changed()

@@ -18,7 +18,6 @@ namespace DevExpress.XtraWizard
         }
 
         public BaseWizardPage Page { get; private set; }
-        public bool Handled { get; set; }
     }
 
     public class WizardControl : Control, ISupportInitialize
@@ -82,7 +81,7 @@ namespace DevExpress.XtraWizard
         {
             WizardCommandButtonClickEventArgs e = new WizardCommandButtonClickEventArgs(pages[selected]);
             if (NextClick != null) NextClick(this, e);
-            if (!e.Handled) SelectPage(selected + 1);
+            SelectPage(selected + 1);
         }
 
         private void OnFinish()

@@ -34,7 +34,6 @@ namespace DevExpress.XtraReports.UI
 
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         {
-            PropertyName = propertyName;
             DataSource = dataSource;
             DataMember = dataMember;
             FormatString = formatString;
@@ -43,11 +42,9 @@ namespace DevExpress.XtraReports.UI
         public XRBinding(Parameter parameter, string propertyName, string formatString)
         {
             Parameter = parameter;
-            PropertyName = propertyName;
             FormatString = formatString;
         }
 
-        public string PropertyName { get; private set; }
         public object DataSource { get; private set; }
         public string DataMember { get; private set; }
         public string FormatString { get; private set; }

@@ -79,7 +79,7 @@ namespace DevExpress.XtraReports.UI
         /// " | " between cells. The detail band is listed once per data row (after FilterString), or once when there is no
         /// data source; bands before it read the first row, bands after it the last. Summaries are totals over all rows.
         /// </summary>
-        public string BuildPreviewText()
+        private string BuildPreviewText()
         {
             DataView rows = DataRows();
             int detail = Array.IndexOf(BandOrder, typeof(DetailBand));
