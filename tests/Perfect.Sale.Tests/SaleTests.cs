@@ -21,7 +21,7 @@ namespace Perfect.Sale.Tests
 
         static void Click(BarItem item)
         {
-            Call(item, "PerformClick", new object[] { null });
+            Call(item, "PerformClick");
         }
 
         static void AddCustomer(string id, bool active)

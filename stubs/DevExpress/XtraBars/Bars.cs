@@ -137,7 +137,7 @@ namespace DevExpress.XtraBars
             StripItem = stripItem;
             item.Links.Add(this);
             item.Update(this);
-            stripItem.Click += delegate { item.PerformClick(this); };
+            stripItem.Click += delegate { item.PerformClick(); };
         }
 
         public BarItem Item { get; private set; }
@@ -156,7 +156,7 @@ namespace DevExpress.XtraBars
 
         public event ItemClickEventHandler ItemClick;
 
-        internal void PerformClick(BarItemLink link)
+        internal void PerformClick()
         {
             if (enabled && ItemClick != null) ItemClick(this, new ItemClickEventArgs(this));
         }

@@ -120,8 +120,8 @@ namespace DevExpress.XtraNavBar
                     label.Enabled = link.Item.Enabled;
                     label.AutoSize = false;
                     label.Bounds = new Rectangle(12, y, ClientSize.Width - 12, 20);
-                    NavBarItemLink l = link;
-                    label.LinkClicked += delegate { l.Item.RaiseLinkClicked(l); };
+                    NavBarItem item = link.Item;
+                    label.LinkClicked += delegate { item.RaiseLinkClicked(); };
                     if (!string.IsNullOrEmpty(link.Item.Hint))
                         new ToolTip().SetToolTip(label, link.Item.Hint);
                     Controls.Add(label);
@@ -185,7 +185,7 @@ namespace DevExpress.XtraNavBar
 
         internal NavBarGroup Group { get; set; }
 
-        internal void RaiseLinkClicked(NavBarItemLink link)
+        internal void RaiseLinkClicked()
         {
             if (LinkClicked != null) LinkClicked(this, new NavBarLinkEventArgs());
         }

@@ -1,6 +1,5 @@
 // Stand-in for the event arguments and handlers of DevExpress.XtraEditors.Controls.
 using System;
-using System.ComponentModel;
 
 namespace DevExpress.XtraEditors.Controls
 {
