@@ -242,6 +242,7 @@ namespace ERP.DraraNo {
                     mySqlHelper.Close();
                     return true;
                 } else {
+                    mySqlHelper.Close();
                     return false;
                 }
             }
@@ -305,6 +306,7 @@ namespace ERP.DraraNo {
                     mySqlHelper.Close();
                     return true;
                 } else {
+                    mySqlHelper.Close();
                     return false;
                 }
             }
@@ -369,6 +371,7 @@ namespace ERP.DraraNo {
                     mySqlHelper.Close();
                     return true;
                 } else {
+                    mySqlHelper.Close();
                     return false;
                 }
             }
@@ -478,6 +481,7 @@ namespace ERP.DraraNo {
                     mySqlHelper.Close();
                     return true;
                 } else {
+                    mySqlHelper.Close();
                     return false;
                 }
             }
@@ -575,6 +579,7 @@ namespace ERP.DraraNo {
                     mySqlHelper.Close();
                     return true;
                 } else {
+                    mySqlHelper.Close();
                     return false;
                 }
             }
@@ -620,7 +625,7 @@ namespace ERP.DraraNo {
         }
 
         public bool Update(SqlConnection myConnection) {
-            return Update(m_ID,m_Code,m_CreateDate,m_EndDate,m_CustomerID,m_CustomerName,m_CustomerAddress,m_DiscountRate,m_Amount,m_Description,m_EmployeeID,m_Sorted,m_Active);                   
+            return Update(myConnection, m_ID,m_Code,m_CreateDate,m_EndDate,m_CustomerID,m_CustomerName,m_CustomerAddress,m_DiscountRate,m_Amount,m_Description,m_EmployeeID,m_Sorted,m_Active);                   
         }
 
         public bool Update(SqlTransaction myTransaction) {
@@ -637,6 +642,7 @@ namespace ERP.DraraNo {
                     mySqlHelper.Close();
                     return true;
                 } else {
+                    mySqlHelper.Close();
                     return false;
                 }
             }
@@ -695,6 +701,7 @@ namespace ERP.DraraNo {
                     mySqlHelper.Close();
                     return true;
                 } else {
+                    mySqlHelper.Close();
                     return false;
                 }
             }
@@ -752,6 +759,7 @@ namespace ERP.DraraNo {
                     mySqlHelper.Close();
                     return true;
                 } else {
+                    mySqlHelper.Close();
                     return false;
                 }
             }
@@ -809,6 +817,7 @@ namespace ERP.DraraNo {
                     mySqlHelper.Close();
                     return true;
                 } else {
+                    mySqlHelper.Close();
                     return false;
                 }
             }
@@ -862,8 +871,10 @@ namespace ERP.DraraNo {
             if (mySqlHelper.Open() != "1") {
                 return false;
             } else {
-                // The result of the connection overload is returned directly.
-                return DeleteByCode(mySqlHelper.Connection, code);
+                // The result of the connection overload is returned once the connection is closed.
+                bool _Result = DeleteByCode(mySqlHelper.Connection, code);
+                mySqlHelper.Close();
+                return _Result;
             }
         }
 
@@ -956,7 +967,9 @@ namespace ERP.DraraNo {
             if (mySqlHelper.Open() != "1") {
                 return null;
             } else {
-                return Search(mySqlHelper.Connection, Code,CreateDate,EndDate,CustomerName,CustomerAddress,DiscountRate,Amount,Description);
+                DataTable _Table = Search(mySqlHelper.Connection, Code,CreateDate,EndDate,CustomerName,CustomerAddress,DiscountRate,Amount,Description);
+                mySqlHelper.Close();
+                return _Table;
             }
         }
         public DataTable Search(SqlConnection myConnection,string Code,DateTime CreateDate,DateTime EndDate,string CustomerName,string CustomerAddress,decimal DiscountRate,decimal Amount,string Description) {
