@@ -296,14 +296,14 @@ namespace ERP.DraraNo
             if (oSql.Open() != MyConstant.MSG_OK)
                 return false;
 
-            // The connection is closed only when the row exists; on the false path it is left to
-            // the helper.
+            // The connection is closed whether or not the row exists.
             if (Exist(oSql.Connection, ID))
             {
                 oSql.Close();
                 return true;
             }
 
+            oSql.Close();
             return false;
         }
 
@@ -421,14 +421,14 @@ namespace ERP.DraraNo
             if (oSql.Open() != MyConstant.MSG_OK)
                 return false;
 
-            // The connection is closed only when a row was loaded; a miss or a failed read returns
-            // false without closing it here.
+            // The connection is closed whether a row was loaded, missed or the read failed.
             if (Get(oSql.Connection, ID))
             {
                 oSql.Close();
                 return true;
             }
 
+            oSql.Close();
             return false;
         }
 
@@ -600,8 +600,7 @@ namespace ERP.DraraNo
             if (oSql.Open() != MyConstant.MSG_OK)
                 return false;
 
-            // The connection is closed only after a successful insert; the failure path returns
-            // false without closing it here.
+            // The connection is closed whether or not the insert succeeds.
             if (Insert(oSql.Connection, ID, AgreementID, Product_ID,
                    Product_Name, StockID, Unit, Quantity, Sorted))
             {
@@ -609,6 +608,7 @@ namespace ERP.DraraNo
                 return true;
             }
 
+            oSql.Close();
             return false;
         }
 
@@ -711,7 +711,7 @@ namespace ERP.DraraNo
             if (oSql.Open() != MyConstant.MSG_OK)
                 return false;
 
-            // The connection is closed only after a successful update.
+            // The connection is closed whether or not the update succeeds.
             if (Update(oSql.Connection, ID, AgreementID, Product_ID,
                    Product_Name, StockID, Unit, Quantity, Sorted))
             {
@@ -719,6 +719,7 @@ namespace ERP.DraraNo
                 return true;
             }
 
+            oSql.Close();
             return false;
         }
 
@@ -817,7 +818,7 @@ namespace ERP.DraraNo
             if (oSql.Open() != MyConstant.MSG_OK)
                 return false;
 
-            // The connection is closed only when the update succeeds.
+            // The connection is closed whether or not the update succeeds.
             if (UpdateByID(oSql.Connection, ID, AgreementID, Product_ID,
                    Product_Name, StockID, Unit, Quantity))
             {
@@ -825,6 +826,7 @@ namespace ERP.DraraNo
                 return true;
             }
 
+            oSql.Close();
             return false;
         }
 
@@ -919,13 +921,14 @@ namespace ERP.DraraNo
             if (oSql.Open() != MyConstant.MSG_OK)
                 return false;
 
-            // The connection is closed only when the delete succeeds.
+            // The connection is closed whether or not the delete succeeds.
             if (Delete(oSql.Connection, ID))
             {
                 oSql.Close();
                 return true;
             }
 
+            oSql.Close();
             return false;
         }
 
@@ -1059,8 +1062,10 @@ namespace ERP.DraraNo
             if (oSql.Open() != MyConstant.MSG_OK)
                 return null;
 
-            // The connection opened here is passed on and not closed by this method.
-            return Search(oSql.Connection, Product_Name, Unit, Quantity);
+            // The connection opened here is passed on and closed once the table is filled.
+            DataTable result = Search(oSql.Connection, Product_Name, Unit, Quantity);
+            oSql.Close();
+            return result;
         }
 
         /// <summary>
