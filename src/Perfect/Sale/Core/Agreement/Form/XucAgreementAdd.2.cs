@@ -298,8 +298,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         apj = Convert.ToInt32(ang.CUSTOMER[row]["ARREAR_UNDUE"] == DBNull.Value ? 0 : ang.CUSTOMER[row]["ARREAR_UNDUE"]);
                         // The grid becomes read-only only if the user answers No. A Yes leaves the
                         // grid editable.
-                        if (apj > 0 && XtraMessageBox.Show("Khách hàng này đang bị nợ quá hạn, bạn có muốn cho phép xuất tiếp không ?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No)
-                            this.gbList.OptionsBehavior.ReadOnly = (apj > 0);
+                        this.gbList.OptionsBehavior.ReadOnly = apj > 0 && XtraMessageBox.Show("Khách hàng này đang bị nợ quá hạn, bạn có muốn cho phép xuất tiếp không ?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No;
                     }
                 }
             }
