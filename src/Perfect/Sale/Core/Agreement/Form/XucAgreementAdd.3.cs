@@ -389,7 +389,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 
                 else if (dataTable.Rows[i].RowState == DataRowState.Modified)
                 {
-                    if (!AgreementDetail.Insert(fn.Transaction, Guid.NewGuid().ToString(), ajn.Text, dataTable.Rows[i]["ProductID"].ToString(), dataTable.Rows[i]["Description"].ToString(), dataTable.Rows[i]["UnitID"].ToString(), dataTable.Rows[i]["InventoryCode"].ToString(), Convert.ToDecimal(dataTable.Rows[i]["Quantity"]), 0))
+                    if (!AgreementDetail.Update(fn.Transaction, dataTable.Rows[i]["ID"].ToString(), ajn.Text, dataTable.Rows[i]["ProductID"].ToString(), dataTable.Rows[i]["Description"].ToString(), dataTable.Rows[i]["UnitID"].ToString(), dataTable.Rows[i]["InventoryCode"].ToString(), Convert.ToDecimal(dataTable.Rows[i]["Quantity"]), 0))
                     {
                         this.DoHide();
                         err = fn.Result;
@@ -403,7 +403,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 {
                     // A Deleted row throws if its current values are read, so the key is taken
                     // from the Original version.
-                    if (!AgreementDetail.Delete(fn.Transaction, dataTable.Rows[i]["Description", DataRowVersion.Original].ToString()))
+                    if (!AgreementDetail.Delete(fn.Transaction, dataTable.Rows[i]["ID", DataRowVersion.Original].ToString()))
                     {
                         err = fn.Result;
                         fn.RollBack();
