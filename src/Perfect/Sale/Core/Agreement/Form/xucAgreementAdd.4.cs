@@ -122,7 +122,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         // A zero count gives an XAmount of 0. Any other count gives a value built
                         // only from box piece and pack number, so the count itself does not scale
                         // it.
-                        if (Convert.ToDecimal(e.Value) == 0)
+                        if (e.Value == DBNull.Value || Convert.ToDecimal(e.Value) == 0)
                         {
                             Amount = 0;
                         }
@@ -133,7 +133,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         // Example: box piece 2 and count 5 give an amount of 10. A 10% discount
                         // then gives a discount amount of 1, and an exchange rate of 50 gives a
                         // PIAmount of 5.
-                        AmountBox = BoxPiece * Convert.ToDouble(e.Value);
+                        AmountBox = BoxPiece * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
                         DiscountAmount = AmountBox * Discount / 100;
                         DiscountPrice = AmountBox * BoxPrice / 100;
                         // Setting apk makes teComRemark_TextChanged return early.
@@ -187,7 +187,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         Amount = BoxPiece * Acount;
                         // Works back from the discount amount to the percentage. Example: an
                         // amount of 10 and a discount amount of 1 give 10.
-                        Discount = 100.0 * DiscountAmount / Amount;
+                        Discount = Amount == 0 ? 0 : 100.0 * DiscountAmount / Amount;
                         DiscountPrice = Amount * BoxPrice / 100;
                         apg = i.Busy;
                         gbList.SetRowCellValue(e.RowHandle, _FieldPIAmount, DiscountPrice);
@@ -226,12 +226,12 @@ namespace Perfect.Sale.Core.Agreement.Form
                         {
                             if (Acount != 0)
                             {
-                                gbList.SetRowCellValue(e.RowHandle, _FieldBoxPiece, Convert.ToDouble(e.Value) / Acount);
+                                gbList.SetRowCellValue(e.RowHandle, _FieldBoxPiece, Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / Acount);
                             }
                             else
                             {
                                 gbList.SetRowCellValue(e.RowHandle, _FieldBoxPiece, 1);
-                                gbList.SetRowCellValue(e.RowHandle, _FieldXCount, Convert.ToDouble(e.Value));
+                                gbList.SetRowCellValue(e.RowHandle, _FieldXCount, Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)));
                             }
                         }
                         else
@@ -583,8 +583,8 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         private void txtPreID_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Sets NotSave to false but still enables save.
-            NotSave = false;
+            // Marks the document unsaved and enables save.
+            NotSave = true;
             Bar.Bar.bbiSaveM.Enabled = true;
         }
 
