@@ -500,7 +500,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 		/// </summary>
 		public override void Detail()
 		{
-			object id = grv.GetRowCellValue(grv.FocusedRowHandle, this.clPRODUCT);
+			object id = grv.GetRowCellValue(grv.FocusedRowHandle, this.clAGREEMENT_ID);
 			if(id == null) return;
 
 			this.grv_MouseDown(id.ToString());
@@ -522,7 +522,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 				return;
 			
 			//bds đang đứng ở focused row
-			object id = grv.GetRowCellValue(grv.FocusedRowHandle, this.clPRODUCT);
+			object id = grv.GetRowCellValue(grv.FocusedRowHandle, this.clAGREEMENT_ID);
 			if (id == null) return;
 
 			base.RaiseChangedEventHander(id.ToString(), 0);
@@ -562,7 +562,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 			if(!MyRule.IsDelete(FormCode))
 				return;
 
-			object id = grv.GetRowCellValue(grv.FocusedRowHandle, this.clPRODUCT);
+			object id = grv.GetRowCellValue(grv.FocusedRowHandle, this.clAGREEMENT_ID);
 			if (id == null) return;
 
 			object name = grv.GetRowCellValue(grv.FocusedRowHandle, this.clAGREEMENT_ID);
@@ -587,7 +587,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 		{
 			//Hợp đồng cần xóa
 			AGREEMENT itemToDelete = new AGREEMENT();
-			if (!itemToDelete.Delete(id))
+			if (!itemToDelete.DeleteByCode(id))
 				return "ERR_DELETE";
 
 			return "OK";
