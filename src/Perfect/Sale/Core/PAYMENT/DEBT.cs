@@ -401,6 +401,7 @@ namespace Perfect.Sale.Core.PAYMENT
 				return true;
 			}
 
+			helper.Close();
 			return false;
 		}
 
@@ -507,6 +508,7 @@ namespace Perfect.Sale.Core.PAYMENT
 				return true;
 			}
 
+			helper.Close();
 			return false;
 		}
 
@@ -683,6 +685,7 @@ namespace Perfect.Sale.Core.PAYMENT
 				// Trả về
 				return true;
 			}
+			helper.Close();
 			return false;
 		}
 
@@ -748,6 +751,7 @@ namespace Perfect.Sale.Core.PAYMENT
 				// Trả về
 				return true;
 			}
+			helper.Close();
 			return false;
 		}
 
@@ -810,6 +814,7 @@ namespace Perfect.Sale.Core.PAYMENT
 				// Trả về
 				return true;
 			}
+			helper.Close();
 			return false;
 		}
 
@@ -873,6 +878,7 @@ namespace Perfect.Sale.Core.PAYMENT
 				// Trả về
 				return true;
 			}
+			helper.Close();
 			return false;
 		}
 
@@ -997,7 +1003,12 @@ namespace Perfect.Sale.Core.PAYMENT
 			if (helper.Open() != @"1") { return null; }
 
 			// Thực thi
-			return this.Search(helper.Connection, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, ProductName, ExchangeRate, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description);
+			DataTable result = this.Search(helper.Connection, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, ProductName, ExchangeRate, DueDate, Quantity, ReQuantity, Price, Amount, Payment, Balance, FAmount, IsChanged, Description);
+
+			// Đóng kết nối
+			helper.Close();
+
+			return result;
 		}
 
 		public DataTable Search(SqlConnection myConnection, DateTime RefDate, string RefOrgNo, int RefType, int RefStatus, string PaymentMethod, string ProductName, decimal ExchangeRate, DateTime DueDate, decimal Quantity, decimal ReQuantity, decimal Price, decimal Amount, decimal Payment, decimal Balance, decimal FAmount, bool IsChanged, string Description)
