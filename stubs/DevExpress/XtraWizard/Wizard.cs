@@ -18,6 +18,7 @@ namespace DevExpress.XtraWizard
         }
 
         public BaseWizardPage Page { get; private set; }
+        public bool Handled { get; set; }
     }
 
     public class WizardControl : Control, ISupportInitialize
@@ -81,7 +82,7 @@ namespace DevExpress.XtraWizard
         {
             WizardCommandButtonClickEventArgs e = new WizardCommandButtonClickEventArgs(pages[selected]);
             if (NextClick != null) NextClick(this, e);
-            SelectPage(selected + 1);
+            if (!e.Handled) SelectPage(selected + 1);
         }
 
         private void OnFinish()

@@ -65,6 +65,7 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
                 // but the sheet list was already cleared above.
                 if (ExecleHelper.TxtPath == null)
                 {
+                    wizardPage_Select.AllowNext = false;
                     return;
                 }
 
@@ -85,8 +86,13 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
                 // Columns created for a previously chosen sheet are removed so the new sheet's
                 // columns can be generated from its own data.
                 gridView1.Columns.Clear();//Xóa hết các cột được add lúc Populate
-                // SelectedValue is null when no sheet is chosen, so ToString throws; Next is
-                // enabled as soon as any file-button click finishes.
+                // SelectedValue is null when no sheet is chosen, so the page is kept until a file
+                // is loaded and a sheet is selected.
+                if (ExecleHelper == null || lstSheetNames.SelectedValue == null)
+                {
+                    e.Handled = true;
+                    return;
+                }
                 gridControl1.DataSource = ExecleHelper.GetSheetData(lstSheetNames.SelectedValue.ToString());
                 return;
             }
@@ -125,6 +131,8 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
                                             return;
                                         }
 
+                                        try
+                                        {
                                         //Tao hóa đơn
                                         EmpID = Guid.NewGuid().ToString();
 
@@ -150,8 +158,8 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
                                         decimal InterestRemainAmt = new decimal(0);
                                         decimal ExtraAmt = new decimal(0);
                                         // SoTien must hold a decimal in the current culture's
-                                        // format; an empty or non-numeric cell throws here, after
-                                        // the transaction was started and before any rollback.
+                                        // format; an empty or non-numeric cell throws here and the
+                                        // started transaction is rolled back below.
                                         decimal TotalAmt = Convert.ToDecimal(gridView1.GetRowCellValue(i, "SoTien").ToString());
                                         decimal RemainAmt = new decimal(0);
                                         decimal CashAmt = Convert.ToDecimal(gridView1.GetRowCellValue(i, "SoTien").ToString());
@@ -174,6 +182,13 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
                                             // Returning here skips the label updates below, so
                                             // lblCompleted and lblNotCompleted keep their old
                                             // values after a failed insert.
+                                            return;
+                                        }
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            sql.RollBack();
+                                            XtraMessageBox.Show(ex.Message, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                             return;
                                         }
                                         sql.Commit();
