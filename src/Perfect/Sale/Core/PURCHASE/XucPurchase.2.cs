@@ -140,7 +140,7 @@ namespace Perfect.Sale.Core.PURCHASE
                     UpdateFooterTotals();
                     return;
                 // A price edit recomputes the total, discount and VAT with the current quantity.
-                // The discount cell value is used as the percentage here.
+                // The discount rate cell value is used as the percentage here.
                 case CellStatus.PURCHASE_PRICE:
                     double tb4 = Convert.ToDouble(
                         (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
@@ -151,9 +151,9 @@ namespace Perfect.Sale.Core.PURCHASE
                         this.ewn.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
 
                     double tb6 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString()) == DBNull.Value
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString())));
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
 
                     // A null or DBNull new price counts as 0.
                     double tb7 = tb4 * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
@@ -191,8 +191,8 @@ namespace Perfect.Sale.Core.PURCHASE
                     UpdateRowTotals();
                     CalcTotal();
                     return;
-                // A discount edit recalculates only the discount rate column, from quantity ×
-                // price × the entered value / 100.
+                // A discount edit recalculates only the discount rate column, from the entered
+                // value / (quantity × price) × 100.
                 case CellStatus.DISCOUNT:
                     double tb15 = Convert.ToDouble(
                         (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
@@ -206,7 +206,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
                     double tb17 = Convert.ToDouble(e.Value ?? 0);
                     double tb18 = tb16 * tb15;
-                    double tb19 = tb17 * tb18 / 100;
+                    double tb19 = tb18 == 0 ? 0 : tb17 / tb18 * 100;
 
                     this.etp = CellStatus.BUSY;
                     this.ewn.SetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString(), tb19);
@@ -261,14 +261,14 @@ namespace Perfect.Sale.Core.PURCHASE
                         this.ewn.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
 
                     double tb29 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString()) == DBNull.Value
+                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString())));
+                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
 
-                    // VAT and discount here use the entered total directly, with the discount cell
-                    // taken as a percentage.
-                    double tb30 = Convert.ToDouble(e.Value) * tb28 / 100;
-                    double tb31 = Convert.ToDouble(e.Value) * tb29 / 100;
+                    // VAT and discount here use the entered total directly, with the discount rate
+                    // cell taken as a percentage.
+                    double tb30 = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) * tb28 / 100;
+                    double tb31 = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) * tb29 / 100;
 
                     this.etp = CellStatus.BUSY;
 
@@ -280,11 +280,11 @@ namespace Perfect.Sale.Core.PURCHASE
                     if (tb27 == 0)
                     {
                         if (tb26 != 0)
-                            this.ewn.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), (Convert.ToDouble(e.Value) / tb26));
+                            this.ewn.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), (Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / tb26));
                         else
                         {
                             this.ewn.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), 1);
-                            this.ewn.SetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString(), Convert.ToDouble(e.Value));
+                            this.ewn.SetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString(), Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)));
                         }
                     }
                     else
@@ -436,8 +436,8 @@ namespace Perfect.Sale.Core.PURCHASE
                 this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colPurchasePrice.FieldName.ToString()], itemProduct.Org_Price);
                 this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colTotal.FieldName.ToString()], 0);
                 // VAT ID is written a second time here, after the product's own VAT_ID, so the
-                // final value on the row is 0.
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATID.FieldName.ToString()], 0);
+                // final value on the row is the product's VAT_ID.
+                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATID.FieldName.ToString()], itemProduct.VAT_ID);
                 this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATAmount.FieldName.ToString()], 0);
                 this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colTempStockPrice.FieldName.ToString()], 0);
                 this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colDiscountRate.FieldName.ToString()], 0);
