@@ -488,8 +488,8 @@ namespace Perfect.Sale.Core.PURCHASE
                         // The quantity from the scan is added to the quantity already on the line,
                         // so scanning the same product twice with quantity 2 each leaves one line
                         // with quantity 4 instead of two lines.
-                        double intQty = Convert.ToDouble(tbl.Rows[i][gUtils.Name(tbl.QuantityColumn)] ?? 0) + e.Quantity;
-                        double intPri = Convert.ToDouble(tbl.Rows[i][gUtils.Name(tbl.UnitPriceColumn)] ?? 0);
+                        double intQty = (tbl.Rows[i][gUtils.Name(tbl.QuantityColumn)] == DBNull.Value ? 0 : Convert.ToDouble(tbl.Rows[i][gUtils.Name(tbl.QuantityColumn)])) + e.Quantity;
+                        double intPri = tbl.Rows[i][gUtils.Name(tbl.UnitPriceColumn)] == DBNull.Value ? 0 : Convert.ToDouble(tbl.Rows[i][gUtils.Name(tbl.UnitPriceColumn)]);
                         tbl.Rows[i][gUtils.Name(tbl.QuantityColumn)] = intQty;
                         // A zero unit price on the existing line is replaced by the scanned price;
                         // a non-zero price already on the line is kept and the scanned price is
