@@ -271,8 +271,8 @@ namespace Perfect.Sale.Core.RATE
             // 
             // xucExchangeRateAddSourceCurrencyGridLookUpEdit
             // 
-            this.xucExchangeRateAddSourceCurrencyGridLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.conisBindingSource, "CurrencyID", true));
-            this.xucExchangeRateAddSourceCurrencyGridLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.conisBindingSource, "CurrencyID", true));
+            this.xucExchangeRateAddSourceCurrencyGridLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.conisBindingSource, "CurrencyID", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.xucExchangeRateAddSourceCurrencyGridLookUpEdit.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.conisBindingSource, "CurrencyID", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.xucExchangeRateAddSourceCurrencyGridLookUpEdit.Location = new System.Drawing.Point(102, 28);
             this.xucExchangeRateAddSourceCurrencyGridLookUpEdit.Name = "xucExchangeRateAddSourceCurrencyGridLookUpEdit";
             this.xucExchangeRateAddSourceCurrencyGridLookUpEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
