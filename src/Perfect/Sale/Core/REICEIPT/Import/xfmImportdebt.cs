@@ -143,8 +143,12 @@ namespace Perfect.Sale.Core.REICEIPT.Import
             if (e.Page == this.xpagedelievryforderexcel)
             {
                 this.myDataColumn.Columns.Clear();
-                // SelectedValue is used without a check, so moving on with no sheet selected
-                // throws here.
+                // Moving on with no sheet selected keeps the wizard on this page.
+                if (this.slSQLShees.SelectedValue == null)
+                {
+                    e.Handled = true;
+                    return;
+                }
                 this.xgcdatadebt.DataSource = this.EH.GetSheetData(this.slSQLShees.SelectedValue.ToString());
             }
             else if (e.Page == this.xpageexcel)
@@ -186,7 +190,15 @@ namespace Perfect.Sale.Core.REICEIPT.Import
                         // record starts fully unpaid; a blank or non-numeric amount cell makes
                         // Convert.ToDecimal throw, and a null SALENAME or EMPLOYEECODE cell throws
                         // on ToString.
-                        debt = new DEBT(caid, cserialcode, now, cnote, 2, 0, "期初导入", this.myDataColumn.GetRowCellValue(i, "SALECODE").ToString(), this.myDataColumn.GetRowCellValue(i, "SALENAME").ToString(), string.Empty, "人民币", 1M, "Ys", DateTime.Now, 0M, 0M, 0M, Convert.ToDecimal(this.myDataColumn.GetRowCellValue(i, "NOTPAYMENTAMOUNT").ToString()), 0M, Convert.ToDecimal(this.myDataColumn.GetRowCellValue(i, "NOTPAYMENTAMOUNT").ToString()), 0M, false, this.myDataColumn.GetRowCellValue(i, "EMPLOYEECODE").ToString(), 0L, true);
+                        try
+                        {
+                            debt = new DEBT(caid, cserialcode, now, cnote, 2, 0, "期初导入", this.myDataColumn.GetRowCellValue(i, "SALECODE").ToString(), this.myDataColumn.GetRowCellValue(i, "SALENAME").ToString(), string.Empty, "人民币", 1M, "Ys", DateTime.Now, 0M, 0M, 0M, Convert.ToDecimal(this.myDataColumn.GetRowCellValue(i, "NOTPAYMENTAMOUNT").ToString()), 0M, Convert.ToDecimal(this.myDataColumn.GetRowCellValue(i, "NOTPAYMENTAMOUNT").ToString()), 0M, false, this.myDataColumn.GetRowCellValue(i, "EMPLOYEECODE").ToString(), 0L, true);
+                        }
+                        catch
+                        {
+                            this.sqlHelper.RollBack();
+                            throw;
+                        }
                         if (!debt.Insert(this.sqlHelper.Transaction))
                         {
                             this.sqlHelper.RollBack();
