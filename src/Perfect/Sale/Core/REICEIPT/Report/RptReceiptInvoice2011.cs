@@ -338,6 +338,8 @@ namespace Perfect.Sale.Core.REICEIPT.Report
             // 
             // lblHeading
             // 
+            this.lblHeading.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding(this.prmTitle, "Text", string.Empty)});
             this.lblHeading.Dpi = 254F;
             this.lblHeading.Font = new System.Drawing.Font("", 20F, System.Drawing.FontStyle.Bold);
             this.lblHeading.LocationFloat = new PointFloat(688.8559F, 246.5856F);
