@@ -153,7 +153,7 @@ namespace Perfect.Sale.Core.REICEIPT
             }
             else
             {
-                if (glEmpName.EditValue == null)
+                if (glCustomer.EditValue == null || glEmpName.EditValue == null)
                 {
                     XtraMessageBox.Show("Bạn phải chọn khách hàng.", "Thông báo.", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 }
