@@ -384,8 +384,9 @@ namespace Perfect.Sale.Core.REICEIPT
 
         private void DebtSummary_AddNewClick(object sender)
         {
-            // Only shows the cached receipt. Unlike DebtDetails_AddNewClick, it does not call Add.
+            // Shows the cached receipt and starts a new one, like DebtDetails_AddNewClick.
             this.Receipt_LinkClicked(this, null);
+            this.receiptControl.Add();
         }
 
         private void DebtSummary_AddNewClick2(object sender, string id)
