@@ -41,8 +41,12 @@ namespace Perfect.Sale.Core.Report
 		/// </SUMMARY>
 		public void SetData(string id)
 		{
-            // Expects the receipt view to exist already, because it is only created on first use
-            // by _lnkReceipt_LinkClicked.
+            // The receipt view is only created on first use by _lnkReceipt_LinkClicked, so it is
+            // shown first if it does not exist yet.
+            if (this._xucReceipt == null)
+            {
+                this._lnkReceipt_LinkClicked(this, null);
+            }
             this._xucReceipt.SetData(id);
 		}
 		/// <SUMMARY>
