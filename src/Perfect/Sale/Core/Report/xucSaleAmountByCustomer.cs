@@ -488,8 +488,8 @@ namespace Perfect.Sale.Core.Report
             if (XtraMessageBox.Show(Message.DeleteConfirm
                 , MyApp.AppName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
             SYS_LOG.Insert(TableName.CUSTOMER_RECEIPT, ActionName.Delete, value.ToString());
-            // The delete is keyed by CustomerID. The grid reloads only on success.
-            if (DeleteCallback(key.ToString()) == Message.DeleteOk)
+            // The delete is keyed by ReceiptTransactionID. The grid reloads only on success.
+            if (DeleteCallback(value.ToString()) == Message.DeleteOk)
             {
                 this.Reload();
             }
