@@ -988,7 +988,7 @@ namespace Perfect.Sale.Core.SALE.DS
                 base.Columns.Add(this.columnStoreID);
                 this.columnCharge = new global::System.Data.DataColumn("Charge", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCharge);
-                this.columnErrorText.MaxLength = 1;
+                this.columnErrorText.MaxLength = -1;
                 this.columnProduct_ID.MaxLength = 20;
                 this.columnStockID.MaxLength = 20;
                 this.columnItemID.MaxLength = 20;
