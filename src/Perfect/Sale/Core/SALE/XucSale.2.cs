@@ -323,7 +323,7 @@ namespace Perfect.Sale.Core.SALE
                 gbList.SetFocusedRowCellValue((gbList.Columns["Price_Buy"] as BandedGridColumn), _oProduct.Sale_Price);
 
                 gbList.SetFocusedRowCellValue((gbList.Columns["Serial_No"] as BandedGridColumn), 0);
-                gbList.SetFocusedRowCellValue((gbList.Columns["VAT_Type"] as BandedGridColumn), 0);
+                gbList.SetFocusedRowCellValue((gbList.Columns["VAT_Type"] as BandedGridColumn), _oProduct.VAT_ID);
                 gbList.SetFocusedRowCellValue((gbList.Columns["VAT"] as BandedGridColumn), 0);
                 // Each new line takes the discount of the selected customer, held in hor since the
                 // last customer change.
