@@ -319,7 +319,7 @@ namespace Perfect.Sale.Core.SALE
                     // only the count leaves Remark at the same value.
                     double countRemark = countPrice * countConvert * countFactor;
                     //金额
-                    double countMoney = countPrice * System.Convert.ToDouble(e.Value);
+                    double countMoney = countPrice * System.Convert.ToDouble((e.Value == DBNull.Value ? 0 : e.Value) ?? 0);
                     //折让金额
                     double countRabatMoney = countMoney * countRabat / 100.0;
                     //折让后金额
@@ -371,7 +371,7 @@ namespace Perfect.Sale.Core.SALE
                     double moneyTotal = moneyPrice * moneyCount;
                     // Turns the discount amount back into a percentage. Example: discount amount
                     // 10 on price 5 times count 10 gives 100 * 10 / 50 = 20.
-                    double moneyRabat = 100.0 * moneyRabatMoney / moneyTotal;
+                    double moneyRabat = moneyTotal == 0 ? 0 : 100.0 * moneyRabatMoney / moneyTotal;
                     double moneySubCost = moneyTotal * moneyRate / 100.0;
                     this.hop = bl.Add;
                     this.gbList.SetRowCellValue(e.RowHandle, "SubCost", moneySubCost);
@@ -410,12 +410,12 @@ namespace Perfect.Sale.Core.SALE
                     {
                         if (amountCount != 0)
                         {
-                            this.gbList.SetRowCellValue(e.RowHandle, "PriceOther", System.Convert.ToDouble(e.Value) / amountCount);
+                            this.gbList.SetRowCellValue(e.RowHandle, "PriceOther", System.Convert.ToDouble((e.Value == DBNull.Value ? 0 : e.Value) ?? 0) / amountCount);
                         }
                         else
                         {
                             this.gbList.SetRowCellValue(e.RowHandle, "PriceOther", 1);
-                            this.gbList.SetRowCellValue(e.RowHandle, "CountOther", System.Convert.ToDouble(e.Value));
+                            this.gbList.SetRowCellValue(e.RowHandle, "CountOther", System.Convert.ToDouble((e.Value == DBNull.Value ? 0 : e.Value) ?? 0));
                         }
                     }
                     else
