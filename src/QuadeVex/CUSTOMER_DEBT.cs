@@ -685,6 +685,7 @@ namespace QuadeVex
                 return true;
             }
 
+            sql.Close();
             return r;
         }
         /// <summary>
@@ -766,6 +767,7 @@ namespace QuadeVex
                 return true;
             }
 
+            sql.Close();
             return r;
         }
         /// <summary>
@@ -834,6 +836,7 @@ namespace QuadeVex
                 return true;
             }
 
+            sql.Close();
             return r;
         }
         /// <summary>
@@ -1014,6 +1017,7 @@ namespace QuadeVex
                 return true;
             }
 
+            sql.Close();
             return r;
         }
 
@@ -1072,6 +1076,7 @@ namespace QuadeVex
                 return true;
             }
 
+            sql.Close();
             return r;
         }
 
@@ -1126,6 +1131,7 @@ namespace QuadeVex
                 return true;
             }
 
+            sql.Close();
             return r;
         }
 
@@ -1181,6 +1187,7 @@ namespace QuadeVex
                 return true;
             }
 
+            sql.Close();
             return r;
         }
         public bool Delete(SqlConnection myConnection, string ID)
@@ -1300,6 +1307,8 @@ namespace QuadeVex
                 return null;
 
             dt = Search(sql.Connection, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, ProductName, ExchangeRate, DueDate, Quantity, ReQuantity, Amount, Discount, Payment, Balance, FAmount, FPayment, FBalance, FDiscount, IsChanged, Description);
+
+            sql.Close();
 
             return dt;
         }
