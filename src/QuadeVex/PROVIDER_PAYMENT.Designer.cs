@@ -542,6 +542,7 @@ namespace QuadeVex
                 myHelper.Close();
                 return true;
             }
+            myHelper.Close();
             return false;
         }
 
@@ -611,6 +612,7 @@ namespace QuadeVex
                 myHelper.Close();
                 return true;
             }
+            myHelper.Close();
             return false;
         }
 
@@ -681,6 +683,7 @@ namespace QuadeVex
                 myHelper.Close();
                 return true;
             }
+            myHelper.Close();
             return false;
         }
 
@@ -828,6 +831,7 @@ namespace QuadeVex
                 myHelper.Close();
                 return true;
             }
+            myHelper.Close();
             return false;
 
         }
@@ -882,6 +886,7 @@ namespace QuadeVex
                 myHelper.Close();
                 return true;
             }
+            myHelper.Close();
             return false;
 
         }
@@ -936,6 +941,7 @@ namespace QuadeVex
                 myHelper.Close();
                 return true;
             }
+            myHelper.Close();
             return false;
 
         }
@@ -993,6 +999,7 @@ namespace QuadeVex
                 myHelper.Close();
                 return true;
             }
+            myHelper.Close();
             return false;
         }
         public bool Delete2011(string ID, string refOrgNo)
@@ -1006,6 +1013,7 @@ namespace QuadeVex
                 myHelper.Close();
                 return true;
             }
+            myHelper.Close();
             return false;
         }
 
@@ -1091,7 +1099,9 @@ namespace QuadeVex
             SqlHelper myHelper = new SqlHelper();
             myHelper.Error += new SqlHelper.ErrorEventHander(SqlError);
             if (myHelper.Open() != MyConvert.INT_SUCC) return null;
-            return Search(myHelper.Connection, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, Barcode, ExchangeRate, CustomerName, CustomerAddress, CustomerTax, ContactName, Amount, FAmount, Discount, FDiscount, Reconciled, Description);
+            DataTable dt = Search(myHelper.Connection, RefDate, RefOrgNo, RefType, RefStatus, PaymentMethod, Barcode, ExchangeRate, CustomerName, CustomerAddress, CustomerTax, ContactName, Amount, FAmount, Discount, FDiscount, Reconciled, Description);
+            myHelper.Close();
+            return dt;
         }
 
         public DataTable Search(SqlConnection myConnection, DateTime RefDate, string RefOrgNo, int RefType, int RefStatus, string PaymentMethod, string Barcode, decimal ExchangeRate, string CustomerName, string CustomerAddress, string CustomerTax, string ContactName, decimal Amount, decimal FAmount, decimal Discount, decimal FDiscount, bool Reconciled, string Description)
