@@ -548,9 +548,9 @@ namespace Perfect.Sale.Core.SALE
                                     valid = true;
                                     // Adds the scanned quantity to the line's existing one. For
                                     // example, a line holding 3 with a scan of 2 becomes 5.
-                                    double qty = Convert.ToDouble(tblSALE_CLIENT_DETAIL.Rows[i]["CountOther"] == null ? 0 : tblSALE_CLIENT_DETAIL.Rows[i]["CountOther"]);
+                                    double qty = Convert.ToDouble(tblSALE_CLIENT_DETAIL.Rows[i]["CountOther"] == DBNull.Value ? 0 : tblSALE_CLIENT_DETAIL.Rows[i]["CountOther"]);
                                     qty += e.Quantity;
-                                    double price = Convert.ToDouble(tblSALE_CLIENT_DETAIL.Rows[i]["PriceOther"] == null ? 0 : tblSALE_CLIENT_DETAIL.Rows[i]["PriceOther"]);
+                                    double price = Convert.ToDouble(tblSALE_CLIENT_DETAIL.Rows[i]["PriceOther"] == DBNull.Value ? 0 : tblSALE_CLIENT_DETAIL.Rows[i]["PriceOther"]);
                                     tblSALE_CLIENT_DETAIL.Rows[i]["CountOther"] = qty;
                                     // An existing unit price is kept. The scanned price is used
                                     // only when the line has no price yet, that is, when the price
