@@ -153,12 +153,16 @@ namespace Perfect.Sale.Tests
         }
 
         [Fact]
-        public void ZeroPaymentIsRefusedOnSave()
+        public void ZeroPaymentOrNoCustomerIsRefusedOnSave()
         {
             string cid = Customer(), saleRef = EntityTests.AddSale(cid, 1000m, 200m);
             using (XfmPhieuThu f = Voucher(cid, saleRef))
             {
                 Field<CalcEdit>(f, "spPayment").Value = 0m;
+                Assert.Equal("Thông báo.\n", TestDb.Answering(DialogResult.OK, () => Call(f, "btn_Save_Click", f, EventArgs.Empty)));
+                Field<CalcEdit>(f, "spPayment").Value = 100m;
+                Field<GridLookUpEdit>(f, "glCustomer").EditValue = null;
+                Field<GridLookUpEdit>(f, "glEmpName").EditValue = "NV01";
                 Assert.Equal("Thông báo.\n", TestDb.Answering(DialogResult.OK, () => Call(f, "btn_Save_Click", f, EventArgs.Empty)));
             }
             Assert.Equal(0, Rows("SELECT R.ID FROM CUSTOMER_RECEIPT R WHERE R.RefOrgNo = @V", saleRef).Rows.Count);
@@ -196,6 +200,7 @@ namespace Perfect.Sale.Tests
                 Assert.Contains(MyLib.ToText(800), text);
                 Assert.Contains("Customer " + cid, text);
                 Assert.Contains(Field<TextEdit>(f, "txtReceipt").Text, text);
+                Assert.Contains("PHIEU_THU", text);
             }
         }
 
@@ -232,6 +237,9 @@ namespace Perfect.Sale.Tests
                 Assert.Equal(saleRef, lines.GetRowCellValue(0, "RefID"));
                 Assert.Equal(300m, (decimal)lines.GetRowCellValue(0, "Payment"));
                 Assert.Equal("Customer " + cid, lines.GetRowCellValue(0, "CustomerName"));
+
+                Call(w, "DebtSummary_AddNewClick", w);
+                Assert.Equal(new object[] { "", 0m }, new object[] { Field<TextEdit>(receipt, "txtRefID").Text, Field<CalcEdit>(receipt, "calAmount").Value });
             }
         }
 

@@ -149,6 +149,9 @@ namespace Perfect.Sale.Tests
                 Assert.Equal(new[] { 2m, 25000m, 50000m }, new[] { "CountOther", "PriceOther", "ValueOther" }.Select(c => Cell(lines, 0, c)));
                 scan(q, 1, 3);
                 Assert.Equal(2, lines.RowCount);
+                lines.SetRowCellValue(0, "CountOther", DBNull.Value);
+                scan(p, 1, 3);
+                Assert.Equal(new[] { 3m, 75000m }, new[] { "CountOther", "ValueOther" }.Select(c => Cell(lines, 0, c)));
             }
         }
 
@@ -200,6 +203,11 @@ namespace Perfect.Sale.Tests
                 Assert.Equal(48m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "hqb").SummaryItem.SummaryValue));
                 Assert.Equal(90m, Field<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
                 Assert.Equal(90m, Field<CalcEdit>(x, "hrf").Value);
+
+                lines.SetRowCellValue(0, "CountOther", DBNull.Value);
+                Assert.Equal(0m, Cell(lines, 0, "ValueOther"));
+                lines.SetRowCellValue(0, "ReturnValue", 5m);
+                Assert.Equal(0m, Cell(lines, 0, "TaxOther"));
             }
         }
 
