@@ -74,7 +74,7 @@ namespace Perfect.Sale.Tests
                 Assert.Equal("2", Field<LabelControl>(form, "labelControl7").Text);
                 Assert.Equal("1", Field<LabelControl>(form, "labelControl6").Text);
                 Assert.Equal(new[] { "SALECODE", "SALENAME", "NOTPAYMENTAMOUNT", "EMPLOYEECODE" },
-                    Field<dsdatadebt>(form, "ewrq").Fdebtdata.Rows.Cast<DataRow>().Select(r => (string)r["Indebtdata"]).ToArray());
+                    Field<dsdatadebt>(form, "dsdatadebt1").Fdebtdata.Rows.Cast<DataRow>().Select(r => (string)r["Indebtdata"]).ToArray());
             }
 
             DataTable dt = Rows("ProductID IN ('Customer One', 'Customer Blank', 'Customer Three')");

@@ -17,7 +17,7 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
     /// </summary>
     public partial class xfmImportPaymentdebt : XtraForm
     {
-        private ExcelHelper ExecleHelper;
+        private ExcelHelper excelHelper;
         private Thread oThread;
         public delegate void EventHandlerClearText(object sender);
         public event EventHandlerClearText ClearText;
@@ -30,7 +30,7 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
         {
             InitializeComponent();
             // Next stays disabled until a file has been picked, because the next step reads from
-            // ExecleHelper.
+            // excelHelper.
             wizardPage_Select.AllowNext = false;
         }
 
@@ -55,21 +55,21 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
             #region Add file excel vào bang
             if ((string)e.Button.Tag == "B")
             {
-                ExecleHelper = new ExcelHelper();
-                ExecleHelper.OpenFolder();
+                excelHelper = new ExcelHelper();
+                excelHelper.OpenFolder();
 
                 lstSheetNames.Items.Clear();
-                txtFilePath.Text = ExecleHelper.TxtPath;
+                txtFilePath.Text = excelHelper.TxtPath;
 
                 // A cancelled file dialog leaves TxtPath null; returning here keeps Next disabled,
                 // but the sheet list was already cleared above.
-                if (ExecleHelper.TxtPath == null)
+                if (excelHelper.TxtPath == null)
                 {
                     wizardPage_Select.AllowNext = false;
                     return;
                 }
 
-                foreach (DataRow drow in ExecleHelper.GetExcelSheetNames().Rows)
+                foreach (DataRow drow in excelHelper.GetExcelSheetNames().Rows)
                 {
                     lstSheetNames.Items.Add(drow["TABLE_NAME"]);
                 }
@@ -88,12 +88,12 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
                 gridView1.Columns.Clear();//Xóa hết các cột được add lúc Populate
                 // SelectedValue is null when no sheet is chosen, so the page is kept until a file
                 // is loaded and a sheet is selected.
-                if (ExecleHelper == null || lstSheetNames.SelectedValue == null)
+                if (excelHelper == null || lstSheetNames.SelectedValue == null)
                 {
                     e.Handled = true;
                     return;
                 }
-                gridControl1.DataSource = ExecleHelper.GetSheetData(lstSheetNames.SelectedValue.ToString());
+                gridControl1.DataSource = excelHelper.GetSheetData(lstSheetNames.SelectedValue.ToString());
                 return;
             }
             // Leaving the preview page saves one receipt per grid row whose SoDoiChieu cell is not
@@ -103,7 +103,7 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
             {
                 dsdebtpayment1.Fdebtpayment.Clear();
 
-                foreach (DataRow drow in ExecleHelper.GetExcelColumnNames().Rows)
+                foreach (DataRow drow in excelHelper.GetExcelColumnNames().Rows)
                 {
                     dsdebtpayment1.Fdebtpayment.AddFdebtpaymentRow(drow[0].ToString());
                 }

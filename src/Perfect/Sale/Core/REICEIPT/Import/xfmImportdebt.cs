@@ -23,8 +23,8 @@ namespace Perfect.Sale.Core.REICEIPT.Import
     public class xfmImportdebt : XtraForm
     {
         private BindingSource bsdebtdata;
-        private ExcelHelper EH;
-        private dsdatadebt ewrq;
+        private ExcelHelper excelHelper;
+        private dsdatadebt dsdatadebt1;
         private string iGuid = string.Empty;
         private int iLoadcount;
         private int iNotLoadcount;
@@ -119,16 +119,16 @@ namespace Perfect.Sale.Core.REICEIPT.Import
         {
             if (Convert.ToString(e.Button.Tag) == "OpenFile")
             {
-                this.EH = new ExcelHelper();
-                this.EH.OpenFolder();
+                this.excelHelper = new ExcelHelper();
+                this.excelHelper.OpenFolder();
                 this.slSQLShees.Items.Clear();
-                this.oLoadFile.Text = this.EH.TxtPath;
+                this.oLoadFile.Text = this.excelHelper.TxtPath;
                 // TxtPath is null when the dialog is cancelled; the sheet list stays empty.
-                if (this.EH.TxtPath == null)
+                if (this.excelHelper.TxtPath == null)
                 {
                     return;
                 }
-                foreach (DataRow row in this.EH.GetExcelSheetNames().Rows)
+                foreach (DataRow row in this.excelHelper.GetExcelSheetNames().Rows)
                 {
                     this.slSQLShees.Items.Add(row["TABLE_NAME"]);
                 }
@@ -149,14 +149,14 @@ namespace Perfect.Sale.Core.REICEIPT.Import
                     e.Handled = true;
                     return;
                 }
-                this.xgcdatadebt.DataSource = this.EH.GetSheetData(this.slSQLShees.SelectedValue.ToString());
+                this.xgcdatadebt.DataSource = this.excelHelper.GetSheetData(this.slSQLShees.SelectedValue.ToString());
             }
             else if (e.Page == this.xpageexcel)
             {
-                this.ewrq.Fdebtdata.Clear();
-                foreach (DataRow row in this.EH.GetExcelColumnNames().Rows)
+                this.dsdatadebt1.Fdebtdata.Clear();
+                foreach (DataRow row in this.excelHelper.GetExcelColumnNames().Rows)
                 {
-                    this.ewrq.Fdebtdata.AddFdebtdataRow(row["COLUMN_NAME"].ToString());
+                    this.dsdatadebt1.Fdebtdata.AddFdebtdataRow(row["COLUMN_NAME"].ToString());
                 }
                 this.labelControl8.Text = Convert.ToString(this.myDataColumn.RowCount);
                 // Each row gets its own transaction, so rows committed before a failure stay
@@ -243,7 +243,7 @@ namespace Perfect.Sale.Core.REICEIPT.Import
             this.xpageexcel = new WizardPage();
             this.xgcdatadebt = new GridControl();
             this.bsdebtdata = new BindingSource(this.icontainer);
-            this.ewrq = new dsdatadebt();
+            this.dsdatadebt1 = new dsdatadebt();
             this.myDataColumn = new GridView();
             this.IndebtdataCollum = new GridColumn();
             this.xpageFinal = new CompletionWizardPage();
@@ -267,7 +267,7 @@ namespace Perfect.Sale.Core.REICEIPT.Import
             this.xpageexcel.SuspendLayout();
             ((ISupportInitialize) this.xgcdatadebt).BeginInit();
             ((ISupportInitialize) this.bsdebtdata).BeginInit();
-            ((ISupportInitialize) this.ewrq).BeginInit();
+            ((ISupportInitialize) this.dsdatadebt1).BeginInit();
             ((ISupportInitialize) this.myDataColumn).BeginInit();
             this.xpageFinal.SuspendLayout();
             ((ISupportInitialize) this.panelControl1).BeginInit();
@@ -362,12 +362,12 @@ namespace Perfect.Sale.Core.REICEIPT.Import
             // bsdebtdata
             // 
             this.bsdebtdata.DataMember = "Fdebtdata";
-            this.bsdebtdata.DataSource = this.ewrq;
+            this.bsdebtdata.DataSource = this.dsdatadebt1;
             // 
-            // ewrq
+            // dsdatadebt1
             // 
-            this.ewrq.DataSetName = "dsdatadebt";
-            this.ewrq.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
+            this.dsdatadebt1.DataSetName = "dsdatadebt";
+            this.dsdatadebt1.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             // 
             // myDataColumn
             // 
@@ -514,7 +514,7 @@ namespace Perfect.Sale.Core.REICEIPT.Import
             this.xpageexcel.ResumeLayout(false);
             ((ISupportInitialize) this.xgcdatadebt).EndInit();
             ((ISupportInitialize) this.bsdebtdata).EndInit();
-            ((ISupportInitialize) this.ewrq).EndInit();
+            ((ISupportInitialize) this.dsdatadebt1).EndInit();
             ((ISupportInitialize) this.myDataColumn).EndInit();
             this.xpageFinal.ResumeLayout(false);
             ((ISupportInitialize) this.panelControl1).EndInit();
