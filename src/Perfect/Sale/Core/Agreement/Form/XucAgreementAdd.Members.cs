@@ -19,8 +19,8 @@ using QuadeVex;
 namespace Perfect.Sale.Core.Agreement.Form
 {
     // The members the other pieces of XucAgreementAdd use but none declares: the designer's controls, the designer's
-    // names for controls xucAgreementAdd.cs declares, the obfuscated names of .2/.3/.4 (one control each), the handler
-    // names the designer attaches, and the helpers .2/.4 call.
+    // names for controls xucAgreementAdd.cs declares, the obfuscated names of Lookups/Save/LineEdits (one control each), the handler
+    // names the designer attaches, and the helpers Lookups/LineEdits call.
     public partial class XucAgreementAdd
     {
         #region Designer controls declared nowhere else
@@ -78,7 +78,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         private BindingSource empByAccountBindingSource { get { return empSaleBindingSource; } set { empSaleBindingSource = value; } }
         #endregion
 
-        #region The obfuscated names of .2/.3/.4
+        #region The obfuscated names of Lookups/Save/LineEdits
         private dsAgreement_Detail aov { get { return dsAgreement_Detail1; } }
         private DS.dsAgreement_DetailTableAdapters.AGREEMENT_DETAILTableAdapter aox { get { return agreementDetailTableAdapter; } }
         private dsCustomer ang { get { return dsCustomer1; } }
@@ -205,7 +205,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         private void gbList_ValidatingEditor(object sender, PRODUCT item) { gbList_ValidatingEditor(sender, (CellValueChangedEventArgs)null); }
         #endregion
 
-        #region Helpers .2 and .4 call
+        #region Helpers Lookups and LineEdits call
         /// <summary>Shows the name columns of the depot and unit lookups of the lines.</summary>
         private void ibt()
         {
