@@ -254,13 +254,13 @@ namespace Perfect.Sale.Core.Agreement.Form
                         Object productid = gbList.GetRowCellValue(e.RowHandle, _FieldProduct);
 
                         // Clears any earlier depot error, so only the result of this edit remains.
-                        gbList.SetColumnError(apa, null);
+                        gbList.SetColumnError(UNIT, null);
                         apg = i.Busy;
                         // A cleared depot is reported on the depot column. A missing product is
                         // reported on the product column instead.
                         if (e.Value == null)
                         {
-                            gbList.SetColumnError(apa, "必须选择一个仓库！");
+                            gbList.SetColumnError(UNIT, "必须选择一个仓库！");
                             gbList.UpdateCurrentRow();  
                         }
                         else if (productid != null)
@@ -270,7 +270,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         }
                         else
                         {
-                            gbList.SetColumnError(aoy, "产品编号不能为空！");
+                            gbList.SetColumnError(PROJECTCODE, "产品编号不能为空！");
                         }
                         apg = i.Idle;
                         // The break cases fall through to the shared tail, which refreshes totals
@@ -302,7 +302,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 case i.PackChanged:
                     {
                         apg = i.Busy;
-                        gbList.SetColumnError(apb, null);
+                        gbList.SetColumnError(QUANTITY, null);
                         object productid = gbList.GetRowCellValue(e.RowHandle, _FieldProduct);
                         // A missing product becomes an empty id, so the ToString below never sees
                         // null.
@@ -323,7 +323,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                             {
                                 gbList.SetRowCellValue(e.RowHandle, _FieldPack, null);
                                 gbList.SetRowCellValue(e.RowHandle, _FieldPackNumber, 1);
-                                gbList.SetColumnError(apb, "不存在此计量单位");
+                                gbList.SetColumnError(QUANTITY, "不存在此计量单位");
                             }
                             else
                             {
@@ -527,8 +527,8 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         private void gleProvider_EditValueChanged(object sender, EventArgs e)
         {
-            // Copies alb's value into aju whenever the provider changes.
-            aju.EditValue = alb.EditValue;
+            // Copies PRICELIST_NO's value into GLKCUS whenever the provider changes.
+            GLKCUS.EditValue = PRICELIST_NO.EditValue;
         }
 
         private void gleProvider_ButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -546,12 +546,12 @@ namespace Perfect.Sale.Core.Agreement.Form
         private void chkShortHard_CheckedChanged(object sender, EventArgs e)
         {
             // Shows the layout item only while the check box is ticked.
-            amt.Visibility = (amk.Checked)? (DevExpress.XtraLayout.Utils.LayoutVisibility.Always): (DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
+            layoutControlItem12.Visibility = (ckeConfirmed.Checked)? (DevExpress.XtraLayout.Utils.LayoutVisibility.Always): (DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
         }
 
         private void chkShortText_CheckedChanged(object sender, EventArgs e)
         {
-            amu.Visibility =(amm.Checked)? (DevExpress.XtraLayout.Utils.LayoutVisibility.Always): (DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
+            layoutControlItem18.Visibility =(ckbIncludeVat.Checked)? (DevExpress.XtraLayout.Utils.LayoutVisibility.Always): (DevExpress.XtraLayout.Utils.LayoutVisibility.Never);
         }
 
         #endregion
@@ -578,7 +578,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         private void deDate_EditValueChanged(object sender, EventArgs e)
         {
             // Clears the date error as soon as the date is edited.
-            Err.SetError(alr, string.Empty);
+            Err.SetError(glkEmployee, string.Empty);
         }
 
         private void txtPreID_KeyPress(object sender, KeyPressEventArgs e)

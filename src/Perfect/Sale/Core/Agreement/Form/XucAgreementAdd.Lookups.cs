@@ -42,14 +42,14 @@ namespace Perfect.Sale.Core.Agreement.Form
         public override void Clear()
         {
 			// Clears only the detail lines. The header fields stay as they are.
-			aov.AGREEMENT_DETAIL.Rows.Clear();
+			dsAgreement_Detail1.AGREEMENT_DETAIL.Rows.Clear();
 		}
 
         public void ProductAdd(PRODUCT item)
         {
             // A new line gets a fresh Guid, an empty agreement id, the product id as both part
             // number and id, and zero for price and quantity.
-            aov.AGREEMENT_DETAIL.AddAGREEMENT_DETAILRow(Guid.NewGuid(), string.Empty, item.Product_ID, item.Product_ID, item.Product_Name, item.Provider_ID, item.Unit, 0m, 0);
+            dsAgreement_Detail1.AGREEMENT_DETAIL.AddAGREEMENT_DETAILRow(Guid.NewGuid(), string.Empty, item.Product_ID, item.Product_ID, item.Product_Name, item.Provider_ID, item.Unit, 0m, 0);
         }
 
         #endregion
@@ -67,10 +67,10 @@ namespace Perfect.Sale.Core.Agreement.Form
             base.OnLoad(e);
             xucBase_Init();
             apg = i.ActionNone;
-            akz.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            akz.DisplayFormat.FormatString = Perfect.Common.Options.DateTime.FormatString;
-            akz.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            akz.EditFormat.FormatString = Perfect.Common.Options.DateTime.FormatString;
+            riDatetime4.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            riDatetime4.DisplayFormat.FormatString = Perfect.Common.Options.DateTime.FormatString;
+            riDatetime4.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            riDatetime4.EditFormat.FormatString = Perfect.Common.Options.DateTime.FormatString;
             DoHide();
         }
 
@@ -81,13 +81,13 @@ namespace Perfect.Sale.Core.Agreement.Form
             // The lists are loaded before the columns, the grid and Add() run, since those read
             // the loaded data.
             Updated();
-            base.FormatColumns(aka, "Description", 5, 200, "Mô tả");
+            base.FormatColumns(RepositoryItemtxtQty, "Description", 5, 200, "Mô tả");
             base.SetWaitDialogCaption("Đang nạp danh mục...");
             ibt();
             base.SetWaitDialogCaption("Đang khởi tạo lưới...");
             ibw();
-            akf.ReadOnly = false;
-            apa.OptionsColumn.ReadOnly = false;
+            rpeUnit.ReadOnly = false;
+            UNIT.OptionsColumn.ReadOnly = false;
             // This barcode control is made only to wire its ItemSelected to the scan handler. It
             // is not added to the form.
             Perfect.Dictionary.UI.xucBaseBarcode barcode = new Perfect.Dictionary.UI.xucBaseBarcode();
@@ -97,11 +97,11 @@ namespace Perfect.Sale.Core.Agreement.Form
             _exportView = gbList;
             // VAT choices are keyed 0 to 4. Their labels are the same strings GetVATRate
             // understands.
-            ann.VAT.AddVATRow(0, "Không thuế");
-            ann.VAT.AddVATRow(1, "0%");
-            ann.VAT.AddVATRow(2, "5%");
-            ann.VAT.AddVATRow(3, "10%");
-            ann.VAT.AddVATRow(4, "Khác");
+            dsVAT1.VAT.AddVATRow(0, "Không thuế");
+            dsVAT1.VAT.AddVATRow(1, "0%");
+            dsVAT1.VAT.AddVATRow(2, "5%");
+            dsVAT1.VAT.AddVATRow(3, "10%");
+            dsVAT1.VAT.AddVATRow(4, "Khác");
             base.SetWaitDialogCaption("Đang thêm mới...");
             // The screen always opens in add mode after setup.
             Add();
@@ -137,7 +137,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         private void SetCredit()
         {
-            apw(alk, EventArgs.Empty);
+            apw(glkCASH_TERMCD, EventArgs.Empty);
         }
 
         private void barcodePOS1_ItemAdd(object sender, Perfect.Dictionary.UI.Barcode item)
@@ -158,7 +158,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 && item.Action != Perfect.Common.xucBase.TypeAdd.Warning)
                 return;
 
-            Perfect.Sale.Core.Agreement.DS.dsAgreement_Detail.AGREEMENT_DETAILDataTable detail = aov.AGREEMENT_DETAIL;
+            Perfect.Sale.Core.Agreement.DS.dsAgreement_Detail.AGREEMENT_DETAILDataTable detail = dsAgreement_Detail1.AGREEMENT_DETAIL;
             int rowIndex = -1;
             // Only the first live row whose PRODUCT_ID matches is used. Deleted rows are skipped
             // because their fields cannot be read, and empty product ids never match.
@@ -227,7 +227,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             {
                 // Whatever is typed in the customer fields is passed ahead of time to the
                 // new-customer dialog.
-                CUSTOMER cCustomer = new CUSTOMER(this.alb.Text, 0, this.aju.Text, string.Empty, string.Empty, this.ajq.Text, string.Empty, string.Empty, this.ajs.Text, this.ajr.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, true);
+                CUSTOMER cCustomer = new CUSTOMER(this.PRICELIST_NO.Text, 0, this.GLKCUS.Text, string.Empty, string.Empty, this.txtCusAddress.Text, string.Empty, string.Empty, this.txtCusTaxID.Text, this.txtCusTel.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, true);
                 Perfect.Dictionary.xfmCustomerAdd add = new Dictionary.xfmCustomerAdd(cCustomer);
                 add.Added += new Dictionary.xfmCustomerAdd.AddedEventHander(add_Added);
                 add.ShowDialog();
@@ -239,18 +239,18 @@ namespace Perfect.Sale.Core.Agreement.Form
             // The customer list is reloaded before the new id is set, so the lookup can find the
             // new row.
             Customer_Init();
-            aju.EditValue = item.Customer_ID;
+            GLKCUS.EditValue = item.Customer_ID;
         }
 
         private void _m_ItemSelected(object sender, CUSTOMER item)
         {
-            aju.EditValue = item.Customer_ID;
+            GLKCUS.EditValue = item.Customer_ID;
         }
 
         private void ClearGio()
         {
-            this.alh.EditValue = 0;
-            this.alg.EditValue = 0;
+            this.txtSubTotal.EditValue = 0;
+            this.txtTotalAmount.EditValue = 0;
             this.gbList.SelectAll();
             this.gbList.DeleteSelectedRows();
         }
@@ -261,26 +261,26 @@ namespace Perfect.Sale.Core.Agreement.Form
             base.Bar.Bar.bbiSaveM.Enabled = true;
             // Save stays enabled even when the customer is cleared, but nothing else runs on a
             // null value.
-            if (aju.EditValue == null)
+            if (GLKCUS.EditValue == null)
                 return;
             // Switching customers empties the line grid and resets the two amount editors before
             // the new customer's data is loaded.
             ClearGio();
             apk = true;
             CUSTOMER cCustomer = new CUSTOMER();
-            if (cCustomer.Get(aju.EditValue.ToString()) == "OK")
+            if (cCustomer.Get(GLKCUS.EditValue.ToString()) == "OK")
             {
-                this.alb.Text = cCustomer.Customer_ID;
-                this.ajq.Text = cCustomer.CustomerAddress;
-                this.ajr.Text = cCustomer.Tel;
-                this.anx.Text = cCustomer.Email;
-                this.ajs.Text = cCustomer.Tax;
+                this.PRICELIST_NO.Text = cCustomer.Customer_ID;
+                this.txtCusAddress.Text = cCustomer.CustomerAddress;
+                this.txtCusTel.Text = cCustomer.Tel;
+                this.txtCusFax.Text = cCustomer.Email;
+                this.txtCusTaxID.Text = cCustomer.Tax;
                 aph = cCustomer.CreditLimit;
                 PAYMENT.DEBT dt = new PAYMENT.DEBT();
 
                 // The customer's current debit fills the amount editor, and SetCredit then reruns
                 // the payment-term handler with it.
-                this.alh.Value = Convert.ToDecimal(dt.GetDebit(aju.EditValue.ToString()));
+                this.txtSubTotal.Value = Convert.ToDecimal(dt.GetDebit(GLKCUS.EditValue.ToString()));
                  
                 SetCredit();
                 api = cCustomer.Discount;
@@ -289,13 +289,13 @@ namespace Perfect.Sale.Core.Agreement.Form
             // only when ARREAR_UNDUE is above zero, with a missing value treated as zero.
             if (m_Status != Perfect.Common.Actions.Edit)
             {
-                for (int row = 0; row < ang.CUSTOMER.Rows.Count; row++)
+                for (int row = 0; row < dsCustomer1.CUSTOMER.Rows.Count; row++)
                 {
                     // Compares against the id field filled above, so it depends on the customer
                     // lookup having set it first.
-                    if (ang.CUSTOMER.Rows[row]["CUSTOMER_ID"].ToString() == this.alb.EditValue.ToString())
+                    if (dsCustomer1.CUSTOMER.Rows[row]["CUSTOMER_ID"].ToString() == this.PRICELIST_NO.EditValue.ToString())
                     {
-                        apj = Convert.ToInt32(ang.CUSTOMER[row]["ARREAR_UNDUE"] == DBNull.Value ? 0 : ang.CUSTOMER[row]["ARREAR_UNDUE"]);
+                        apj = Convert.ToInt32(dsCustomer1.CUSTOMER[row]["ARREAR_UNDUE"] == DBNull.Value ? 0 : dsCustomer1.CUSTOMER[row]["ARREAR_UNDUE"]);
                         // The grid becomes read-only only if the user answers No. A Yes leaves the
                         // grid editable.
                         this.gbList.OptionsBehavior.ReadOnly = apj > 0 && XtraMessageBox.Show("Khách hàng này đang bị nợ quá hạn, bạn có muốn cho phép xuất tiếp không ?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No;
@@ -310,17 +310,17 @@ namespace Perfect.Sale.Core.Agreement.Form
             if (e.KeyCode == Keys.Return)
             {
                 // Enter with no customer id typed does nothing.
-                if (alb.Text == string.Empty)
+                if (PRICELIST_NO.Text == string.Empty)
                 {
                     return;
                 }
                 QuadeVex.CUSTOMER cus = new QuadeVex.CUSTOMER();
-                if (cus.Get(this.alb.Text) == "OK")
+                if (cus.Get(this.PRICELIST_NO.Text) == "OK")
                 {
-                    this.aju.EditValue = cus.Customer_ID;
-                    this.ajq.Text = cus.CustomerAddress;
-                    this.ajr.Text = cus.Tel;
-                    this.ajs.Text = cus.Tax;
+                    this.GLKCUS.EditValue = cus.Customer_ID;
+                    this.txtCusAddress.Text = cus.CustomerAddress;
+                    this.txtCusTel.Text = cus.Tel;
+                    this.txtCusTaxID.Text = cus.Tax;
                     
                  }
             }
@@ -370,10 +370,10 @@ namespace Perfect.Sale.Core.Agreement.Form
             }
             
             // The duplicate number check runs only when adding. Editing keeps its own number.
-            if (m_Status == Perfect.Common.Actions.Add && _Retail.ExistByID(ajn.Text))
+            if (m_Status == Perfect.Common.Actions.Add && _Retail.ExistByID(txtAgreementNo.Text))
             {
-                Err.SetError(ajn, "Số hợp đồng đã tồn tại!");
-                ajn.Focus();
+                Err.SetError(txtAgreementNo, "Số hợp đồng đã tồn tại!");
+                txtAgreementNo.Focus();
             }
         }
 
@@ -396,7 +396,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 return;
             }
             // Outside add mode, leaving the number field loads the agreement with that number.
-            SetData(ajn.Text);
+            SetData(txtAgreementNo.Text);
         }
 
         private void txtOrder_KeyUp(object sender, KeyEventArgs e)
@@ -424,7 +424,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                     }
                     return;
                 }
-                SetData(ajn.Text);
+                SetData(txtAgreementNo.Text);
             }
         }
 
@@ -459,7 +459,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 				this.gbList.SetFocusedRowCellValue(this.gbList.Columns["EXPIRIEDTIME"], 1);
 				// SelectMember is taken from the product lookup's focused row, so the lookup's
 				// focus must match the chosen product.
-				this.gbList.SetFocusedRowCellValue(this.gbList.Columns["SelectMember"], anp.PRODUCT[ajy.View.GetFocusedDataSourceRowIndex()]["PARTNUMBER"]);
+				this.gbList.SetFocusedRowCellValue(this.gbList.Columns["SelectMember"], dsProduct1.PRODUCT[rpeProjectGrid.View.GetFocusedDataSourceRowIndex()]["PARTNUMBER"]);
              
                 // A new blank row is added only when focus is at the row count position.
                 if (this.gbList.FocusedRowHandle == this.gbList.RowCount)
@@ -479,17 +479,17 @@ namespace Perfect.Sale.Core.Agreement.Form
         private void dsEmployee()
         {
             Cursor.Current = Cursors.WaitCursor;
-            ank.Connection.ConnectionString = SqlHelper.ConnectString;
-            ank.ClearBeforeFill = true;
-            ank.Fill(amy.EMPLOYEE);
+            employeeTableAdapter.Connection.ConnectionString = SqlHelper.ConnectString;
+            employeeTableAdapter.ClearBeforeFill = true;
+            employeeTableAdapter.Fill(dsEmployee1.EMPLOYEE);
             // The first employee is chosen in both employee fields only when they are still empty,
             // so existing values are kept when the lists reload.
-            if (amy.EMPLOYEE.Rows.Count > 0)
+            if (dsEmployee1.EMPLOYEE.Rows.Count > 0)
             {
-                if (alr.Text == string.Empty)
-                    alr.EditValue = amy.EMPLOYEE.Rows[0]["EmployeeID"];
-                if (amb.Text == string.Empty)
-                    amb.EditValue = amy.EMPLOYEE.Rows[0]["EmployeeID"];
+                if (glkEmployee.Text == string.Empty)
+                    glkEmployee.EditValue = dsEmployee1.EMPLOYEE.Rows[0]["EmployeeID"];
+                if (glkCus_METHOD.Text == string.Empty)
+                    glkCus_METHOD.EditValue = dsEmployee1.EMPLOYEE.Rows[0]["EmployeeID"];
 
             }
             Cursor.Current = Cursors.Default;
@@ -502,7 +502,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 new Perfect.Sale.Core.Common.DS.dsStockTableAdapters.STOCKTableAdapter();
             sTOCKTableAdapter.Connection.ConnectionString = SqlHelper.ConnectString;
             sTOCKTableAdapter.ClearBeforeFill = true;
-            sTOCKTableAdapter.Fill(anv.STOCK);
+            sTOCKTableAdapter.Fill(dsStock1.STOCK);
             
             Cursor.Current = Cursors.Default;
         }
@@ -514,7 +514,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 new Perfect.Sale.Core.Common.DS.dsPRODUCTTableAdapters.PRODUCTTableAdapter();
             pRODUCTTableAdapter.Connection.ConnectionString = SqlHelper.ConnectString;
             pRODUCTTableAdapter.ClearBeforeFill = true;
-                pRODUCTTableAdapter.Fill(anp.PRODUCT);
+                pRODUCTTableAdapter.Fill(dsProduct1.PRODUCT);
                 
             Cursor.Current = Cursors.Default;
         }
@@ -527,7 +527,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             a.Connection.ConnectionString = SqlHelper.ConnectString;
             // This fill has no ClearBeforeFill setting, unlike the other lists, so it uses the
             // adapter's default.
-            a.Fill(ang.CUSTOMER);
+            a.Fill(dsCustomer1.CUSTOMER);
           
             
             Cursor.Current = Cursors.Default;
@@ -540,7 +540,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 new Perfect.Sale.Core.Common.DS.dsUnitTableAdapters.UNITTableAdapter();
             uNITTableAdapter.Connection.ConnectionString = SqlHelper.ConnectString;
                 uNITTableAdapter.ClearBeforeFill = true;
-                uNITTableAdapter.Fill(ans.UNIT);
+                uNITTableAdapter.Fill(dsUnit1.UNIT);
                 
             Cursor.Current = Cursors.Default;
         }
@@ -548,24 +548,24 @@ namespace Perfect.Sale.Core.Agreement.Form
         private void dsCashMethod()
         {
             Cursor.Current = Cursors.WaitCursor;
-            anj.Connection.ConnectionString = SqlHelper.ConnectString;
-                anj.Fill(anb.CASH_METHOD);
+            cashMethodTableAdapter.Connection.ConnectionString = SqlHelper.ConnectString;
+                cashMethodTableAdapter.Fill(dsCashMethod1.CASH_METHOD);
                 // The first cash method becomes the default only when none is chosen and the list
                 // has rows.
-                if (alv.Text == string.Empty && anb.CASH_METHOD.Rows.Count > 0)
-                    alv.EditValue = anb.CASH_METHOD.Rows[0]["CASH_METHOD_ID"];
+                if (glkCus_METHOD_CARD.Text == string.Empty && dsCashMethod1.CASH_METHOD.Rows.Count > 0)
+                    glkCus_METHOD_CARD.EditValue = dsCashMethod1.CASH_METHOD.Rows[0]["CASH_METHOD_ID"];
             Cursor.Current = Cursors.Default;
         }
 
         private void dsCashTerm()
         {
             Cursor.Current = Cursors.WaitCursor;
-            ani.Connection.ConnectionString = SqlHelper.ConnectString;
-                ani.Fill(ane.CASH_TERM);
+            cashTermTableAdapter.Connection.ConnectionString = SqlHelper.ConnectString;
+                cashTermTableAdapter.Fill(dsCashTerm1.CASH_TERM);
                 // The first payment term becomes the default only when none is set and the list
                 // has rows.
-                if (alk.Text == string.Empty && ane.CASH_TERM.Rows.Count > 0)
-                    alk.EditValue = ane.CASH_TERM.Rows[0]["CASH_TERM_ID"];
+                if (glkCASH_TERMCD.Text == string.Empty && dsCashTerm1.CASH_TERM.Rows.Count > 0)
+                    glkCASH_TERMCD.EditValue = dsCashTerm1.CASH_TERM.Rows[0]["CASH_TERM_ID"];
             Cursor.Current = Cursors.Default;
         }
 

@@ -19,7 +19,7 @@ using QuadeVex;
 namespace Perfect.Sale.Core.Agreement.Form
 {
     // The members the other pieces of XucAgreementAdd use but none declares: the designer's controls, the designer's
-    // names for controls xucAgreementAdd.cs declares, the obfuscated names of Lookups/Save/LineEdits (one control each), the handler
+    // names for controls xucAgreementAdd.cs declares, the state Lookups/Save/LineEdits keep, the handler
     // names the designer attaches, and the helpers Lookups/LineEdits call.
     public partial class XucAgreementAdd
     {
@@ -78,54 +78,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         private BindingSource empByAccountBindingSource { get { return empSaleBindingSource; } set { empSaleBindingSource = value; } }
         #endregion
 
-        #region The obfuscated names of Lookups/Save/LineEdits
-        private dsAgreement_Detail aov { get { return dsAgreement_Detail1; } }
-        private DS.dsAgreement_DetailTableAdapters.AGREEMENT_DETAILTableAdapter aox { get { return agreementDetailTableAdapter; } }
-        private dsCustomer ang { get { return dsCustomer1; } }
-        private dsPRODUCT anp { get { return dsProduct1; } }
-        private dsStock anv { get { return dsStock1; } }
-        private dsUnit ans { get { return dsUnit1; } }
-        private dsCashMethod anb { get { return dsCashMethod1; } }
-        private dsCashTerm ane { get { return dsCashTerm1; } }
-        private dsEmployee amy { get { return dsEmployee1; } }
-        private dsVAT ann { get { return dsVAT1; } }
-        private Common.DS.dsCashMethodTableAdapters.CASH_METHODTableAdapter anj { get { return cashMethodTableAdapter; } }
-        private Common.DS.dsCashTermTableAdapters.CASH_TERMTableAdapter ani { get { return cashTermTableAdapter; } }
-        private Common.DS.dsEmployeeTableAdapters.EMPLOYEETableAdapter ank { get { return employeeTableAdapter; } }
-        private TextEdit ajn { get { return txtAgreementNo; } }
-        private DateEdit ajm { get { return dteAgreementDate; } }
-        private DateEdit aoq { get { return dteEndDate; } }
-        private GridLookUpEdit aju { get { return GLKCUS; } }
-        private GridLookUpEdit alb { get { return PRICELIST_NO; } }
-        private MemoEdit ajq { get { return txtCusAddress; } }
-        private TextEdit ajr { get { return txtCusTel; } }
-        private TextEdit ajs { get { return txtCusTaxID; } }
-        private TextEdit anx { get { return txtCusFax; } }
-        private TextEdit ajt { get { return txtRemarkForm; } }
-        private GridLookUpEdit alr { get { return glkEmployee; } }
-        private GridLookUpEdit amb { get { return glkCus_METHOD; } }
-        private GridLookUpEdit alk { get { return glkCASH_TERMCD; } }
-        private GridLookUpEdit alv { get { return glkCus_METHOD_CARD; } }
-        private CalcEdit aor { get { return txtDiscount; } }
-        private CalcEdit aot { get { return txtNetAmount; } }
-        private CalcEdit alh { get { return txtSubTotal; } }
-        private CalcEdit alg { get { return txtTotalAmount; } }
-        private CheckEdit aon { get { return ckbAccept; } }
-        private CheckEdit aki { get { return ckbAccept; } }
-        private LayoutControlGroup akt { get { return layoutControlGroup2; } }
-        private CheckEdit amk { get { return ckeConfirmed; } }
-        private LayoutControlItem amt { get { return layoutControlItem12; } }
-        private CheckEdit amm { get { return ckbIncludeVat; } }
-        private LayoutControlItem amu { get { return layoutControlItem18; } }
-        private RepositoryItemDateEdit akz { get { return riDatetime4; } }
-        private RepositoryItemGridLookUpEdit aka { get { return RepositoryItemtxtQty; } }
-        private RepositoryItemGridLookUpEdit akf { get { return rpeUnit; } }
-        private RepositoryItemGridLookUpEdit ajy { get { return rpeProjectGrid; } }
-        private BandedGridColumn aoy { get { return PROJECTCODE; } }
-        private BandedGridColumn apa { get { return UNIT; } }
-        private BandedGridColumn apb { get { return QUANTITY; } }
-        private BandedGridColumn apc { get { return TOTALAMT; } }
-
+        #region The state Lookups/Save/LineEdits keep
         private SuccessfullEvenhandler apl;
         private i apg;
         private string apf;
@@ -166,7 +119,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         private void check_KeyPress(object sender, KeyPressEventArgs e) { txtPreID_KeyPress(sender, e); }
         private void check_KeyDown(object sender, KeyEventArgs e) { glkCustomer_KeyUp(sender, e); }
         private void check_EditValueChanged(object sender, EventArgs e) { glePaymentMode_EditValueChanged(sender, e); }
-        private void check_ButtonClick(object sender, ButtonPressedEventArgs e) { if (sender == aju) glkCustomer_ButtonClick(sender, e); }
+        private void check_ButtonClick(object sender, ButtonPressedEventArgs e) { if (sender == GLKCUS) glkCustomer_ButtonClick(sender, e); }
         private void GLKCustomer_EditValueChanged(object sender, EventArgs e) { glkCustomerName_EditValueChanged(sender, e); }
         private void txtPRICELIST_NO_EditValueChanged(object sender, EventArgs e) { gleProvider_EditValueChanged(sender, e); }
         private void txtSaleOrderNo_EditValueChanged(object sender, EventArgs e) { txtOrder_Validating(sender, e); }
@@ -194,8 +147,8 @@ namespace Perfect.Sale.Core.Agreement.Form
         /// <summary>The payment-term handler (also run as apw by SetCredit): the customer's credit left is its limit less its debt.</summary>
         private void glkCASH_TERMCD_EditValueChanged(object sender, EventArgs e)
         {
-            alg.Value = aph - alh.Value;
-            Err.SetError(alg, alg.Value < 0 ? "Khách hàng đã vượt hạn mức tín dụng!" : null);
+            txtTotalAmount.Value = aph - txtSubTotal.Value;
+            Err.SetError(txtTotalAmount, txtTotalAmount.Value < 0 ? "Khách hàng đã vượt hạn mức tín dụng!" : null);
             Bar.Bar.bbiSaveM.Enabled = true;
         }
 
@@ -209,7 +162,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         /// <summary>Shows the name columns of the depot and unit lookups of the lines.</summary>
         private void ibt()
         {
-            FormatColumns(akf, "Stock_Name", 1, 150, "Kho");
+            FormatColumns(rpeUnit, "Stock_Name", 1, 150, "Kho");
             FormatColumns(rpeUnitAlt, "Unit_Name", 1, 150, "Đơn vị tính");
         }
 
@@ -234,12 +187,12 @@ namespace Perfect.Sale.Core.Agreement.Form
         /// <summary>The agreement's amount: the lines' amounts less their discounts.</summary>
         private void CalculateTotal()
         {
-            aot.Value = Sum(_FieldAmount) - Sum(_FieldDiscountAmount);
+            txtNetAmount.Value = Sum(_FieldAmount) - Sum(_FieldDiscountAmount);
         }
 
         private decimal Sum(string column)
         {
-            object sum = aov.AGREEMENT_DETAIL.Compute("SUM(" + column + ")", string.Empty);
+            object sum = dsAgreement_Detail1.AGREEMENT_DETAIL.Compute("SUM(" + column + ")", string.Empty);
             return sum == DBNull.Value ? 0 : Convert.ToDecimal(sum);
         }
 

@@ -35,34 +35,34 @@ namespace Perfect.Sale.Core.Agreement.Form
             new QuadeVex.SALE();
             // Unlocks the code field for a new agreement. SetData locks it again once a saved
             // agreement is loaded.
-            this.ajn.Properties.ReadOnly = false;
-            ajn.Text = String.Empty;
+            this.txtAgreementNo.Properties.ReadOnly = false;
+            txtAgreementNo.Text = String.Empty;
 
-            ajt.Text = String.Empty;
+            txtRemarkForm.Text = String.Empty;
 
-            ajq.Text = String.Empty;
-            ajr.Text = String.Empty;
-            ajs.Text = String.Empty;
+            txtCusAddress.Text = String.Empty;
+            txtCusTel.Text = String.Empty;
+            txtCusTaxID.Text = String.Empty;
 
-            amb.Text = String.Empty;
-            anx.Text = String.Empty;
+            glkCus_METHOD.Text = String.Empty;
+            txtCusFax.Text = String.Empty;
 
-            alb.EditValue = String.Empty;
+            PRICELIST_NO.EditValue = String.Empty;
 
-            aju.EditValue = String.Empty;
+            GLKCUS.EditValue = String.Empty;
 
-            this.aor.Value = 0;
-            this.aot.Value = 0;
+            this.txtDiscount.Value = 0;
+            this.txtNetAmount.Value = 0;
 
-            this.alh.EditValue = 0;
-            this.alg.EditValue = 0;
+            this.txtSubTotal.EditValue = 0;
+            this.txtTotalAmount.EditValue = 0;
 
             this.gbList.OptionsBehavior.ReadOnly = false;
 
             // DisableControl assigns its argument straight to Enabled, so passing true here
             // enables the grid and the save and cancel buttons.
             this.DisableControl(true);
-            this.ajn.Properties.ReadOnly = false;
+            this.txtAgreementNo.Properties.ReadOnly = false;
             Updated();
             apk = true;
             // The status must be ADDNEW before saving so that a new header is inserted. SetData
@@ -70,53 +70,53 @@ namespace Perfect.Sale.Core.Agreement.Form
             m_Status = Actions.Add;
             this.NotSave = false;
             this.Bar.Bar.bbiSaveM.Enabled = false;
-            Err.SetError(this.alg, null);
+            Err.SetError(this.txtTotalAmount, null);
             return;
         }
 
         public override bool Check()
         {
-            if (this.ajm.Text == String.Empty)
+            if (this.dteAgreementDate.Text == String.Empty)
             {
                 XtraMessageBox.Show(Common.Rights.EnterActionDate, Common.Rights.Notify, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                this.ajm.Focus();
+                this.dteAgreementDate.Focus();
                 return false;
             }
 
-            if (this.aju.Text == String.Empty)
+            if (this.GLKCUS.Text == String.Empty)
             {
                 XtraMessageBox.Show(Common.Rights.EnterCustomer, Common.Rights.Notify, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                this.aju.Focus();
+                this.GLKCUS.Focus();
                 return false;
             }
 
-            if (this.ajn.Text == String.Empty)
+            if (this.txtAgreementNo.Text == String.Empty)
             {
-                this.ajn.Focus();
-                Err.SetError(this.ajn, Common.Rights.InvalidCode);
+                this.txtAgreementNo.Focus();
+                Err.SetError(this.txtAgreementNo, Common.Rights.InvalidCode);
                 return false;
             }
 
 
             // A non-empty ErrorText on the code editor is taken to mean the code already exists.
             // The error is then rewritten as Rights.Existed.
-            if (ajn.ErrorText != String.Empty)
+            if (txtAgreementNo.ErrorText != String.Empty)
             {
-                this.ajn.Focus();
-                Err.SetError(this.ajn, Rights.Existed);
+                this.txtAgreementNo.Focus();
+                Err.SetError(this.txtAgreementNo, Rights.Existed);
                 return false;
             }
 
-            if (this.alr.Text == String.Empty)
+            if (this.glkEmployee.Text == String.Empty)
             {
-                this.alr.Focus();
-                Err.SetError(this.alr, Rights.EnterAccount);
+                this.glkEmployee.Focus();
+                Err.SetError(this.glkEmployee, Rights.EnterAccount);
                 return false;
             }
 
             // This counts raw table rows, including rows marked Deleted. CheckDetails does the
             // per-line validation.
-            if (aov.AGREEMENT_DETAIL.Rows.Count == 0)
+            if (dsAgreement_Detail1.AGREEMENT_DETAIL.Rows.Count == 0)
             {
                 XtraMessageBox.Show(Common.Rights.NotEnoughProducts, Common.Rights.Notify, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;
@@ -144,7 +144,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 return false;
             }
 
-            dsAgreement_Detail.AGREEMENT_DETAILDataTable dataTable = this.aov.AGREEMENT_DETAIL;
+            dsAgreement_Detail.AGREEMENT_DETAILDataTable dataTable = this.dsAgreement_Detail1.AGREEMENT_DETAIL;
             string err;
             int k = 0;
             // Deleted rows are skipped here because their current values cannot be read.
@@ -155,21 +155,21 @@ namespace Perfect.Sale.Core.Agreement.Form
                     k++;
                     // An empty display text means the stored ProductID has no matching entry in
                     // the lookup column, even if the cell holds a value.
-                    err = gbList.GetDisplayTextByColumnValue(aoy, dataTable.Rows[i]["ProductID"].ToString());
+                    err = gbList.GetDisplayTextByColumnValue(PROJECTCODE, dataTable.Rows[i]["ProductID"].ToString());
                     if (err.Trim() == String.Empty)
                     {
                         XtraMessageBox.Show(Rights.PleaseChooseProduct + k.ToString(), Rights.SystemMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         this.gbList.FocusedRowHandle = k - 1;
-                        this.gbList.SetColumnError(aoy, Rights.NotExists);
+                        this.gbList.SetColumnError(PROJECTCODE, Rights.NotExists);
                         return false;
                     }
 
-                    err = gbList.GetDisplayTextByColumnValue(apa, dataTable.Rows[i]["UnitID"].ToString());
+                    err = gbList.GetDisplayTextByColumnValue(UNIT, dataTable.Rows[i]["UnitID"].ToString());
                     if (err.Trim() == String.Empty)
                     {
                         XtraMessageBox.Show(Rights.PleaseChooseUnit + k.ToString(), Rights.SystemMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         this.gbList.FocusedRowHandle = k - 1;
-                        this.gbList.SetColumnError(apa, Rights.NotExists);
+                        this.gbList.SetColumnError(UNIT, Rights.NotExists);
                         return false;
                     }
 
@@ -179,7 +179,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                     {
                         XtraMessageBox.Show(Rights.PleaseChooseUnit + k.ToString(), Rights.SystemMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         this.gbList.FocusedRowHandle = k - 1;
-                        this.gbList.SetColumnError(apa, Rights.NotExists);
+                        this.gbList.SetColumnError(UNIT, Rights.NotExists);
                         return false;
                     }
 
@@ -187,7 +187,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                     {
                         XtraMessageBox.Show(Rights.PleaseChooseProduct + k.ToString(), Rights.SystemMessage, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         this.gbList.FocusedRowHandle = k - 1;
-                        this.gbList.SetColumnError(aoy, Rights.NotExists);
+                        this.gbList.SetColumnError(PROJECTCODE, Rights.NotExists);
                         return false;
                     }
 
@@ -195,7 +195,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                     {
                         XtraMessageBox.Show(Rights.FillQuantity + k.ToString(), Rights.SystemMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         this.gbList.FocusedRowHandle = k - 1;
-                        this.gbList.SetColumnError(apb, Rights.FillQuantity);
+                        this.gbList.SetColumnError(QUANTITY, Rights.FillQuantity);
                         return false;
                     }
                 }
@@ -242,7 +242,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 
             // The log entry is written before any validation, so it records every save attempt,
             // including ones that fail the checks below.
-            QuadeVex.SYS_LOG.Insert(Rights.Agreement_Add, Rights.Save, this.ajn.Text);
+            QuadeVex.SYS_LOG.Insert(Rights.Agreement_Add, Rights.Save, this.txtAgreementNo.Text);
             if (!this.CheckDetails())
             {
                 return string.Empty;
@@ -299,7 +299,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             // Each new header gets a fresh Guid as its ID. uc_Change instead reuses apf, the ID
             // loaded by SetData.
             string g = Guid.NewGuid().ToString();
-            global::ERP.DraraNo.AGREEMENT Agreement = new global::ERP.DraraNo.AGREEMENT(g, ajn.Text, ajm.DateTime, aoq.DateTime, aju.EditValue.ToString(), aju.Text, ajq.Text, aor.Value, aot.Value, ajt.Text, alr.EditValue.ToString(), 0, true);
+            global::ERP.DraraNo.AGREEMENT Agreement = new global::ERP.DraraNo.AGREEMENT(g, txtAgreementNo.Text, dteAgreementDate.DateTime, dteEndDate.DateTime, GLKCUS.EditValue.ToString(), GLKCUS.Text, txtCusAddress.Text, txtDiscount.Value, txtNetAmount.Value, txtRemarkForm.Text, glkEmployee.EditValue.ToString(), 0, true);
             if (!Agreement.Insert(sqlHelper.Transaction))
             {
                 err = sqlHelper.Result;
@@ -325,9 +325,9 @@ namespace Perfect.Sale.Core.Agreement.Form
             // Cancel runs first, then SetData reloads the saved agreement from the database after
             // the commit. As a result, the form ends in EDIT mode showing the stored data.
             Cancel();
-            SetData(this.ajn.Text);
+            SetData(this.txtAgreementNo.Text);
             this.NotSave = false;
-            Err.SetError(this.alg, null);
+            Err.SetError(this.txtTotalAmount, null);
             this.Bar.Bar.bbiSaveM.Enabled = false;
             Cursor.Current = Cursors.Default;
             return err;
@@ -342,7 +342,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         {
             string err = Rights.ThanhCong;
             global::ERP.DraraNo.AGREEMENT_DETAIL AgreementDetail = new global::ERP.DraraNo.AGREEMENT_DETAIL();
-            dsAgreement_Detail.AGREEMENT_DETAILDataTable dataTable = this.aov.AGREEMENT_DETAIL;
+            dsAgreement_Detail.AGREEMENT_DETAILDataTable dataTable = this.dsAgreement_Detail1.AGREEMENT_DETAIL;
             // k counts only non-deleted rows, so k - 1 is the grid position of the current line.
             // This assumes the grid shows those rows in table order.
             int k = 0;
@@ -374,28 +374,28 @@ namespace Perfect.Sale.Core.Agreement.Form
 
                 if (dataTable.Rows[i].RowState == DataRowState.Added)
                 {
-                    // Detail lines are tied to the header by the code text in ajn, not by the
+                    // Detail lines are tied to the header by the code text in txtAgreementNo, not by the
                     // header's new Guid.
-                    if (!AgreementDetail.Insert(fn.Transaction,Guid.NewGuid().ToString(),ajn.Text,dataTable.Rows[i]["ProductID"].ToString(),dataTable.Rows[i]["Description"].ToString(),dataTable.Rows[i]["UnitID"].ToString(),dataTable.Rows[i]["InventoryCode"].ToString(),Convert.ToDecimal(dataTable.Rows[i]["Quantity"]),0))
+                    if (!AgreementDetail.Insert(fn.Transaction,Guid.NewGuid().ToString(),txtAgreementNo.Text,dataTable.Rows[i]["ProductID"].ToString(),dataTable.Rows[i]["Description"].ToString(),dataTable.Rows[i]["UnitID"].ToString(),dataTable.Rows[i]["InventoryCode"].ToString(),Convert.ToDecimal(dataTable.Rows[i]["Quantity"]),0))
                     {
                         this.DoHide();
                         err = fn.Result;
                         fn.RollBack();
                         this.gbList.FocusedRowHandle = k - 1;
-                        this.gbList.SetColumnError(apc, err);
+                        this.gbList.SetColumnError(TOTALAMT, err);
                         return MyConstant.ERR;
                     }
                 }
 
                 else if (dataTable.Rows[i].RowState == DataRowState.Modified)
                 {
-                    if (!AgreementDetail.Update(fn.Transaction, dataTable.Rows[i]["ID"].ToString(), ajn.Text, dataTable.Rows[i]["ProductID"].ToString(), dataTable.Rows[i]["Description"].ToString(), dataTable.Rows[i]["UnitID"].ToString(), dataTable.Rows[i]["InventoryCode"].ToString(), Convert.ToDecimal(dataTable.Rows[i]["Quantity"]), 0))
+                    if (!AgreementDetail.Update(fn.Transaction, dataTable.Rows[i]["ID"].ToString(), txtAgreementNo.Text, dataTable.Rows[i]["ProductID"].ToString(), dataTable.Rows[i]["Description"].ToString(), dataTable.Rows[i]["UnitID"].ToString(), dataTable.Rows[i]["InventoryCode"].ToString(), Convert.ToDecimal(dataTable.Rows[i]["Quantity"]), 0))
                     {
                         this.DoHide();
                         err = fn.Result;
                         fn.RollBack();
                         this.gbList.FocusedRowHandle = k - 1;
-                        this.gbList.SetColumnError(apc, err);
+                        this.gbList.SetColumnError(TOTALAMT, err);
                         return MyConstant.ERR;
                     }
                 }
@@ -409,7 +409,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         fn.RollBack();
                         this.DoHide();
                         this.gbList.FocusedRowHandle = k;
-                        this.gbList.SetColumnError(apc, err);
+                        this.gbList.SetColumnError(TOTALAMT, err);
                         return MyConstant.ERR;
                     }
                 }
@@ -428,26 +428,26 @@ namespace Perfect.Sale.Core.Agreement.Form
                 DisableControl(true);
                 if (m_Status == Actions.Edit)
                 {
-                    this.ajn.Properties.ReadOnly = true;
-                    this.ajn.Text = Agreement.Code;
+                    this.txtAgreementNo.Properties.ReadOnly = true;
+                    this.txtAgreementNo.Text = Agreement.Code;
                 }
 
                 apf = Agreement.ID;
-                this.ajm.DateTime = Agreement.CreateDate;
-                this.aoq.DateTime = Agreement.EndDate;
-                this.ajn.Properties.ReadOnly = true;
+                this.dteAgreementDate.DateTime = Agreement.CreateDate;
+                this.dteEndDate.DateTime = Agreement.EndDate;
+                this.txtAgreementNo.Properties.ReadOnly = true;
 
-                this.aju.EditValue = Agreement.CustomerID;
-                this.ajt.Text = Agreement.Description; ;
-                this.alr.EditValue = Agreement.EmployeeID;
-                this.aor.Value = Agreement.DiscountRate;
-                this.aot.Value = Agreement.Amount;
+                this.GLKCUS.EditValue = Agreement.CustomerID;
+                this.txtRemarkForm.Text = Agreement.Description; ;
+                this.glkEmployee.EditValue = Agreement.EmployeeID;
+                this.txtDiscount.Value = Agreement.DiscountRate;
+                this.txtNetAmount.Value = Agreement.Amount;
 
                 // ClearBeforeFill makes the fill replace the previous lines instead of appending
                 // to them. Without it, lines from the last agreement would remain.
-                this.aox.Connection.ConnectionString = SqlHelper.ConnectString;
-                this.aox.ClearBeforeFill = true;
-                this.aox.Fill(this.aov.AGREEMENT_DETAIL, Agreement.Code);
+                this.agreementDetailTableAdapter.Connection.ConnectionString = SqlHelper.ConnectString;
+                this.agreementDetailTableAdapter.ClearBeforeFill = true;
+                this.agreementDetailTableAdapter.Fill(this.dsAgreement_Detail1.AGREEMENT_DETAIL, Agreement.Code);
                 // Updated runs after the fill, so the loaded lines count as the saved state.
                 // NotSave and bbiSaveM are then reset to match.
                 Updated();
@@ -465,7 +465,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 return string.Empty;
             }
 
-            QuadeVex.SYS_LOG.Insert(Rights.Agreement_Add, Rights.Edit, this.ajn.Text);
+            QuadeVex.SYS_LOG.Insert(Rights.Agreement_Add, Rights.Edit, this.txtAgreementNo.Text);
             if (!this.CheckDetails())
             {
                 return string.Empty;
@@ -515,8 +515,8 @@ namespace Perfect.Sale.Core.Agreement.Form
             }
 
             // Unlike Add, which always passes true as the last argument, an edit passes the
-            // current state of aon.
-            global::ERP.DraraNo.AGREEMENT Agreement = new global::ERP.DraraNo.AGREEMENT(apf, ajn.Text, ajm.DateTime, aoq.DateTime, aju.EditValue.ToString(), aju.Text, ajq.Text, aor.Value, aot.Value, ajt.Text, alr.EditValue.ToString(), 0, aon.Checked);
+            // current state of ckbAccept.
+            global::ERP.DraraNo.AGREEMENT Agreement = new global::ERP.DraraNo.AGREEMENT(apf, txtAgreementNo.Text, dteAgreementDate.DateTime, dteEndDate.DateTime, GLKCUS.EditValue.ToString(), GLKCUS.Text, txtCusAddress.Text, txtDiscount.Value, txtNetAmount.Value, txtRemarkForm.Text, glkEmployee.EditValue.ToString(), 0, ckbAccept.Checked);
             if (!Agreement.Update(sqlHelper.Transaction))
             {
                 err = sqlHelper.Result;
@@ -538,10 +538,10 @@ namespace Perfect.Sale.Core.Agreement.Form
             Cursor.Current = Cursors.Default;
             this.DoHide();
             Cancel();
-            // The reload goes by apf (the ID), whereas uc_Save reloads by the code text in ajn.
+            // The reload goes by apf (the ID), whereas uc_Save reloads by the code text in txtAgreementNo.
             SetData(apf);
             this.NotSave = false;
-            Err.SetError(this.alg, null);
+            Err.SetError(this.txtTotalAmount, null);
             this.Bar.Bar.bbiSaveM.Enabled = false;
             Cursor.Current = Cursors.Default;
             return err;
@@ -581,14 +581,14 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         private void chbFilter_CheckedChanged(object sender, EventArgs e)
         {
-            // The filter layout item is shown only while aki is checked.
-            this.akt.Visibility = aki.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
+            // The filter layout item is shown only while ckbAccept is checked.
+            this.layoutControlGroup2.Visibility = ckbAccept.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
         }
 
         protected override void F3Execute()
         {
-            this.aju.Focus();
-            this.aju.ShowPopup();
+            this.GLKCUS.Focus();
+            this.GLKCUS.ShowPopup();
         }
 
         private void gbList_CustomRowCellEdit(object sender, CustomRowCellEditEventArgs e)
@@ -684,10 +684,10 @@ namespace Perfect.Sale.Core.Agreement.Form
                 // Delete in this column resets the cell to 0 instead of removing the row. apg is
                 // switched to UPDATE only around the SetRowCellValue call and is restored to EDIT
                 // afterwards.
-                if (this.gbList.FocusedColumn == this.apc)
+                if (this.gbList.FocusedColumn == this.TOTALAMT)
                 {
                     apg = i.UPDATE;
-                    this.gbList.SetRowCellValue(this.gbList.FocusedRowHandle, this.apc, 0);
+                    this.gbList.SetRowCellValue(this.gbList.FocusedRowHandle, this.TOTALAMT, 0);
                     apg = i.EDIT;
                 }
                 else
