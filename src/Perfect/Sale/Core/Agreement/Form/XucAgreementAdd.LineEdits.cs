@@ -33,7 +33,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         #region
 
         /// <summary>
-        /// Handles every cell edit in the lines grid. The field apg acts as a state: the edited
+        /// Handles every cell edit in the lines grid. The field _lineEditState acts as a state: the edited
         /// column picks a state, the state picks the recalculation, and Busy is set while this
         /// handler writes cells so that the nested CellValueChanged events it raises return at
         /// once.
@@ -43,7 +43,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             // Commits the pending edit so the GetRowCellValue calls below read the new value along
             // with the rest of the row.
             gbList.UpdateCurrentRow();
-            if (apg == i.Busy)
+            if (_lineEditState == LineEditState.Busy)
             {
                 return;
             }
@@ -53,65 +53,65 @@ namespace Perfect.Sale.Core.Agreement.Form
             decimal factor;
             // A column is mapped to a state only when the handler is Idle. Columns not listed
             // leave it Idle and return below without marking the document unsaved.
-            if (apg == i.Idle)
+            if (_lineEditState == LineEditState.Idle)
             {
                 string fieldName = e.Column.FieldName;
                 if (fieldName != null)
                 {
                     if (fieldName == _FieldBoxPiece)
                     {
-                        apg = i.BoxPieceChanged;
+                        _lineEditState = LineEditState.BoxPieceChanged;
                     }
                     else if (fieldName == _FieldProduct)
                     {
-                        apg = i.ProductChanged;
+                        _lineEditState = LineEditState.ProductChanged;
                     }
                     else if (fieldName == _FieldXCount)
                     {
-                        apg = i.CountChanged;
+                        _lineEditState = LineEditState.CountChanged;
                     }
                     else if (fieldName == _FieldAmount)
                     {
-                        apg = i.AmountChanged;
+                        _lineEditState = LineEditState.AmountChanged;
                     }
                     else if (fieldName == _FieldDepot)
                     {
-                        apg = i.DepotChanged;
+                        _lineEditState = LineEditState.DepotChanged;
                     }
                     else if (fieldName == _FieldProductCode)
                     {
-                        apg = i.ProductCodeChanged;
+                        _lineEditState = LineEditState.ProductCodeChanged;
                     }
                     else if (fieldName == _FieldPack)
                     {
-                        apg = i.PackChanged;
+                        _lineEditState = LineEditState.PackChanged;
                     }
                     else if (fieldName == _FieldDiscountAmount)
                     {
-                        apg = i.DiscountAmountChanged;
+                        _lineEditState = LineEditState.DiscountAmountChanged;
                     }
                     else if (fieldName == _FieldBoxUnit)
                     {
-                        apg = i.BoxUnitChanged;
+                        _lineEditState = LineEditState.BoxUnitChanged;
                     }
                     else if (fieldName == _FieldDiscount)
                     {
-                        apg = i.DiscountChanged;
+                        _lineEditState = LineEditState.DiscountChanged;
                     }
                     else if (fieldName == _FieldXAmount)
                     {
-                        apg = i.XAmountChanged;
+                        _lineEditState = LineEditState.XAmountChanged;
                     }
                 }
             }
-            switch (apg)
+            switch (_lineEditState)
             {
                 // Idle and box-piece edits return here, before the unsaved flag and the save
                 // button at the end are touched.
-                case i.Idle:
-                case i.BoxPieceChanged:
+                case LineEditState.Idle:
+                case LineEditState.BoxPieceChanged:
                     return;
-                case i.CountChanged:
+                case LineEditState.CountChanged:
                     {
                         // DBNull cells count as 0 throughout. A null box-unit cell would throw on
                         // ToString in the next line.
@@ -140,20 +140,20 @@ namespace Perfect.Sale.Core.Agreement.Form
                         apk = true;
                         // Busy must be set before the writes below, or each write would re-enter
                         // this handler and start another recalculation.
-                        apg = i.Busy;
+                        _lineEditState = LineEditState.Busy;
                         gbList.SetRowCellValue(e.RowHandle, _FieldPIAmount, DiscountPrice);
                         gbList.SetRowCellValue(e.RowHandle, _FieldDiscountAmount, DiscountAmount);
                         gbList.SetRowCellValue(e.RowHandle, _FieldAmount, AmountBox);
                         gbList.SetRowCellValue(e.RowHandle, _FieldXAmount, Amount);
                         // This case returns instead of breaking, so RefreshTotals, NotSave and the
                         // save button at the end are not reached.
-                        apg = i.Idle;
+                        _lineEditState = LineEditState.Idle;
                         CalculatePay();
                         CalculateTotal();
                         ClearErrors();
                         return;
                     }
-                case i.DiscountChanged:
+                case LineEditState.DiscountChanged:
                     {
                         Acount = Convert.ToDouble(gbList.GetRowCellValue(e.RowHandle, _FieldXCount) == DBNull.Value ? 0 : gbList.GetRowCellValue(e.RowHandle, _FieldXCount));
                         BoxPiece = Convert.ToDouble(gbList.GetRowCellValue(e.RowHandle, _FieldBoxPiece) == DBNull.Value ? 0 : gbList.GetRowCellValue(e.RowHandle, _FieldBoxPiece));
@@ -166,18 +166,18 @@ namespace Perfect.Sale.Core.Agreement.Form
                         DiscountPrice = Amount * BoxPrice / 100;
                         // Unlike the count case, CalculatePay runs here while the state is still
                         // Busy.
-                        apg = i.Busy;
+                        _lineEditState = LineEditState.Busy;
                         CalculatePay();
                         gbList.SetRowCellValue(e.RowHandle, _FieldPIAmount, DiscountPrice);
                         gbList.SetRowCellValue(e.RowHandle, _FieldDiscountAmount, DiscountAmount);
-                        apg = i.Idle;
+                        _lineEditState = LineEditState.Idle;
                         CalculateTotal();
                         // The return skips the shared tail, so RefreshTotals is called here
                         // directly.
                         RefreshTotals();
                         return;
                     }
-                case i.DiscountAmountChanged:
+                case LineEditState.DiscountAmountChanged:
                     {
                         BoxPrice = Perfect.Data.Extra.ERP.ExchangeRate(gbList.GetRowCellValue(e.RowHandle, _FieldBoxUnit).ToString());
                         Acount = Convert.ToDouble(gbList.GetRowCellValue(e.RowHandle, _FieldXCount) == DBNull.Value ? 0 : gbList.GetRowCellValue(e.RowHandle, _FieldXCount));
@@ -189,36 +189,36 @@ namespace Perfect.Sale.Core.Agreement.Form
                         // amount of 10 and a discount amount of 1 give 10.
                         Discount = Amount == 0 ? 0 : 100.0 * DiscountAmount / Amount;
                         DiscountPrice = Amount * BoxPrice / 100;
-                        apg = i.Busy;
+                        _lineEditState = LineEditState.Busy;
                         gbList.SetRowCellValue(e.RowHandle, _FieldPIAmount, DiscountPrice);
                         gbList.SetRowCellValue(e.RowHandle, _FieldDiscount, Discount);
-                        apg = i.Idle;
+                        _lineEditState = LineEditState.Idle;
                         CalculatePay();
                         CalculateTotal();
                         ClearErrors();
                         return;
                     }
-                case i.BoxUnitChanged:
+                case LineEditState.BoxUnitChanged:
                     {
                         // The new unit comes from the event value, not from the grid cell.
                         BoxPrice = Perfect.Data.Extra.ERP.ExchangeRate(e.Value.ToString());
                         Acount = Convert.ToDouble(gbList.GetRowCellValue(e.RowHandle, _FieldXCount) == DBNull.Value ? 0 : gbList.GetRowCellValue(e.RowHandle, _FieldXCount));
                         BoxPiece = Convert.ToDouble(gbList.GetRowCellValue(e.RowHandle, _FieldBoxPiece) == DBNull.Value ? 0 : gbList.GetRowCellValue(e.RowHandle, _FieldBoxPiece));
                         DiscountPrice = Acount * BoxPiece * BoxPrice / 100;
-                        apg = i.Busy;
+                        _lineEditState = LineEditState.Busy;
                         gbList.SetRowCellValue(e.RowHandle, _FieldPIAmount, DiscountPrice);
-                        apg = i.Idle;
+                        _lineEditState = LineEditState.Idle;
                         CalculatePay();
                         apk = true;
                         CalculateTotal();
                         ClearErrors();
                         return;
                     }
-                case i.AmountChanged:
+                case LineEditState.AmountChanged:
                     {
                         Acount = Convert.ToDouble(gbList.GetRowCellValue(e.RowHandle, _FieldXCount) == DBNull.Value ? 0 : gbList.GetRowCellValue(e.RowHandle, _FieldXCount));
                         BoxPiece = Convert.ToDouble(gbList.GetRowCellValue(e.RowHandle, _FieldBoxPiece) == DBNull.Value ? 0 : gbList.GetRowCellValue(e.RowHandle, _FieldBoxPiece));
-                        apg = i.Busy;
+                        _lineEditState = LineEditState.Busy;
                         // With no box piece, one is derived from amount ÷ count. For example, an
                         // amount of 12 and a count of 3 give 4. When both are 0, the box piece
                         // becomes 1 and the count takes the whole amount.
@@ -246,16 +246,16 @@ namespace Perfect.Sale.Core.Agreement.Form
                         ClearErrors();
                         CalculatePay();
                         // Idle is restored only after the totals and payment are recalculated.
-                        apg = i.Idle;
+                        _lineEditState = LineEditState.Idle;
                         return;
                     }
-                case i.DepotChanged:
+                case LineEditState.DepotChanged:
                     {
                         Object productid = gbList.GetRowCellValue(e.RowHandle, _FieldProduct);
 
                         // Clears any earlier depot error, so only the result of this edit remains.
                         gbList.SetColumnError(UNIT, null);
-                        apg = i.Busy;
+                        _lineEditState = LineEditState.Busy;
                         // A cleared depot is reported on the depot column. A missing product is
                         // reported on the product column instead.
                         if (e.Value == null)
@@ -272,36 +272,36 @@ namespace Perfect.Sale.Core.Agreement.Form
                         {
                             gbList.SetColumnError(PROJECTCODE, "产品编号不能为空！");
                         }
-                        apg = i.Idle;
+                        _lineEditState = LineEditState.Idle;
                         // The break cases fall through to the shared tail, which refreshes totals
                         // and marks the document unsaved.
                         break;
                     }
-                case i.ProductChanged:
+                case LineEditState.ProductChanged:
                     {
-                        apg = i.Busy;
+                        _lineEditState = LineEditState.Busy;
                         if (e.Value != null)
                         {
                             GetDepotCount(e.Value.ToString());
 
                         }
-                        apg = i.Idle;
+                        _lineEditState = LineEditState.Idle;
                         break;
                     }
-                case i.ProductCodeChanged:
+                case LineEditState.ProductCodeChanged:
                     {
-                        apg = i.Busy;
+                        _lineEditState = LineEditState.Busy;
                         if (e.Value != null)
                         {
                             GetDepotCount(e.Value.ToString());
 
                         }
-                        apg = i.Idle;
+                        _lineEditState = LineEditState.Idle;
                         break;
                }
-                case i.PackChanged:
+                case LineEditState.PackChanged:
                     {
-                        apg = i.Busy;
+                        _lineEditState = LineEditState.Busy;
                         gbList.SetColumnError(QUANTITY, null);
                         object productid = gbList.GetRowCellValue(e.RowHandle, _FieldProduct);
                         // A missing product becomes an empty id, so the ToString below never sees
@@ -332,14 +332,14 @@ namespace Perfect.Sale.Core.Agreement.Form
                                 gbList.SetRowCellValue(e.RowHandle, _FieldPackNumber, factor);
                             }
                         }
-                        apg = i.Idle;
+                        _lineEditState = LineEditState.Idle;
                         break;
                     }
             }
 
             // Runs only for cases that break out of the switch.
             RefreshTotals();
-            apg = i.Idle;
+            _lineEditState = LineEditState.Idle;
             SaveTempCore();
             NotSave = true;
             Bar.Bar.bbiSaveM.Enabled = true;

@@ -66,7 +66,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         {
             base.OnLoad(e);
             xucBase_Init();
-            apg = i.ActionNone;
+            _lineEditState = LineEditState.ActionNone;
             riDatetime4.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             riDatetime4.DisplayFormat.FormatString = Perfect.Common.Options.DateTime.FormatString;
             riDatetime4.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
@@ -92,7 +92,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             // is not added to the form.
             Perfect.Dictionary.UI.xucBaseBarcode barcode = new Perfect.Dictionary.UI.xucBaseBarcode();
             barcode.ItemSelected += new Perfect.Dictionary.UI.xucBaseBarcode.ItemSelectedEventHander(barcodePOS1_ItemAdd);
-            apg = i.ActionNone;
+            _lineEditState = LineEditState.ActionNone;
             base.Bar.Bar.bm.SetPopupContextMenu(gcList, base.Bar.Bar.pm);
             _exportView = gbList;
             // VAT choices are keyed 0 to 4. Their labels are the same strings GetVATRate

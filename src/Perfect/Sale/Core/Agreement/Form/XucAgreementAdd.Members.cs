@@ -80,7 +80,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         #region The state Lookups/Save/LineEdits keep
         private SuccessfullEvenhandler apl;
-        private i apg;
+        private LineEditState _lineEditState;
         private string apf;
         private EnumRefType apm;
         private decimal aph, api;
@@ -88,7 +88,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         private bool apk;
 
         /// <summary>What the line grid's CellValueChanged handler is doing.</summary>
-        private enum i
+        private enum LineEditState
         {
             ActionNone, Idle, Busy, UPDATE, EDIT, BoxPieceChanged, ProductChanged, CountChanged, AmountChanged, DepotChanged,
             ProductCodeChanged, PackChanged, DiscountAmountChanged, BoxUnitChanged, DiscountChanged, XAmountChanged

@@ -681,14 +681,14 @@ namespace Perfect.Sale.Core.Agreement.Form
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
             {
-                // Delete in this column resets the cell to 0 instead of removing the row. apg is
+                // Delete in this column resets the cell to 0 instead of removing the row. _lineEditState is
                 // switched to UPDATE only around the SetRowCellValue call and is restored to EDIT
                 // afterwards.
                 if (this.gbList.FocusedColumn == this.TOTALAMT)
                 {
-                    apg = i.UPDATE;
+                    _lineEditState = LineEditState.UPDATE;
                     this.gbList.SetRowCellValue(this.gbList.FocusedRowHandle, this.TOTALAMT, 0);
-                    apg = i.EDIT;
+                    _lineEditState = LineEditState.EDIT;
                 }
                 else
                 {
