@@ -136,8 +136,8 @@ namespace Perfect.Sale.Core.Agreement.Form
                         AmountBox = BoxPiece * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
                         DiscountAmount = AmountBox * Discount / 100;
                         DiscountPrice = AmountBox * BoxPrice / 100;
-                        // Setting apk makes teComRemark_TextChanged return early.
-                        apk = true;
+                        // Setting _skipRemarkChanged makes teComRemark_TextChanged return early.
+                        _skipRemarkChanged = true;
                         // Busy must be set before the writes below, or each write would re-enter
                         // this handler and start another recalculation.
                         _lineEditState = LineEditState.Busy;
@@ -161,7 +161,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         // A null or DBNull discount counts as 0.
                         Discount = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
                         Amount = BoxPiece * Acount;
-                        apk = true;
+                        _skipRemarkChanged = true;
                         DiscountAmount = Amount * Discount / 100;
                         DiscountPrice = Amount * BoxPrice / 100;
                         // Unlike the count case, CalculatePay runs here while the state is still
@@ -183,7 +183,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         Acount = Convert.ToDouble(gbList.GetRowCellValue(e.RowHandle, _FieldXCount) == DBNull.Value ? 0 : gbList.GetRowCellValue(e.RowHandle, _FieldXCount));
                         BoxPiece = Convert.ToDouble(gbList.GetRowCellValue(e.RowHandle, _FieldBoxPiece) == DBNull.Value ? 0 : gbList.GetRowCellValue(e.RowHandle, _FieldBoxPiece));
                         DiscountAmount = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
-                        apk = true;
+                        _skipRemarkChanged = true;
                         Amount = BoxPiece * Acount;
                         // Works back from the discount amount to the percentage. Example: an
                         // amount of 10 and a discount amount of 1 give 10.
@@ -209,7 +209,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                         gbList.SetRowCellValue(e.RowHandle, _FieldPIAmount, DiscountPrice);
                         _lineEditState = LineEditState.Idle;
                         CalculatePay();
-                        apk = true;
+                        _skipRemarkChanged = true;
                         CalculateTotal();
                         ClearErrors();
                         return;
@@ -563,8 +563,8 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         private void teComRemark_TextChanged(object sender, EventArgs e)
         {
-            // apk is set by the grid recalculations. While it is true, this handler exits at once.
-            if (apk)
+            // _skipRemarkChanged is set by the grid recalculations. While it is true, this handler exits at once.
+            if (_skipRemarkChanged)
             {
                 return;
             }

@@ -58,8 +58,8 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         private EnumRefType PriceType
         {
-            get { return apm; }
-            set { apm = value; }
+            get { return _priceType; }
+            set { _priceType = value; }
         }
 
         protected override void OnLoad(EventArgs e)
@@ -83,9 +83,9 @@ namespace Perfect.Sale.Core.Agreement.Form
             Updated();
             base.FormatColumns(RepositoryItemtxtQty, "Description", 5, 200, "Mô tả");
             base.SetWaitDialogCaption("Đang nạp danh mục...");
-            ibt();
+            FormatLineLookups();
             base.SetWaitDialogCaption("Đang khởi tạo lưới...");
-            ibw();
+            ResetLineGrid();
             rpeUnit.ReadOnly = false;
             UNIT.OptionsColumn.ReadOnly = false;
             // This barcode control is made only to wire its ItemSelected to the scan handler. It
@@ -137,7 +137,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         private void SetCredit()
         {
-            apw(glkCASH_TERMCD, EventArgs.Empty);
+            RefreshCreditLeft(glkCASH_TERMCD, EventArgs.Empty);
         }
 
         private void barcodePOS1_ItemAdd(object sender, Perfect.Dictionary.UI.Barcode item)
@@ -210,7 +210,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             {
                 // For a Warning scan the existing line is left unchanged; the user is told the
                 // product is already listed and the grid moves to that line.
-                alc.Show(this.ParentForm, "Thông báo", "Mặt hàng này đã có trong danh sách!");
+                CornerNotice.Show(this.ParentForm, "Thông báo", "Mặt hàng này đã có trong danh sách!");
                 this.gbList.MoveBy(rowIndex);
             }
         }
@@ -266,7 +266,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             // Switching customers empties the line grid and resets the two amount editors before
             // the new customer's data is loaded.
             ClearGio();
-            apk = true;
+            _skipRemarkChanged = true;
             CUSTOMER cCustomer = new CUSTOMER();
             if (cCustomer.Get(GLKCUS.EditValue.ToString()) == "OK")
             {
@@ -275,7 +275,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 this.txtCusTel.Text = cCustomer.Tel;
                 this.txtCusFax.Text = cCustomer.Email;
                 this.txtCusTaxID.Text = cCustomer.Tax;
-                aph = cCustomer.CreditLimit;
+                _creditLimit = cCustomer.CreditLimit;
                 PAYMENT.DEBT dt = new PAYMENT.DEBT();
 
                 // The customer's current debit fills the amount editor, and SetCredit then reruns
@@ -283,7 +283,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 this.txtSubTotal.Value = Convert.ToDecimal(dt.GetDebit(GLKCUS.EditValue.ToString()));
                  
                 SetCredit();
-                api = cCustomer.Discount;
+                _customerDiscount = cCustomer.Discount;
             }
             // The overdue-debt warning is skipped when editing an existing agreement. It is shown
             // only when ARREAR_UNDUE is above zero, with a missing value treated as zero.
@@ -295,10 +295,10 @@ namespace Perfect.Sale.Core.Agreement.Form
                     // lookup having set it first.
                     if (dsCustomer1.CUSTOMER.Rows[row]["CUSTOMER_ID"].ToString() == this.PRICELIST_NO.EditValue.ToString())
                     {
-                        apj = Convert.ToInt32(dsCustomer1.CUSTOMER[row]["ARREAR_UNDUE"] == DBNull.Value ? 0 : dsCustomer1.CUSTOMER[row]["ARREAR_UNDUE"]);
+                        _overdueDebt = Convert.ToInt32(dsCustomer1.CUSTOMER[row]["ARREAR_UNDUE"] == DBNull.Value ? 0 : dsCustomer1.CUSTOMER[row]["ARREAR_UNDUE"]);
                         // The grid becomes read-only only if the user answers No. A Yes leaves the
                         // grid editable.
-                        this.gbList.OptionsBehavior.ReadOnly = apj > 0 && XtraMessageBox.Show("Khách hàng này đang bị nợ quá hạn, bạn có muốn cho phép xuất tiếp không ?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No;
+                        this.gbList.OptionsBehavior.ReadOnly = _overdueDebt > 0 && XtraMessageBox.Show("Khách hàng này đang bị nợ quá hạn, bạn có muốn cho phép xuất tiếp không ?", "Thông báo", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No;
                     }
                 }
             }
@@ -451,7 +451,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 this.gbList.SetFocusedRowCellValue(this.gbList.Columns["VAT_ID"], 0);
                 this.gbList.SetFocusedRowCellValue(this.gbList.Columns["VAT"], 0);
                 // The line discount defaults to the discount of the selected customer.
-                this.gbList.SetFocusedRowCellValue(this.gbList.Columns["DISCOUNT"], api);
+                this.gbList.SetFocusedRowCellValue(this.gbList.Columns["DISCOUNT"], _customerDiscount);
                 this.gbList.SetFocusedRowCellValue(this.gbList.Columns["VATAMOUNT"], 0);
                 this.gbList.SetFocusedRowCellValue(this.gbList.Columns["AGREEMENT_ID"], string.Empty);
 				// The expiry start is today plus the product's expiry value, in days.

@@ -79,13 +79,13 @@ namespace Perfect.Sale.Core.Agreement.Form
         #endregion
 
         #region The state Lookups/Save/LineEdits keep
-        private SuccessfullEvenhandler apl;
+        private SuccessfullEvenhandler _successfull;
         private LineEditState _lineEditState;
-        private string apf;
-        private EnumRefType apm;
-        private decimal aph, api;
-        private int apj;
-        private bool apk;
+        private string _agreementID;
+        private EnumRefType _priceType;
+        private decimal _creditLimit, _customerDiscount;
+        private int _overdueDebt;
+        private bool _skipRemarkChanged;
 
         /// <summary>What the line grid's CellValueChanged handler is doing.</summary>
         private enum LineEditState
@@ -101,7 +101,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             _FieldBoxUnit = "CurrencyID", _FieldPIAmount = "PIAmount", _FieldXAmount = "XAmount";
 
         /// <summary>The corner notice the scanner handler shows.</summary>
-        private static class alc
+        private static class CornerNotice
         {
             public static void Show(System.Windows.Forms.Form owner, string caption, string text) { Alerter.Show(owner, text, caption); }
         }
@@ -144,15 +144,15 @@ namespace Perfect.Sale.Core.Agreement.Form
         private void glkCus_METHOD_ButtonClick(object sender, ButtonPressedEventArgs e) { }
         private void glkCash_ButtonClick(object sender, ButtonPressedEventArgs e) { }
 
-        /// <summary>The payment-term handler (also run as apw by SetCredit): the customer's credit left is its limit less its debt.</summary>
+        /// <summary>The payment-term handler (also run as RefreshCreditLeft by SetCredit): the customer's credit left is its limit less its debt.</summary>
         private void glkCASH_TERMCD_EditValueChanged(object sender, EventArgs e)
         {
-            txtTotalAmount.Value = aph - txtSubTotal.Value;
+            txtTotalAmount.Value = _creditLimit - txtSubTotal.Value;
             Err.SetError(txtTotalAmount, txtTotalAmount.Value < 0 ? "Khách hàng đã vượt hạn mức tín dụng!" : null);
             Bar.Bar.bbiSaveM.Enabled = true;
         }
 
-        private void apw(object sender, EventArgs e) { glkCASH_TERMCD_EditValueChanged(sender, e); }
+        private void RefreshCreditLeft(object sender, EventArgs e) { glkCASH_TERMCD_EditValueChanged(sender, e); }
 
         /// <summary>Search's product picker raises (sender, PRODUCT): it clears the column errors like the grid one.</summary>
         private void gbList_ValidatingEditor(object sender, PRODUCT item) { gbList_ValidatingEditor(sender, (CellValueChangedEventArgs)null); }
@@ -160,14 +160,14 @@ namespace Perfect.Sale.Core.Agreement.Form
 
         #region Helpers Lookups and LineEdits call
         /// <summary>Shows the name columns of the depot and unit lookups of the lines.</summary>
-        private void ibt()
+        private void FormatLineLookups()
         {
             FormatColumns(rpeUnit, "Stock_Name", 1, 150, "Kho");
             FormatColumns(rpeUnitAlt, "Unit_Name", 1, 150, "Đơn vị tính");
         }
 
         /// <summary>Makes the line grid editable and empty.</summary>
-        private void ibw()
+        private void ResetLineGrid()
         {
             gbList.OptionsBehavior.Editable = true;
             Clear();

@@ -64,7 +64,7 @@ namespace Perfect.Sale.Core.Agreement.Form
             this.DisableControl(true);
             this.txtAgreementNo.Properties.ReadOnly = false;
             Updated();
-            apk = true;
+            _skipRemarkChanged = true;
             // The status must be ADDNEW before saving so that a new header is inserted. SetData
             // switches it to EDIT after a successful save.
             m_Status = Actions.Add;
@@ -213,12 +213,12 @@ namespace Perfect.Sale.Core.Agreement.Form
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                apl += value;
+                _successfull += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                apl -= value;
+                _successfull -= value;
             }
         }
 
@@ -226,7 +226,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         {
             // The delegate is copied to a local, so a handler removed between the null check and
             // the call cannot cause a null invocation.
-            SuccessfullEvenhandler handler = apl;
+            SuccessfullEvenhandler handler = _successfull;
             if (handler != null)
             {
                 handler();
@@ -296,7 +296,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                 return err;
             }
 
-            // Each new header gets a fresh Guid as its ID. uc_Change instead reuses apf, the ID
+            // Each new header gets a fresh Guid as its ID. uc_Change instead reuses _agreementID, the ID
             // loaded by SetData.
             string g = Guid.NewGuid().ToString();
             global::ERP.DraraNo.AGREEMENT Agreement = new global::ERP.DraraNo.AGREEMENT(g, txtAgreementNo.Text, dteAgreementDate.DateTime, dteEndDate.DateTime, GLKCUS.EditValue.ToString(), GLKCUS.Text, txtCusAddress.Text, txtDiscount.Value, txtNetAmount.Value, txtRemarkForm.Text, glkEmployee.EditValue.ToString(), 0, true);
@@ -432,7 +432,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                     this.txtAgreementNo.Text = Agreement.Code;
                 }
 
-                apf = Agreement.ID;
+                _agreementID = Agreement.ID;
                 this.dteAgreementDate.DateTime = Agreement.CreateDate;
                 this.dteEndDate.DateTime = Agreement.EndDate;
                 this.txtAgreementNo.Properties.ReadOnly = true;
@@ -516,7 +516,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 
             // Unlike Add, which always passes true as the last argument, an edit passes the
             // current state of ckbAccept.
-            global::ERP.DraraNo.AGREEMENT Agreement = new global::ERP.DraraNo.AGREEMENT(apf, txtAgreementNo.Text, dteAgreementDate.DateTime, dteEndDate.DateTime, GLKCUS.EditValue.ToString(), GLKCUS.Text, txtCusAddress.Text, txtDiscount.Value, txtNetAmount.Value, txtRemarkForm.Text, glkEmployee.EditValue.ToString(), 0, ckbAccept.Checked);
+            global::ERP.DraraNo.AGREEMENT Agreement = new global::ERP.DraraNo.AGREEMENT(_agreementID, txtAgreementNo.Text, dteAgreementDate.DateTime, dteEndDate.DateTime, GLKCUS.EditValue.ToString(), GLKCUS.Text, txtCusAddress.Text, txtDiscount.Value, txtNetAmount.Value, txtRemarkForm.Text, glkEmployee.EditValue.ToString(), 0, ckbAccept.Checked);
             if (!Agreement.Update(sqlHelper.Transaction))
             {
                 err = sqlHelper.Result;
@@ -538,8 +538,8 @@ namespace Perfect.Sale.Core.Agreement.Form
             Cursor.Current = Cursors.Default;
             this.DoHide();
             Cancel();
-            // The reload goes by apf (the ID), whereas uc_Save reloads by the code text in txtAgreementNo.
-            SetData(apf);
+            // The reload goes by _agreementID (the ID), whereas uc_Save reloads by the code text in txtAgreementNo.
+            SetData(_agreementID);
             this.NotSave = false;
             Err.SetError(this.txtTotalAmount, null);
             this.Bar.Bar.bbiSaveM.Enabled = false;
