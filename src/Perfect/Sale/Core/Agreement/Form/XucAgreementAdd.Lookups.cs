@@ -314,13 +314,13 @@ namespace Perfect.Sale.Core.Agreement.Form
                 {
                     return;
                 }
-                QuadeVex.CUSTOMER cus = new QuadeVex.CUSTOMER();
-                if (cus.Get(this.PRICELIST_NO.Text) == "OK")
+                QuadeVex.CUSTOMER cCustomer = new QuadeVex.CUSTOMER();
+                if (cCustomer.Get(this.PRICELIST_NO.Text) == "OK")
                 {
-                    this.GLKCUS.EditValue = cus.Customer_ID;
-                    this.txtCusAddress.Text = cus.CustomerAddress;
-                    this.txtCusTel.Text = cus.Tel;
-                    this.txtCusTaxID.Text = cus.Tax;
+                    this.GLKCUS.EditValue = cCustomer.Customer_ID;
+                    this.txtCusAddress.Text = cCustomer.CustomerAddress;
+                    this.txtCusTel.Text = cCustomer.Tel;
+                    this.txtCusTaxID.Text = cCustomer.Tax;
                     
                  }
             }
@@ -522,12 +522,12 @@ namespace Perfect.Sale.Core.Agreement.Form
         public void Customer_Init()
         {
             Cursor.Current = Cursors.WaitCursor;
-            Perfect.Sale.Core.Common.DS.dsCustomerTableAdapters.CUSTOMERTableAdapter a =
+            Perfect.Sale.Core.Common.DS.dsCustomerTableAdapters.CUSTOMERTableAdapter cUSTOMERTableAdapter =
                 new Perfect.Sale.Core.Common.DS.dsCustomerTableAdapters.CUSTOMERTableAdapter();
-            a.Connection.ConnectionString = SqlHelper.ConnectString;
+            cUSTOMERTableAdapter.Connection.ConnectionString = SqlHelper.ConnectString;
             // This fill has no ClearBeforeFill setting, unlike the other lists, so it uses the
             // adapter's default.
-            a.Fill(dsCustomer1.CUSTOMER);
+            cUSTOMERTableAdapter.Fill(dsCustomer1.CUSTOMER);
           
             
             Cursor.Current = Cursors.Default;

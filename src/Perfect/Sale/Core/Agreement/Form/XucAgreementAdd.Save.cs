@@ -338,7 +338,7 @@ namespace Perfect.Sale.Core.Agreement.Form
         /// Rights.ThanhCong on success and MyConstant.ERR on the first failure. On its own failure
         /// paths it has already called RollBack.
         /// </summary>
-        private string Detail(SqlHelper fn)
+        private string Detail(SqlHelper sqlHelper)
         {
             string err = Rights.ThanhCong;
             global::ERP.DraraNo.AGREEMENT_DETAIL AgreementDetail = new global::ERP.DraraNo.AGREEMENT_DETAIL();
@@ -354,7 +354,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                     if (dataTable.Rows[i]["UnitID"] == System.DBNull.Value)
                     {
                         this.DoHide();
-                        fn.RollBack();
+                        sqlHelper.RollBack();
                         XtraMessageBox.Show(Rights.PleaseChooseUnitInRow + (i+1).ToString(), Rights.Notify, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return MyConstant.ERR;
                     }
@@ -362,7 +362,7 @@ namespace Perfect.Sale.Core.Agreement.Form
                     if (dataTable.Rows[i]["ProductID"] == System.DBNull.Value)
                     {
                         this.DoHide();
-                        fn.RollBack();
+                        sqlHelper.RollBack();
                         XtraMessageBox.Show(Rights.PleaseChooseProduct + (i + 1), Rights.Notify, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return MyConstant.ERR;
                     }
@@ -376,11 +376,11 @@ namespace Perfect.Sale.Core.Agreement.Form
                 {
                     // Detail lines are tied to the header by the code text in txtAgreementNo, not by the
                     // header's new Guid.
-                    if (!AgreementDetail.Insert(fn.Transaction,Guid.NewGuid().ToString(),txtAgreementNo.Text,dataTable.Rows[i]["ProductID"].ToString(),dataTable.Rows[i]["Description"].ToString(),dataTable.Rows[i]["UnitID"].ToString(),dataTable.Rows[i]["InventoryCode"].ToString(),Convert.ToDecimal(dataTable.Rows[i]["Quantity"]),0))
+                    if (!AgreementDetail.Insert(sqlHelper.Transaction,Guid.NewGuid().ToString(),txtAgreementNo.Text,dataTable.Rows[i]["ProductID"].ToString(),dataTable.Rows[i]["Description"].ToString(),dataTable.Rows[i]["UnitID"].ToString(),dataTable.Rows[i]["InventoryCode"].ToString(),Convert.ToDecimal(dataTable.Rows[i]["Quantity"]),0))
                     {
                         this.DoHide();
-                        err = fn.Result;
-                        fn.RollBack();
+                        err = sqlHelper.Result;
+                        sqlHelper.RollBack();
                         this.gbList.FocusedRowHandle = k - 1;
                         this.gbList.SetColumnError(TOTALAMT, err);
                         return MyConstant.ERR;
@@ -389,11 +389,11 @@ namespace Perfect.Sale.Core.Agreement.Form
 
                 else if (dataTable.Rows[i].RowState == DataRowState.Modified)
                 {
-                    if (!AgreementDetail.Update(fn.Transaction, dataTable.Rows[i]["ID"].ToString(), txtAgreementNo.Text, dataTable.Rows[i]["ProductID"].ToString(), dataTable.Rows[i]["Description"].ToString(), dataTable.Rows[i]["UnitID"].ToString(), dataTable.Rows[i]["InventoryCode"].ToString(), Convert.ToDecimal(dataTable.Rows[i]["Quantity"]), 0))
+                    if (!AgreementDetail.Update(sqlHelper.Transaction, dataTable.Rows[i]["ID"].ToString(), txtAgreementNo.Text, dataTable.Rows[i]["ProductID"].ToString(), dataTable.Rows[i]["Description"].ToString(), dataTable.Rows[i]["UnitID"].ToString(), dataTable.Rows[i]["InventoryCode"].ToString(), Convert.ToDecimal(dataTable.Rows[i]["Quantity"]), 0))
                     {
                         this.DoHide();
-                        err = fn.Result;
-                        fn.RollBack();
+                        err = sqlHelper.Result;
+                        sqlHelper.RollBack();
                         this.gbList.FocusedRowHandle = k - 1;
                         this.gbList.SetColumnError(TOTALAMT, err);
                         return MyConstant.ERR;
@@ -403,10 +403,10 @@ namespace Perfect.Sale.Core.Agreement.Form
                 {
                     // A Deleted row throws if its current values are read, so the key is taken
                     // from the Original version.
-                    if (!AgreementDetail.Delete(fn.Transaction, dataTable.Rows[i]["ID", DataRowVersion.Original].ToString()))
+                    if (!AgreementDetail.Delete(sqlHelper.Transaction, dataTable.Rows[i]["ID", DataRowVersion.Original].ToString()))
                     {
-                        err = fn.Result;
-                        fn.RollBack();
+                        err = sqlHelper.Result;
+                        sqlHelper.RollBack();
                         this.DoHide();
                         this.gbList.FocusedRowHandle = k;
                         this.gbList.SetColumnError(TOTALAMT, err);
