@@ -470,14 +470,14 @@ namespace Perfect.Sale.Core.Agreement.Form
             // list.
             if (sender != null)
             {
-                ((GridView)((GridLookUpEdit)sender).Properties.View).ClearColumnsFilter();
+                ((GridLookUpEdit)sender).Properties.View.ClearColumnsFilter();
             }
         }
         private void gbList_CloseUp1(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
         {
             if (sender != null)
             {
-                ((GridView)((GridLookUpEdit)sender).Properties.View).ClearColumnsFilter();
+                ((GridLookUpEdit)sender).Properties.View.ClearColumnsFilter();
             }
         }
 
@@ -485,21 +485,21 @@ namespace Perfect.Sale.Core.Agreement.Form
         {
             if (sender != null)
             {
-                ((GridView)((GridLookUpEdit)sender).Properties.View).ClearColumnsFilter();
+                ((GridLookUpEdit)sender).Properties.View.ClearColumnsFilter();
             }
         }
         private void glePaymentID_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
         {
             if (sender != null)
             {
-                ((GridView)((GridLookUpEdit)sender).Properties.View).ClearColumnsFilter();
+                ((GridLookUpEdit)sender).Properties.View.ClearColumnsFilter();
             }
         }
         private void gleDevice_CloseUp(object sender, DevExpress.XtraEditors.Controls.CloseUpEventArgs e)
         {
             if (sender != null)
             {
-                ((GridView)((GridLookUpEdit)sender).Properties.View).ClearColumnsFilter();
+                ((GridLookUpEdit)sender).Properties.View.ClearColumnsFilter();
             }
         }
        

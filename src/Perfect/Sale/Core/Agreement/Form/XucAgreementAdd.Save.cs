@@ -298,8 +298,7 @@ namespace Perfect.Sale.Core.Agreement.Form
 
             // Each new header gets a fresh Guid as its ID. uc_Change instead reuses _agreementID, the ID
             // loaded by SetData.
-            string g = Guid.NewGuid().ToString();
-            global::ERP.DraraNo.AGREEMENT Agreement = new global::ERP.DraraNo.AGREEMENT(g, txtAgreementNo.Text, dteAgreementDate.DateTime, dteEndDate.DateTime, GLKCUS.EditValue.ToString(), GLKCUS.Text, txtCusAddress.Text, txtDiscount.Value, txtNetAmount.Value, txtRemarkForm.Text, glkEmployee.EditValue.ToString(), 0, true);
+            global::ERP.DraraNo.AGREEMENT Agreement = new global::ERP.DraraNo.AGREEMENT(Guid.NewGuid().ToString(), txtAgreementNo.Text, dteAgreementDate.DateTime, dteEndDate.DateTime, GLKCUS.EditValue.ToString(), GLKCUS.Text, txtCusAddress.Text, txtDiscount.Value, txtNetAmount.Value, txtRemarkForm.Text, glkEmployee.EditValue.ToString(), 0, true);
             if (!Agreement.Insert(sqlHelper.Transaction))
             {
                 err = sqlHelper.Result;
