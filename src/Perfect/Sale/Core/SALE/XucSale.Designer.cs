@@ -17,7 +17,7 @@ using QuadeVex;
 namespace Perfect.Sale.Core.SALE
 {
     // The designer part of XucSale (missing in the first commit): the header editors, the line grid over
-    // dsSALE.SALE_DETAIL, the lookups' data, and the pieces' handlers attached to them. The pieces .2-.4 and .5
+    // dsSALE.SALE_DETAIL, the lookups' data, and the pieces' handlers attached to them. The other pieces
     // read these controls under other names; each such name is an alias of the one control (end of this file).
     public partial class XucSale
     {
@@ -65,7 +65,7 @@ namespace Perfect.Sale.Core.SALE
             this.CASH_TERMTableAdapter = new Perfect.Sale.Core.Common.DS.dsCashTermTableAdapters.CASH_TERMTableAdapter();
             this.AGREEMENT_GetListbyMonthTableAdapter = new Perfect.Sale.Core.Agreement.DS.dsAgreementTableAdapters.AGREEMENT_GetListbyMonthTableAdapter();
 
-            // The line grid's field names are those the grid-editing piece (.4) reads and writes; the typed table's
+            // The line grid's field names are those the grid-editing piece (XucSale.LineEdits.cs) reads and writes; the typed table's
             // columns take them (its typed members address the columns themselves, so they keep working). The
             // barcode handler reads the product under PRODUCT_ID.
             Perfect.Sale.Core.SALE.DS.dsSALE.SALE_DETAILDataTable lines = this.dsSALE1.SALE_DETAIL;
