@@ -92,7 +92,7 @@ namespace Perfect.Sale.Tests
                 Assert.Equal("12 Main St", Field<TextEdit>(x, "hpb").Text);
                 Assert.Equal("0909", Field<TextEdit>(x, "hpc").Text);
                 Assert.Equal("0301", Field<TextEdit>(x, "hpd").Text);
-                Assert.Equal(100m, Field<CalcEdit>(x, "hrg").Value);
+                Assert.Equal(100m, Field<CalcEdit>(x, "sedOLD_DEBT").Value);
                 Assert.False(Lines(x).OptionsBehavior.ReadOnly);
 
                 Assert.Equal("Block\n", TestDb.Answering(DialogResult.OK, () => Field<BaseEdit>(x, "hpf").EditValue = blocked));
@@ -202,7 +202,7 @@ namespace Perfect.Sale.Tests
                 Assert.Equal(90m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "hsz").SummaryItem.SummaryValue));
                 Assert.Equal(48m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "hqb").SummaryItem.SummaryValue));
                 Assert.Equal(90m, Field<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
-                Assert.Equal(90m, Field<CalcEdit>(x, "hrf").Value);
+                Assert.Equal(90m, Field<CalcEdit>(x, "sedNEW_DEBT").Value);
 
                 lines.SetRowCellValue(0, "CountOther", DBNull.Value);
                 Assert.Equal(0m, Cell(lines, 0, "ValueOther"));

@@ -63,8 +63,8 @@ namespace Perfect.Sale.Core.SALE
 
         private void CustomerInit()
         {
-            hrg.EditValue = 0;
-            hrf.EditValue = 0;
+            sedOLD_DEBT.EditValue = 0;
+            sedNEW_DEBT.EditValue = 0;
             gbList.SelectAll();
             gbList.DeleteSelectedRows();
         }
@@ -82,7 +82,7 @@ namespace Perfect.Sale.Core.SALE
                 return;
             }
 
-            // Changing customer sets hrg and hrf to zero and deletes every invoice line. Lines are
+            // Changing customer sets sedOLD_DEBT and sedNEW_DEBT to zero and deletes every invoice line. Lines are
             // never carried over to another customer.
             CustomerInit();
 
@@ -95,15 +95,15 @@ namespace Perfect.Sale.Core.SALE
                 hrb.Text = _oCustomer.Customer_ID;
                 hpb.Text = _oCustomer.CustomerAddress;
                 hpc.Text = _oCustomer.Tel;
-                htx.Text = _oCustomer.Email;
+                txtEMAIL.Text = _oCustomer.Email;
                 hpd.Text = _oCustomer.Tax;
 
                 hoq = _oCustomer.CreditLimit;
 
                 PAYMENT.DEBT dDebit = new PAYMENT.DEBT();
 
-                // hrg gets the customer's current debt, read through DEBT by customer key.
-                hrg.Value = Convert.ToDecimal(dDebit.GetDebit(hpf.EditValue.ToString()));
+                // sedOLD_DEBT gets the customer's current debt, read through DEBT by customer key.
+                sedOLD_DEBT.Value = Convert.ToDecimal(dDebit.GetDebit(hpf.EditValue.ToString()));
 
                 ikw();
 
@@ -111,7 +111,7 @@ namespace Perfect.Sale.Core.SALE
 
                 Err.SetError(hpf, null);
 
-                hut.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                ct_NewCustomer.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
                 hrq.EditValue = _oCustomer.Position;
             }
@@ -131,11 +131,11 @@ namespace Perfect.Sale.Core.SALE
                     {
                         XtraMessageBox.Show("[This customer is blocked] !", "Block", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    // A blocked customer makes the line grid and huy read-only. Picking an
+                    // A blocked customer makes the line grid and txtREF_ORG_NO read-only. Picking an
                     // unblocked customer makes them editable again.
                     gbList.OptionsBehavior.ReadOnly = hos > 0;
 
-                    huy.Properties.ReadOnly = hos > 0;
+                    txtREF_ORG_NO.Properties.ReadOnly = hos > 0;
                 }
             }
         }
@@ -426,16 +426,16 @@ namespace Perfect.Sale.Core.SALE
             hpd.Text = string.Empty;
 
             hsa.Text = string.Empty;
-            htx.Text = string.Empty;
+            txtEMAIL.Text = string.Empty;
 
             hox.DateTime = DateTime.Now;
             // Customer fields are reset to empty strings rather than null. This means
             // glCustomerName_EditValueChanged gets past its null check.
             hrb.EditValue = string.Empty;
             hpf.EditValue = string.Empty;
-            huy.EditValue = string.Empty;
-            hrg.EditValue = 0;
-            hrf.EditValue = 0;
+            txtREF_ORG_NO.EditValue = string.Empty;
+            sedOLD_DEBT.EditValue = 0;
+            sedNEW_DEBT.EditValue = 0;
             gbList.OptionsBehavior.ReadOnly = false;
 
             DisableControl(true);
@@ -452,7 +452,7 @@ namespace Perfect.Sale.Core.SALE
             // marked the form unsaved.
             NotSave = false;
             Bar.Bar.bbiSaveM.Enabled = false;
-            Err.SetError(hrf, null);
+            Err.SetError(sedNEW_DEBT, null);
         }
 
         /// <summary>

@@ -22,14 +22,14 @@ namespace Perfect.Sale.Core.SALE
     public partial class XucSale
     {
         // Controls the pieces read that XucSale.cs does not declare.
-        private TextEdit htx;
-        private TextEdit huy;
-        private TextEdit hvm;
-        private CalcEdit hrg;
-        private CalcEdit hrf;
-        private CalcEdit huu;
-        private LayoutControlItem hqr;
-        private LayoutControlItem hut;
+        private TextEdit txtEMAIL;
+        private TextEdit txtREF_ORG_NO;
+        private TextEdit txtTRUCK_NO;
+        private CalcEdit sedOLD_DEBT;
+        private CalcEdit sedNEW_DEBT;
+        private CalcEdit sedOTHER_CHARGE;
+        private LayoutControlItem ct_VatAmount;
+        private LayoutControlItem ct_NewCustomer;
         private BandedGridColumn hpx;
         private BandedGridColumn colDISCOUNT;
         private BandedGridColumn hqb;
@@ -83,14 +83,14 @@ namespace Perfect.Sale.Core.SALE
             // Header editors
             this.txtSALE_NO = new TextEdit();
             this.dtpBUSSINESS_DATE = new DateEdit();
-            this.huy = new TextEdit();
+            this.txtREF_ORG_NO = new TextEdit();
             this.lkbCUSTOMER_ID = new GridLookUpEdit();
             this.lkbPAYMENT_RECEIVE_ID = new GridLookUpEdit();
             this.lkbAGREEMENT_ID = new GridLookUpEdit();
             this.txtADDRESS = new TextEdit();
             this.txtTELEPHONE = new TextEdit();
             this.txtTAX_CODE = new TextEdit();
-            this.htx = new TextEdit();
+            this.txtEMAIL = new TextEdit();
             this.txtCONTACT_NAME = new TextEdit();
             this.txtCUSTOMER_NAME = new TextEdit();
             this.lkbEMPLOYEE_ID = new GridLookUpEdit();
@@ -103,12 +103,12 @@ namespace Perfect.Sale.Core.SALE
             this.txtCURRENCY_RATE = new CalcEdit();
             this.dtpSHIPMENT_DATE = new DateEdit();
             this.SHIPPING_METHOD = new TextEdit();
-            this.hvm = new TextEdit();
+            this.txtTRUCK_NO = new TextEdit();
             this.dtpCONTRACT_DATE = new DateEdit();
-            this.hrg = new CalcEdit();
-            this.huu = new CalcEdit();
+            this.sedOLD_DEBT = new CalcEdit();
+            this.sedOTHER_CHARGE = new CalcEdit();
             this.sedTOTAL_PAYMENT = new CalcEdit();
-            this.hrf = new CalcEdit();
+            this.sedNEW_DEBT = new CalcEdit();
             this.sedTOTAL_AMOUNT = new CalcEdit();
             this.sedVAT_AMOUNT = new CalcEdit();
             this.txtDESCRIPTION = new MemoEdit();
@@ -145,14 +145,14 @@ namespace Perfect.Sale.Core.SALE
             this.ckbIS_CASH.Text = "Payment";
             this.ckbIS_BALANCE.Text = "Customer";
             this.ckbIS_BALANCE.Checked = true;
-            foreach (CalcEdit amount in new CalcEdit[] { this.hrg, this.huu, this.sedTOTAL_PAYMENT, this.hrf, this.sedTOTAL_AMOUNT, this.sedVAT_AMOUNT,
+            foreach (CalcEdit amount in new CalcEdit[] { this.sedOLD_DEBT, this.sedOTHER_CHARGE, this.sedTOTAL_PAYMENT, this.sedNEW_DEBT, this.sedTOTAL_AMOUNT, this.sedVAT_AMOUNT,
                 this.UC_DISCOUNT, this.UC_TOTAL_FEE, this.UC_SOREQ, this.CT_EXPENSE })
             {
                 amount.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 amount.Properties.DisplayFormat.FormatString = "N2";
             }
-            this.hrg.Properties.ReadOnly = true;
-            this.hrf.Properties.ReadOnly = true;
+            this.sedOLD_DEBT.Properties.ReadOnly = true;
+            this.sedNEW_DEBT.Properties.ReadOnly = true;
             this.sedTOTAL_AMOUNT.Properties.ReadOnly = true;
 
             // Header layout: caption on the left of each editor, three columns.
@@ -167,16 +167,16 @@ namespace Perfect.Sale.Core.SALE
             this.gp_Cashbook.Visibility = LayoutVisibility.Never;
             Place(this.layoutControlGroup1, this.layoutControlItem1 = new LayoutControlItem(), this.txtSALE_NO, "Invoice No", 0, 0);
             Place(this.layoutControlGroup1, this.layoutControlItem3 = new LayoutControlItem(), this.dtpBUSSINESS_DATE, "Date", 1, 0);
-            Place(this.layoutControlGroup1, new LayoutControlItem(), this.huy, "Ref. org. no", 2, 0);
+            Place(this.layoutControlGroup1, new LayoutControlItem(), this.txtREF_ORG_NO, "Ref. org. no", 2, 0);
             Place(this.layoutControlGroup1, this.layoutControlItem4 = new LayoutControlItem(), this.lkbCUSTOMER_ID, "Customer code", 0, 1);
             Place(this.layoutControlGroup1, this.layoutControlItem5 = new LayoutControlItem(), this.lkbPAYMENT_RECEIVE_ID, "Customer", 1, 1);
             Place(this.layoutControlGroup1, this.layoutControlItem30 = new LayoutControlItem(), this.lkbAGREEMENT_ID, "Agreement", 2, 1);
             Place(this.layoutControlGroup1, this.layoutControlItem7 = new LayoutControlItem(), this.txtADDRESS, "Address", 0, 2);
             Place(this.layoutControlGroup1, this.layoutControlItem8 = new LayoutControlItem(), this.txtTELEPHONE, "Tel", 1, 2);
             Place(this.layoutControlGroup1, this.layoutControlItem20 = new LayoutControlItem(), this.txtTAX_CODE, "Tax code", 2, 2);
-            Place(this.layoutControlGroup1, this.ct_CustomerInfo = new LayoutControlItem(), this.htx, "Email", 0, 3);
+            Place(this.layoutControlGroup1, this.ct_CustomerInfo = new LayoutControlItem(), this.txtEMAIL, "Email", 0, 3);
             Place(this.layoutControlGroup1, this.layoutControlItem29 = new LayoutControlItem(), this.txtCONTACT_NAME, "Contact", 1, 3);
-            Place(this.layoutControlGroup1, this.hut = new LayoutControlItem(), this.txtCUSTOMER_NAME, "New customer", 2, 3);
+            Place(this.layoutControlGroup1, this.ct_NewCustomer = new LayoutControlItem(), this.txtCUSTOMER_NAME, "New customer", 2, 3);
             Place(this.layoutControlGroup1, this.layoutControlItem14 = new LayoutControlItem(), this.lkbEMPLOYEE_ID, "Seller", 0, 4);
             Place(this.layoutControlGroup1, this.ct_Staff = new LayoutControlItem(), this.lkbEMPLOYEE3_ID, "Staff", 1, 4);
             Place(this.layoutControlGroup1, this.layoutControlItem28 = new LayoutControlItem(), this.lkbCASH_ID, "Payment method", 2, 4);
@@ -187,14 +187,14 @@ namespace Perfect.Sale.Core.SALE
             Place(this.layoutControlGroup1, this.ct_CashName = new LayoutControlItem(), this.txtCURRENCY_RATE, "Rate", 1, 6);
             Place(this.layoutControlGroup1, this.layoutControlItem18 = new LayoutControlItem(), this.dtpSHIPMENT_DATE, "Delivery date", 2, 6);
             Place(this.layoutControlGroup1, this.layoutControlItem23 = new LayoutControlItem(), this.SHIPPING_METHOD, "Carrying means", 0, 7);
-            Place(this.layoutControlGroup1, new LayoutControlItem(), this.hvm, "Truck no", 1, 7);
+            Place(this.layoutControlGroup1, new LayoutControlItem(), this.txtTRUCK_NO, "Truck no", 1, 7);
             Place(this.layoutControlGroup1, this.layoutControlItem24 = new LayoutControlItem(), this.dtpCONTRACT_DATE, "Contract date", 2, 7);
-            Place(this.layoutControlGroup1, new LayoutControlItem(), this.hrg, "Old debt", 0, 8);
-            Place(this.layoutControlGroup1, this.layoutControlItem35 = new LayoutControlItem(), this.huu, "Other charge", 1, 8);
+            Place(this.layoutControlGroup1, new LayoutControlItem(), this.sedOLD_DEBT, "Old debt", 0, 8);
+            Place(this.layoutControlGroup1, this.layoutControlItem35 = new LayoutControlItem(), this.sedOTHER_CHARGE, "Other charge", 1, 8);
             Place(this.layoutControlGroup1, this.layoutControlItem19 = new LayoutControlItem(), this.sedTOTAL_PAYMENT, "Paid", 2, 8);
-            Place(this.layoutControlGroup1, new LayoutControlItem(), this.hrf, "New debt", 0, 9);
+            Place(this.layoutControlGroup1, new LayoutControlItem(), this.sedNEW_DEBT, "New debt", 0, 9);
             Place(this.layoutControlGroup1, this.layoutControlItem12 = new LayoutControlItem(), this.sedTOTAL_AMOUNT, "Total", 1, 9);
-            Place(this.layoutControlGroup1, this.hqr = new LayoutControlItem(), this.sedVAT_AMOUNT, "VAT amount", 2, 9);
+            Place(this.layoutControlGroup1, this.ct_VatAmount = new LayoutControlItem(), this.sedVAT_AMOUNT, "VAT amount", 2, 9);
             Place(this.layoutControlGroup1, this.layoutControlItem10 = new LayoutControlItem(), this.txtDESCRIPTION, "Description", 0, 10);
             Place(this.layoutControlGroup1, this.layoutControlItem21 = new LayoutControlItem(), this.ckbBILL, "", 1, 10);
             Place(this.layoutControlGroup1, this.layoutControlItem22 = new LayoutControlItem(), this.ckbVAT_BILL, "", 1.5, 10);
@@ -205,7 +205,7 @@ namespace Perfect.Sale.Core.SALE
             Place(this.gp_Cashbook, this.layoutControlItem11 = new LayoutControlItem(), this.UC_TOTAL_FEE, "Fee", 2, 0);
             Place(this.gp_Cashbook, this.layoutControlItem33 = new LayoutControlItem(), this.UC_SOREQ, "To pay", 0, 1);
             Place(this.gp_Cashbook, this.layoutControlItem2 = new LayoutControlItem(), this.CT_EXPENSE, "Change", 1, 1);
-            this.hqr.Visibility = LayoutVisibility.Never;
+            this.ct_VatAmount.Visibility = LayoutVisibility.Never;
             this.layoutControlItem2.Visibility = LayoutVisibility.Never;
 
             // Line grid over dsSALE.SALE_DETAIL
@@ -286,8 +286,8 @@ namespace Perfect.Sale.Core.SALE
             this.lkbCASH_TERM_ID.EditValueChanged += new System.EventHandler(this.lkbCASH_TERM_ID_EditValueChanged);
             this.cboPRICE_TYPE.SelectedIndexChanged += new System.EventHandler(this.comboStatus_SelectedIndexChanged);
             this.cboPRICE_TYPE.EditValueChanged += new System.EventHandler(this.comboStatus_EditValueChanged);
-            this.hrg.EditValueChanged += new System.EventHandler(this.Editor_EditValueChanged);
-            this.huu.EditValueChanged += new System.EventHandler(this.Editor_EditValueChanged);
+            this.sedOLD_DEBT.EditValueChanged += new System.EventHandler(this.Editor_EditValueChanged);
+            this.sedOTHER_CHARGE.EditValueChanged += new System.EventHandler(this.Editor_EditValueChanged);
             this.sedTOTAL_PAYMENT.EditValueChanged += new System.EventHandler(this.Editor_EditValueChanged);
             this.ckbVAT_BILL.CheckedChanged += new System.EventHandler(this.checkEdit1_CheckedChanged);
             this.ckbIS_CASH.CheckedChanged += new System.EventHandler(this.UC_CHECK_INFO_CheckedChanged);

@@ -591,8 +591,8 @@ namespace Perfect.Sale.Core.SALE
                 this.hsf.Value,//整单折扣
                  new decimal(0),//整单折款
                  new decimal(0),//优惠
-                this.hrg.Value,//税率
-                this.hrf.Value,//物流
+                this.sedOLD_DEBT.Value,//税率
+                this.sedNEW_DEBT.Value,//物流
                 this.hrj.Text,//结算方式
                 this.hro.DateTime,//结算日期
                 this.hpc.Text,//交货地点

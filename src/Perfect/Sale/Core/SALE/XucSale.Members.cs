@@ -51,7 +51,7 @@ namespace Perfect.Sale.Core.SALE
         /// <summary>Marks the new debt when it goes over the customer's credit limit.</summary>
         private void ikw()
         {
-            Err.SetError(hrf, hoq > 0 && hrf.Value > hoq ? "The new debt is over the customer's credit limit (" + hoq.ToString("N2") + ")." : null);
+            Err.SetError(sedNEW_DEBT, hoq > 0 && sedNEW_DEBT.Value > hoq ? "The new debt is over the customer's credit limit (" + hoq.ToString("N2") + ")." : null);
         }
 
         /// <summary>After a save: the window refreshes what depends on the sales.</summary>
@@ -71,7 +71,7 @@ namespace Perfect.Sale.Core.SALE
         {
             decimal total = Convert.ToDecimal(hsz.SummaryItem.SummaryValue);
             sedTOTAL_AMOUNT.Value = total;
-            hrf.Value = hrg.Value + total + huu.Value - hsf.Value;
+            sedNEW_DEBT.Value = sedOLD_DEBT.Value + total + sedOTHER_CHARGE.Value - hsf.Value;
             ikw();
         }
 

@@ -87,7 +87,7 @@ namespace Perfect.Sale.Core.SALE
             QuadeVex.SALE sale = new QuadeVex.SALE(hoo,
                                  hoy.Text,
                                  hox.DateTime,
-                                 huy.EditValue == DBNull.Value ? string.Empty : huy.EditValue.ToString(),
+                                 txtREF_ORG_NO.EditValue == DBNull.Value ? string.Empty : txtREF_ORG_NO.EditValue.ToString(),
                                  21,
                                  0,
                                  hru.EditValue.ToString(),
@@ -129,12 +129,12 @@ namespace Perfect.Sale.Core.SALE
                                  0,
                                  0,
                                  0,
-                                 huu.Value,
+                                 sedOTHER_CHARGE.Value,
                                  hrq.EditValue.ToString(),
                                  string.Empty,
                                  huw.DateTime,
                                  string.Empty,
-                                 hvm.Text,
+                                 txtTRUCK_NO.Text,
                                  hvn.Text,
                                  true,
                                  MyLogin.Account,
@@ -188,7 +188,7 @@ namespace Perfect.Sale.Core.SALE
                 Cancel();
                 SetData(hoy.Text);
                 NotSave = false;
-                Err.SetError(hrf, null);
+                Err.SetError(sedNEW_DEBT, null);
                 Bar.Bar.bbiSaveM.Enabled = false;
                 Cursor.Current = Cursors.Default;
                 return result;
@@ -458,10 +458,10 @@ namespace Perfect.Sale.Core.SALE
                 hro.DateTime = sale.DueDate;
                 hsf.Value = sale.Payment;
 
-                huu.Value = sale.FOtherCharge;
-                huy.EditValue = sale.RefOrgNo;
+                sedOTHER_CHARGE.Value = sale.FOtherCharge;
+                txtREF_ORG_NO.EditValue = sale.RefOrgNo;
                 hvn.EditValue = sale.CarryingMeans;
-                hvm.EditValue = sale.TruckNumber;
+                txtTRUCK_NO.EditValue = sale.TruckNumber;
 
                 Perfect.Sale.Core.SALE.DS.dsSALETableAdapters.SALE_DETAILTableAdapter adapterDetail = new Perfect.Sale.Core.SALE.DS.dsSALETableAdapters.SALE_DETAILTableAdapter();
                 adapterDetail.Connection.ConnectionString = Perfect.Data.Helper.SqlHelper.ConnectString;
@@ -525,7 +525,7 @@ namespace Perfect.Sale.Core.SALE
             QuadeVex.SALE sale = new QuadeVex.SALE(hoo,
                                  hoy.Text,
                                  hox.DateTime,
-                                 huy.EditValue == DBNull.Value ? string.Empty : huy.EditValue.ToString(),
+                                 txtREF_ORG_NO.EditValue == DBNull.Value ? string.Empty : txtREF_ORG_NO.EditValue.ToString(),
                                  21,
                                  0,
                                  hru.EditValue.ToString(),
@@ -567,12 +567,12 @@ namespace Perfect.Sale.Core.SALE
                                  0,
                                  0,
                                  0,
-                                 huu.Value,
+                                 sedOTHER_CHARGE.Value,
                                  hrq.EditValue.ToString(),
                                  string.Empty,
                                  huw.DateTime,
                                  string.Empty,
-                                 hvm.Text,
+                                 txtTRUCK_NO.Text,
                                  hvn.Text,
                                  true,
                                  MyLogin.Account,
@@ -622,7 +622,7 @@ namespace Perfect.Sale.Core.SALE
                 SetData(hoo);
                 
                 NotSave = false;
-                Err.SetError(hrf, null);
+                Err.SetError(sedNEW_DEBT, null);
                 Bar.Bar.bbiSaveM.Enabled = false;
                 Cursor.Current = Cursors.Default;
                 return result;
@@ -653,12 +653,12 @@ namespace Perfect.Sale.Core.SALE
 
             // The SALE table is cleared so that the report header has exactly one row.
             hsw.SALE.Rows.Clear();
-            // This call sets hrf back to 0 as part of building the print data.
-            hrf.Value = 0;
+            // This call sets sedNEW_DEBT back to 0 as part of building the print data.
+            sedNEW_DEBT.Value = 0;
             // The argument that assigns hsf.Value also changes the form's paid amount to the sum
             // of the hpy and hsx totals before it is passed on. This is a side effect of printing,
             // not only a read.
-            hsw.SALE.AddSALERow(false, false, Guid.NewGuid(), hoy.Text, hox.DateTime, string.Empty, 0, hrb.Text, hpf.Text, hpb.Text, hpe.Text, Convert.ToDecimal(hsz.SummaryItem.SummaryValue), hsf.Value = Convert.ToDecimal(hpy.SummaryItem.SummaryValue) + Convert.ToDecimal(hsx.SummaryItem.SummaryValue), 0, 0, hrg.Value, d, hrj.Text, hro.DateTime, hpc.Text, 0, hpd.Text, hrq.Text, DateTime.Now);
+            hsw.SALE.AddSALERow(false, false, Guid.NewGuid(), hoy.Text, hox.DateTime, string.Empty, 0, hrb.Text, hpf.Text, hpb.Text, hpe.Text, Convert.ToDecimal(hsz.SummaryItem.SummaryValue), hsf.Value = Convert.ToDecimal(hpy.SummaryItem.SummaryValue) + Convert.ToDecimal(hsx.SummaryItem.SummaryValue), 0, 0, sedOLD_DEBT.Value, d, hrj.Text, hro.DateTime, hpc.Text, 0, hpd.Text, hrq.Text, DateTime.Now);
 
             // Each line gets the unit column from the matching UNIT row, and the search stops at
             // the first match. A line with no matching unit keeps its current value.
@@ -682,7 +682,7 @@ namespace Perfect.Sale.Core.SALE
                 // The total is rounded to a whole number before it is turned into words. For
                 // example, 1250.6 is written as 1251.
                 string bangchu = MyLib.ToText(Math.Round(Convert.ToDouble(hsz.SummaryItem.SummaryValue)));
-                rptSale01 RPT = new rptSale01(hsw, string.Empty, f.ch(-867879205), hrj.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, hvn.Text, hvm.Text, huw.DateTime);
+                rptSale01 RPT = new rptSale01(hsw, string.Empty, f.ch(-867879205), hrj.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, hvn.Text, txtTRUCK_NO.Text, huw.DateTime);
                 if (t)
                     RPT.ShowPreview();
                 else RPT.ShowPreview();
@@ -690,7 +690,7 @@ namespace Perfect.Sale.Core.SALE
             else
             {
                 string bangchu = MyLib.ToText(Math.Round(Convert.ToDouble(hsz.SummaryItem.SummaryValue)));
-                rptSale RPT = new rptSale(hsw, string.Empty, f.ch(-867879205), hrj.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, hvn.Text, hvm.Text, huw.DateTime);
+                rptSale RPT = new rptSale(hsw, string.Empty, f.ch(-867879205), hrj.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, hvn.Text, txtTRUCK_NO.Text, huw.DateTime);
                 if (t)
                     RPT.ShowPreview();
                 else RPT.ShowPreview();
@@ -732,8 +732,8 @@ namespace Perfect.Sale.Core.SALE
         }
         private void checkEdit1_CheckedChanged(object sender, EventArgs e)
         {
-            // hqr is shown only while hqg is checked.
-            hqr.Visibility = hqg.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
+            // ct_VatAmount is shown only while hqg is checked.
+            ct_VatAmount.Visibility = hqg.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
         }
         
         /// <summary>
