@@ -200,7 +200,7 @@ namespace Perfect.Sale.Tests
                 Assert.Equal(12m, Cell(lines, 0, "IncludeOther"));
 
                 Assert.Equal(90m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "hsz").SummaryItem.SummaryValue));
-                Assert.Equal(48m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "hqb").SummaryItem.SummaryValue));
+                Assert.Equal(48m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "colBASE_QUANTITY").SummaryItem.SummaryValue));
                 Assert.Equal(90m, Field<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
                 Assert.Equal(90m, Field<CalcEdit>(x, "sedNEW_DEBT").Value);
 

@@ -30,9 +30,9 @@ namespace Perfect.Sale.Core.SALE
         private CalcEdit sedOTHER_CHARGE;
         private LayoutControlItem ct_VatAmount;
         private LayoutControlItem ct_NewCustomer;
-        private BandedGridColumn hpx;
+        private BandedGridColumn colDISCOUNT_RATE;
         private BandedGridColumn colDISCOUNT;
-        private BandedGridColumn hqb;
+        private BandedGridColumn colBASE_QUANTITY;
         private Perfect.Dictionary.UI.xucBaseBarcode xucBarcode;
         private ComboBoxEdit uc_payment;
         private CalcEdit UC_DISCOUNT;
@@ -232,25 +232,25 @@ namespace Perfect.Sale.Core.SALE
             this.colWAREHOUSE_ID = Column("WarehouseName", "Stock", this.rpiWAREHOUSE, 90);
             this.colQUANTITY = Column("CountOther", "Quantity", this.rpiQUANTIY, 70);
             this.colUNIT_PRICE = Column("PriceOther", "Price", null, 90);
-            this.hpx = Column("TaxOther", "Discount %", null, 70);
+            this.colDISCOUNT_RATE = Column("TaxOther", "Discount %", null, 70);
             this.colDISCOUNT = Column("ReturnValue", "Discount", null, 80);
             this.colAMOUNT = Column("ValueOther", "Amount", null, 100);
             this.colNET_AMOUNT = Column("NetAmount", "Total", null, 100);
             this.colNET_AMOUNT.UnboundType = UnboundColumnType.Decimal;
             this.colNET_AMOUNT.UnboundExpression = "IsNull([ValueOther], 0) - IsNull([ReturnValue], 0)";
             this.colNET_AMOUNT.OptionsColumn.AllowEdit = false;
-            this.hqb = Column("BaseQuantity", "Qty (base unit)", null, 80);
-            this.hqb.UnboundType = UnboundColumnType.Decimal;
-            this.hqb.UnboundExpression = "IsNull([CountOther], 0) * IsNull([IncludeOther], 1)";
-            this.hqb.OptionsColumn.AllowEdit = false;
+            this.colBASE_QUANTITY = Column("BaseQuantity", "Qty (base unit)", null, 80);
+            this.colBASE_QUANTITY.UnboundType = UnboundColumnType.Decimal;
+            this.colBASE_QUANTITY.UnboundExpression = "IsNull([CountOther], 0) * IsNull([IncludeOther], 1)";
+            this.colBASE_QUANTITY.OptionsColumn.AllowEdit = false;
             this.colTAX = Column("Vat", "VAT", this.TAX_AMOUNT, 70);
             this.colEXP_DATE = Column("Limit", "Expiry", this.rpiEXP_DATE, 90);
-            foreach (BandedGridColumn column in new BandedGridColumn[] { this.colQUANTITY, this.colAMOUNT, this.colNET_AMOUNT, this.hqb })
+            foreach (BandedGridColumn column in new BandedGridColumn[] { this.colQUANTITY, this.colAMOUNT, this.colNET_AMOUNT, this.colBASE_QUANTITY })
             {
                 column.SummaryItem.SummaryType = SummaryItemType.Sum;
                 column.SummaryItem.DisplayFormat = "{0:N2}";
             }
-            foreach (BandedGridColumn column in new BandedGridColumn[] { this.colQUANTITY, this.colUNIT_PRICE, this.hpx, this.colDISCOUNT, this.colAMOUNT, this.colNET_AMOUNT, this.hqb })
+            foreach (BandedGridColumn column in new BandedGridColumn[] { this.colQUANTITY, this.colUNIT_PRICE, this.colDISCOUNT_RATE, this.colDISCOUNT, this.colAMOUNT, this.colNET_AMOUNT, this.colBASE_QUANTITY })
             {
                 column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                 column.DisplayFormat.FormatString = "N2";

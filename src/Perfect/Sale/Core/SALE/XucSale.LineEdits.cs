@@ -136,7 +136,7 @@ namespace Perfect.Sale.Core.SALE
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
             {
-                // Delete on the hpv, hpx or hpy column sets the cell to 0 under Add, so no
+                // Delete on the hpv, colDISCOUNT_RATE or hpy column sets the cell to 0 under Add, so no
                 // recalculation is triggered. Delete on any other column removes rows.
                 if (this.gbList.FocusedColumn == this.hpv)
                 {
@@ -144,10 +144,10 @@ namespace Perfect.Sale.Core.SALE
                     this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.hpv, 0);
                     this.hop = bl.Empty;
                 }
-                else if (this.gbList.FocusedColumn == this.hpx)
+                else if (this.gbList.FocusedColumn == this.colDISCOUNT_RATE)
                 {
                     this.hop = bl.Add;
-                    this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.hpx, 0);
+                    this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.colDISCOUNT_RATE, 0);
                     this.hop = bl.Empty;
                 }
                 else if (this.gbList.FocusedColumn == this.hpy)

@@ -675,7 +675,7 @@ namespace Perfect.Sale.Core.SALE
 
             }
             decimal soluong = Convert.ToDecimal(hsx.SummaryItem.SummaryValue); 
-            decimal soluongquydoi = Convert.ToDecimal(hqb.SummaryItem.SummaryValue); 
+            decimal soluongquydoi = Convert.ToDecimal(colBASE_QUANTITY.SummaryItem.SummaryValue); 
             decimal tien = Convert.ToDecimal(hpy.SummaryItem.SummaryValue);
             if (hrj.EditValue.ToString() == f.ch(-867879214))
             {
