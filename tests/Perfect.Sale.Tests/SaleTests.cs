@@ -67,12 +67,12 @@ namespace Perfect.Sale.Tests
                 Assert.Equal(today, daily.GETLIST_SaleDaily.Select("Day = " + DateTime.Today.Day).Select(r => (decimal)r["AmountDue"]).Single());
 
                 XucSale x = Entry(f);
-                Assert.NotEqual("", Field<TextEdit>(x, "hoy").Text);
+                Assert.NotEqual("", Field<TextEdit>(x, "txtSALE_NO").Text);
                 Assert.Contains(Field<Perfect.Sale.Core.Common.DS.dsCustomer>(x, "dsCustomers").CUSTOMER.Rows.Cast<DataRow>(), r => (string)r["Customer_ID"] == c);
                 Assert.True(Field<Perfect.Sale.Core.Common.DS.dsUnit>(x, "dsUnit1").UNIT.Rows.Count > 0);
-                Assert.Equal(Field<Perfect.Sale.Core.Common.DS.dsCashMethod>(x, "dsCashMethod1").CASH_METHOD.Rows[0][0], Field<BaseEdit>(x, "hru").EditValue);
-                Assert.Equal(Field<Perfect.Sale.Core.Common.DS.dsCashTerm>(x, "dsCashTerms").CASH_TERM.Rows[0][0], Field<BaseEdit>(x, "hrj").EditValue);
-                Assert.Equal(Field<Perfect.Sale.Core.Common.DS.dsEmployee>(x, "dsEmployee1").EMPLOYEE.Rows[0]["Employee_ID"], Field<BaseEdit>(x, "hrq").EditValue);
+                Assert.Equal(Field<Perfect.Sale.Core.Common.DS.dsCashMethod>(x, "dsCashMethod1").CASH_METHOD.Rows[0][0], Field<BaseEdit>(x, "lkbCASH_ID").EditValue);
+                Assert.Equal(Field<Perfect.Sale.Core.Common.DS.dsCashTerm>(x, "dsCashTerms").CASH_TERM.Rows[0][0], Field<BaseEdit>(x, "lkbCASH_TERM_ID").EditValue);
+                Assert.Equal(Field<Perfect.Sale.Core.Common.DS.dsEmployee>(x, "dsEmployee1").EMPLOYEE.Rows[0]["Employee_ID"], Field<BaseEdit>(x, "lkbEMPLOYEE_ID").EditValue);
                 Assert.Equal(0, Lines(x).RowCount);
             }
         }
@@ -87,15 +87,15 @@ namespace Perfect.Sale.Tests
             using (XfmSale f = Open())
             {
                 XucSale x = Entry(f);
-                Assert.Equal("", TestDb.Answering(DialogResult.OK, () => Field<BaseEdit>(x, "hpf").EditValue = c));
-                Assert.Equal(c, Field<BaseEdit>(x, "hrb").EditValue);
-                Assert.Equal("12 Main St", Field<TextEdit>(x, "hpb").Text);
-                Assert.Equal("0909", Field<TextEdit>(x, "hpc").Text);
-                Assert.Equal("0301", Field<TextEdit>(x, "hpd").Text);
+                Assert.Equal("", TestDb.Answering(DialogResult.OK, () => Field<BaseEdit>(x, "lkbPAYMENT_RECEIVE_ID").EditValue = c));
+                Assert.Equal(c, Field<BaseEdit>(x, "lkbCUSTOMER_ID").EditValue);
+                Assert.Equal("12 Main St", Field<TextEdit>(x, "txtADDRESS").Text);
+                Assert.Equal("0909", Field<TextEdit>(x, "txtTELEPHONE").Text);
+                Assert.Equal("0301", Field<TextEdit>(x, "txtTAX_CODE").Text);
                 Assert.Equal(100m, Field<CalcEdit>(x, "sedOLD_DEBT").Value);
                 Assert.False(Lines(x).OptionsBehavior.ReadOnly);
 
-                Assert.Equal("Block\n", TestDb.Answering(DialogResult.OK, () => Field<BaseEdit>(x, "hpf").EditValue = blocked));
+                Assert.Equal("Block\n", TestDb.Answering(DialogResult.OK, () => Field<BaseEdit>(x, "lkbPAYMENT_RECEIVE_ID").EditValue = blocked));
                 Assert.True(Lines(x).OptionsBehavior.ReadOnly);
             }
         }
@@ -173,11 +173,11 @@ namespace Perfect.Sale.Tests
                 Assert.Equal(1, lines.RowCount);
                 Assert.Equal("P7", lines.GetRowCellValue(0, "Code"));
                 Assert.Equal(3m, Cell(lines, 0, "CountOther"));
-                Assert.Equal(c, Field<BaseEdit>(x, "hpf").EditValue);
-                Assert.Equal("12 Main St", Field<TextEdit>(x, "hpb").Text);
+                Assert.Equal(c, Field<BaseEdit>(x, "lkbPAYMENT_RECEIVE_ID").EditValue);
+                Assert.Equal("12 Main St", Field<TextEdit>(x, "txtADDRESS").Text);
 
                 Field<BaseEdit>(x, "lkbEMPLOYEE3_ID").EditValue = "NV01";
-                Assert.Equal(c, Field<BaseEdit>(x, "hpf").EditValue);
+                Assert.Equal(c, Field<BaseEdit>(x, "lkbPAYMENT_RECEIVE_ID").EditValue);
             }
         }
 
@@ -199,7 +199,7 @@ namespace Perfect.Sale.Tests
                 lines.SetRowCellValue(0, "UnitName", "THUNG");
                 Assert.Equal(12m, Cell(lines, 0, "IncludeOther"));
 
-                Assert.Equal(90m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "hsz").SummaryItem.SummaryValue));
+                Assert.Equal(90m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "colNET_AMOUNT").SummaryItem.SummaryValue));
                 Assert.Equal(48m, Convert.ToDecimal(Field<DevExpress.XtraGrid.Columns.GridColumn>(x, "colBASE_QUANTITY").SummaryItem.SummaryValue));
                 Assert.Equal(90m, Field<CalcEdit>(x, "sedTOTAL_AMOUNT").Value);
                 Assert.Equal(90m, Field<CalcEdit>(x, "sedNEW_DEBT").Value);
@@ -237,7 +237,7 @@ namespace Perfect.Sale.Tests
             {
                 XucSale x = Entry(f);
                 Assert.Equal("Information\n", TestDb.Answering(DialogResult.OK, () => Click(x.Bar.Bar.bbiSave)));
-                Field<BaseEdit>(x, "hpf").EditValue = c;
+                Field<BaseEdit>(x, "lkbPAYMENT_RECEIVE_ID").EditValue = c;
                 Assert.Equal("Information\n", TestDb.Answering(DialogResult.OK, () => Click(x.Bar.Bar.bbiSaveM)));
             }
             Assert.Equal(sales, Convert.ToInt32(new SqlHelper().ExecuteDataTable("SELECT COUNT(*) FROM SALE").Rows[0][0]));
@@ -258,8 +258,8 @@ namespace Perfect.Sale.Tests
 
                 XucSale x = Entry(f);
                 Assert.Same(x, Field<Control>(f, "grpDisplayDetail").Controls[0]);
-                Assert.Equal(refId, Field<TextEdit>(x, "hoy").Text);
-                Assert.Equal(c, Field<BaseEdit>(x, "hpf").EditValue);
+                Assert.Equal(refId, Field<TextEdit>(x, "txtSALE_NO").Text);
+                Assert.Equal(c, Field<BaseEdit>(x, "lkbPAYMENT_RECEIVE_ID").EditValue);
                 GridView lines = Lines(x);
                 Assert.Equal(1, lines.RowCount);
                 Assert.Equal("P1", lines.GetRowCellValue(0, "Code"));
@@ -314,14 +314,14 @@ namespace Perfect.Sale.Tests
             using (XfmSale f = Open())
             {
                 XucSale x = Entry(f);
-                Field<BaseEdit>(x, "hpf").EditValue = c;
+                Field<BaseEdit>(x, "lkbPAYMENT_RECEIVE_ID").EditValue = c;
                 Assert.Equal("", TestDb.Answering(DialogResult.OK, () => x.Print()));
                 Form preview = Application.OpenForms.Cast<Form>().Single(p => p.Text == "rptSale");
                 string text = preview.Controls[0].Text;
                 preview.Close();
                 Assert.Contains("My company", text);
                 Assert.Contains("Customer: " + c + " - Customer " + c, text);
-                Assert.Contains("No: " + Field<TextEdit>(x, "hoy").Text, text);
+                Assert.Contains("No: " + Field<TextEdit>(x, "txtSALE_NO").Text, text);
             }
         }
     }

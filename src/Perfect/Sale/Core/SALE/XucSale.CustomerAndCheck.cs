@@ -77,7 +77,7 @@ namespace Perfect.Sale.Core.SALE
 
             Bar.Bar.bbiSaveM.Enabled = true;
 
-            if (hpf.EditValue == null)
+            if (lkbPAYMENT_RECEIVE_ID.EditValue == null)
             {
                 return;
             }
@@ -90,42 +90,42 @@ namespace Perfect.Sale.Core.SALE
 
             CUSTOMER _oCustomer = new CUSTOMER();
 
-            if (_oCustomer.Get(hpf.EditValue.ToString()) == MessageType.Succeed)
+            if (_oCustomer.Get(lkbPAYMENT_RECEIVE_ID.EditValue.ToString()) == MessageType.Succeed)
             {
-                hrb.Text = _oCustomer.Customer_ID;
-                hpb.Text = _oCustomer.CustomerAddress;
-                hpc.Text = _oCustomer.Tel;
+                lkbCUSTOMER_ID.Text = _oCustomer.Customer_ID;
+                txtADDRESS.Text = _oCustomer.CustomerAddress;
+                txtTELEPHONE.Text = _oCustomer.Tel;
                 txtEMAIL.Text = _oCustomer.Email;
-                hpd.Text = _oCustomer.Tax;
+                txtTAX_CODE.Text = _oCustomer.Tax;
 
                 hoq = _oCustomer.CreditLimit;
 
                 PAYMENT.DEBT dDebit = new PAYMENT.DEBT();
 
                 // sedOLD_DEBT gets the customer's current debt, read through DEBT by customer key.
-                sedOLD_DEBT.Value = Convert.ToDecimal(dDebit.GetDebit(hpf.EditValue.ToString()));
+                sedOLD_DEBT.Value = Convert.ToDecimal(dDebit.GetDebit(lkbPAYMENT_RECEIVE_ID.EditValue.ToString()));
 
                 ikw();
 
                 hor = _oCustomer.Discount;
 
-                Err.SetError(hpf, null);
+                Err.SetError(lkbPAYMENT_RECEIVE_ID, null);
 
                 ct_NewCustomer.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
-                hrq.EditValue = _oCustomer.Position;
+                lkbEMPLOYEE_ID.EditValue = _oCustomer.Position;
             }
 
-            // Blocked status is looked up in hvk.CUSTOMER by the ID just loaded into hrb. Every
+            // Blocked status is looked up in dsCustomers.CUSTOMER by the ID just loaded into lkbCUSTOMER_ID. Every
             // matching row applies, so the last match decides.
-            for (int c = 0; c < hvk.CUSTOMER.Rows.Count; c++)
+            for (int c = 0; c < dsCustomers.CUSTOMER.Rows.Count; c++)
             {
-                if (hvk.CUSTOMER.Rows[c]["Customer_ID"].ToString()
-                    == hrb.EditValue.ToString())
+                if (dsCustomers.CUSTOMER.Rows[c]["Customer_ID"].ToString()
+                    == lkbCUSTOMER_ID.EditValue.ToString())
                 {
                     // A DBNull Blocked value counts as 0, meaning not blocked. Any value above
                     // zero blocks the customer.
-                    hos = Convert.ToInt32(hvk.CUSTOMER[c]["Blocked"] == DBNull.Value ? 0 : hvk.CUSTOMER[c]["Blocked"]);
+                    hos = Convert.ToInt32(dsCustomers.CUSTOMER[c]["Blocked"] == DBNull.Value ? 0 : dsCustomers.CUSTOMER[c]["Blocked"]);
 
                     if (hos > 0)
                     {
@@ -145,7 +145,7 @@ namespace Perfect.Sale.Core.SALE
             if (e.KeyCode == Keys.Return)
             {
                 // Pressing Return with an empty customer ID does nothing.
-                if (hrb.Text == string.Empty)
+                if (lkbCUSTOMER_ID.Text == string.Empty)
                 {
                     return;
                 }
@@ -153,12 +153,12 @@ namespace Perfect.Sale.Core.SALE
                 CUSTOMER _oCustomer = new CUSTOMER();
 
                 // Only the ID, address, phone and tax fields are refilled here.
-                if (_oCustomer.Get(hrb.Text) == MessageType.Succeed)
+                if (_oCustomer.Get(lkbCUSTOMER_ID.Text) == MessageType.Succeed)
                 {
-                    hpf.EditValue = _oCustomer.Customer_ID;
-                    hpb.Text = _oCustomer.CustomerAddress;
-                    hpc.Text = _oCustomer.Tel;
-                    hpd.Text = _oCustomer.Tax;
+                    lkbPAYMENT_RECEIVE_ID.EditValue = _oCustomer.Customer_ID;
+                    txtADDRESS.Text = _oCustomer.CustomerAddress;
+                    txtTELEPHONE.Text = _oCustomer.Tel;
+                    txtTAX_CODE.Text = _oCustomer.Tax;
                 }
             }
         }
@@ -217,10 +217,10 @@ namespace Perfect.Sale.Core.SALE
             // Only a new sale must have an unused reference. Existing sales keep their own.
             if (m_Status == Actions.Add)
             {
-                if (oTransRef.ExistByID(hoy.Text))
+                if (oTransRef.ExistByID(txtSALE_NO.Text))
                 {
-                    Err.SetError(hoy, "Transaction ID already used [Datetime], Please change it"); 
-                    hoy.Focus();
+                    Err.SetError(txtSALE_NO, "Transaction ID already used [Datetime], Please change it"); 
+                    txtSALE_NO.Focus();
 
                     return;
                 }
@@ -255,7 +255,7 @@ namespace Perfect.Sale.Core.SALE
             }
             else
             {
-                SetData(hoy.Text);
+                SetData(txtSALE_NO.Text);
             }
         }
 
@@ -293,7 +293,7 @@ namespace Perfect.Sale.Core.SALE
                 }
                 else
                 {
-                    SetData(hoy.Text);
+                    SetData(txtSALE_NO.Text);
                 }
             }
         }
@@ -336,9 +336,9 @@ namespace Perfect.Sale.Core.SALE
                 // ExpiryValue of 30 picked on the 1st gives the 31st.
                 gbList.SetFocusedRowCellValue((gbList.Columns["Expiry"] as BandedGridColumn), DateTime.Today.AddDays(_oProduct.ExpiryValue));
                 gbList.SetFocusedRowCellValue((gbList.Columns["ExpiryValue"] as BandedGridColumn), 1);
-                // Qty is read from htp.PRODUCT at the row focused in hpk, not from the product
+                // Qty is read from dsPRODUCT1.PRODUCT at the row focused in rpiPRODUCT_CODE, not from the product
                 // just loaded.
-                gbList.SetFocusedRowCellValue((gbList.Columns["Qty"] as BandedGridColumn), htp.PRODUCT[hpk.View.GetFocusedDataSourceRowIndex()]["Qty"]);
+                gbList.SetFocusedRowCellValue((gbList.Columns["Qty"] as BandedGridColumn), dsPRODUCT1.PRODUCT[rpiPRODUCT_CODE.View.GetFocusedDataSourceRowIndex()]["Qty"]);
 
                 // A new row is appended only when the focused handle equals RowCount, so the grid
                 // keeps a blank row to type into.
@@ -356,7 +356,7 @@ namespace Perfect.Sale.Core.SALE
         {
             // Each line gets fresh GUIDs, quantity 1, and Sale_Price for both price fields. The
             // line is added straight to the dataset, not through the grid.
-            hsw.SALE_DETAIL.AddSALE_DETAILRow(0,
+            dsSALE1.SALE_DETAIL.AddSALE_DETAILRow(0,
                                             string.Empty,
                                             Guid.NewGuid(),
                                             Guid.NewGuid(),
@@ -399,7 +399,7 @@ namespace Perfect.Sale.Core.SALE
         public override void Clear()
         {
             // Clear removes invoice lines only. Header fields are left as they are.
-            hsw.SALE_DETAIL.Rows.Clear();
+            dsSALE1.SALE_DETAIL.Rows.Clear();
         }
 
         /// <summary>
@@ -416,23 +416,23 @@ namespace Perfect.Sale.Core.SALE
             QuadeVex.SALE _oSALE = new QuadeVex.SALE();
 
             // The new transaction key is generated per machine from AppConfig.Machine.
-            hoy.Text = _oSALE.CreateKey(AppConfig.Machine);
+            txtSALE_NO.Text = _oSALE.CreateKey(AppConfig.Machine);
 
-            hoy.Properties.ReadOnly = false;
+            txtSALE_NO.Properties.ReadOnly = false;
 
-            hpe.Text = string.Empty;
-            hpb.Text = string.Empty;
-            hpc.Text = string.Empty;
-            hpd.Text = string.Empty;
+            txtDESCRIPTION.Text = string.Empty;
+            txtADDRESS.Text = string.Empty;
+            txtTELEPHONE.Text = string.Empty;
+            txtTAX_CODE.Text = string.Empty;
 
-            hsa.Text = string.Empty;
+            txtCONTACT_NAME.Text = string.Empty;
             txtEMAIL.Text = string.Empty;
 
-            hox.DateTime = DateTime.Now;
+            dtpBUSSINESS_DATE.DateTime = DateTime.Now;
             // Customer fields are reset to empty strings rather than null. This means
             // glCustomerName_EditValueChanged gets past its null check.
-            hrb.EditValue = string.Empty;
-            hpf.EditValue = string.Empty;
+            lkbCUSTOMER_ID.EditValue = string.Empty;
+            lkbPAYMENT_RECEIVE_ID.EditValue = string.Empty;
             txtREF_ORG_NO.EditValue = string.Empty;
             sedOLD_DEBT.EditValue = 0;
             sedNEW_DEBT.EditValue = 0;
@@ -440,7 +440,7 @@ namespace Perfect.Sale.Core.SALE
 
             DisableControl(true);
 
-            hoy.Properties.ReadOnly = false;
+            txtSALE_NO.Properties.ReadOnly = false;
 
             // Updated() runs before the status flags are set.
             Updated();
@@ -464,55 +464,55 @@ namespace Perfect.Sale.Core.SALE
 
             // Checks run in a fixed order: date, customer, reference, reference error, transaction
             // type, then lines. The first failure focuses its field and stops the save.
-            if (hox.Text == string.Empty)
+            if (dtpBUSSINESS_DATE.Text == string.Empty)
             {
                 XtraMessageBox.Show("[Date can't bo empty]!"
                                         , "Information"
                                         , MessageBoxButtons.OK
                                         , MessageBoxIcon.Exclamation);
 
-                hox.Focus();
+                dtpBUSSINESS_DATE.Focus();
 
                 return false;
             }
 
-            if (hpf.Text == string.Empty)
+            if (lkbPAYMENT_RECEIVE_ID.Text == string.Empty)
             {
                 XtraMessageBox.Show("[Customer name can't bo empty]!"
                                         , "Information"
                                         , MessageBoxButtons.OK
                                         , MessageBoxIcon.Exclamation);
 
-                hpf.Focus();
+                lkbPAYMENT_RECEIVE_ID.Focus();
 
                 return false;
             }
 
-            if (hoy.Text == string.Empty)
+            if (txtSALE_NO.Text == string.Empty)
             {
-                hoy.Focus();
-                Err.SetError(hoy, "Trans Ref. can't bo empty");
+                txtSALE_NO.Focus();
+                Err.SetError(txtSALE_NO, "Trans Ref. can't bo empty");
                 return false;
             }
 
-            // An error left on hoy by the validation handlers also blocks saving, even when the
+            // An error left on txtSALE_NO by the validation handlers also blocks saving, even when the
             // field has text.
-            if (hoy.ErrorText != string.Empty)
+            if (txtSALE_NO.ErrorText != string.Empty)
             {
-                hoy.Focus();
-                Err.SetError(hoy, "Trans Ref. can't bo empty");
+                txtSALE_NO.Focus();
+                Err.SetError(txtSALE_NO, "Trans Ref. can't bo empty");
                 return false;
             }
 
-            if (hrq.Text == string.Empty)
+            if (lkbEMPLOYEE_ID.Text == string.Empty)
             {
-                hrq.Focus();
-                Err.SetError(hrq, "Transaction type can't bo empty");
+                lkbEMPLOYEE_ID.Focus();
+                Err.SetError(lkbEMPLOYEE_ID, "Transaction type can't bo empty");
                 return false;
             }
 
             // Every row in SALE_DETAIL is counted here, including rows marked deleted.
-            if (hsw.SALE_DETAIL.Rows.Count == 0)
+            if (dsSALE1.SALE_DETAIL.Rows.Count == 0)
             {
                 XtraMessageBox.Show("[There is no product selected]!"
                                         , "Information"
@@ -554,7 +554,7 @@ namespace Perfect.Sale.Core.SALE
                 return false;
             }
 
-            dsSALE.SALE_DETAILDataTable dt = hsw.SALE_DETAIL;
+            dsSALE.SALE_DETAILDataTable dt = dsSALE1.SALE_DETAIL;
             String Temp;
             Int32 Row = 0;
             
@@ -566,9 +566,9 @@ namespace Perfect.Sale.Core.SALE
                 {
                     Row = Row + 1;
 
-                    // The code is checked by its display text in the hpj column. A code that
+                    // The code is checked by its display text in the colPRODUCT_ID column. A code that
                     // resolves to no text fails here, even when a value is stored.
-                    Temp = gbList.GetDisplayTextByColumnValue(hpj, dt.Rows[i]["Item_Code"].ToString());
+                    Temp = gbList.GetDisplayTextByColumnValue(colPRODUCT_ID, dt.Rows[i]["Item_Code"].ToString());
 
                     if (Temp.Trim() == string.Empty)
                     {
@@ -580,12 +580,12 @@ namespace Perfect.Sale.Core.SALE
                         // The focus moves to Row - 1. This assumes live dataset rows map one to
                         // one onto grid handles in order.
                         gbList.FocusedRowHandle = Row - 1;
-                        gbList.SetColumnError(hpj, "No Name");
+                        gbList.SetColumnError(colPRODUCT_ID, "No Name");
 
                         return false;
                     }
 
-                    Temp = gbList.GetDisplayTextByColumnValue(hpt, dt.Rows[i]["Qty"].ToString());
+                    Temp = gbList.GetDisplayTextByColumnValue(colQUANTITY, dt.Rows[i]["Qty"].ToString());
                     if (Temp.Trim() == string.Empty)
                     {
                         XtraMessageBox.Show("Qty can't bo empty in row : " + Row, "Incomplete!",
@@ -593,7 +593,7 @@ namespace Perfect.Sale.Core.SALE
                                                                     MessageBoxIcon.Exclamation);
 
                         gbList.FocusedRowHandle = Row - 1;
-                        gbList.SetColumnError(hpt, "No Name");
+                        gbList.SetColumnError(colQUANTITY, "No Name");
 
                         return false;
                     }
@@ -606,7 +606,7 @@ namespace Perfect.Sale.Core.SALE
                                                                     MessageBoxIcon.Exclamation);
 
                         gbList.FocusedRowHandle = Row - 1;
-                        gbList.SetColumnError(hpt, "No Name");
+                        gbList.SetColumnError(colQUANTITY, "No Name");
 
                         return false;
                     }
@@ -619,7 +619,7 @@ namespace Perfect.Sale.Core.SALE
                                                                     MessageBoxIcon.Error);
 
                         gbList.FocusedRowHandle = Row - 1;
-                        gbList.SetColumnError(hpj, "No Name");
+                        gbList.SetColumnError(colPRODUCT_ID, "No Name");
 
                         return false;
                     }
@@ -632,7 +632,7 @@ namespace Perfect.Sale.Core.SALE
                                                                     MessageBoxIcon.Exclamation);
 
                         gbList.FocusedRowHandle = Row - 1;
-                        gbList.SetColumnError(hpp, "No Name");
+                        gbList.SetColumnError(colUNIT_ID, "No Name");
 
                         return false;
                     }

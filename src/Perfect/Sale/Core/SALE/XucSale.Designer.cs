@@ -18,7 +18,7 @@ namespace Perfect.Sale.Core.SALE
 {
     // The designer part of XucSale (missing in the first commit): the header editors, the line grid over
     // dsSALE.SALE_DETAIL, the lookups' data, and the pieces' handlers attached to them. The other pieces
-    // read these controls under other names; each such name is an alias of the one control (end of this file).
+    // read some of these controls under other names; each such name is an alias of the one control (end of this file).
     public partial class XucSale
     {
         // Controls the pieces read that XucSale.cs does not declare.
@@ -357,49 +357,17 @@ namespace Perfect.Sale.Core.SALE
         }
 
         // The pieces' names for the controls above.
-        private TextEdit hoy { get { return txtSALE_NO; } }
-        private DateEdit hox { get { return dtpBUSSINESS_DATE; } }
-        private GridLookUpEdit hpf { get { return lkbPAYMENT_RECEIVE_ID; } }
         private GridLookUpEdit UC_CUSTOMER { get { return lkbPAYMENT_RECEIVE_ID; } }
-        private GridLookUpEdit hrb { get { return lkbCUSTOMER_ID; } }
         private GridLookUpEdit UC_REF { get { return lkbAGREEMENT_ID; } }
-        private TextEdit hpb { get { return txtADDRESS; } }
-        private TextEdit hpc { get { return txtTELEPHONE; } }
-        private TextEdit hpd { get { return txtTAX_CODE; } }
-        private TextEdit hsa { get { return txtCONTACT_NAME; } }
-        private MemoEdit hpe { get { return txtDESCRIPTION; } }
-        private GridLookUpEdit hrq { get { return lkbEMPLOYEE_ID; } }
         // The agreement choice writes its customer into UC_EMPL; UC_CUSTOMER_EditValueChanged copies it into the customer.
         private GridLookUpEdit UC_EMPL { get { return lkbCUSTOMER_ID; } }
-        private GridLookUpEdit hru { get { return lkbCASH_ID; } }
-        private GridLookUpEdit hrj { get { return lkbCASH_TERM_ID; } }
-        private DateEdit hro { get { return dtpDUE_DATE; } }
-        private ComboBoxEdit hua { get { return cboPRICE_TYPE; } }
         private ComboBoxEdit ct_cbPriceType { get { return cboPRICE_TYPE; } }
-        private TextEdit hub { get { return txtCURRENCY_RATE; } }
         private CalcEdit uc_Exchange { get { return (CalcEdit)txtCURRENCY_RATE; } }
-        private DateEdit huw { get { return dtpSHIPMENT_DATE; } }
-        private TextEdit hvn { get { return SHIPPING_METHOD; } }
-        private CalcEdit hsf { get { return sedTOTAL_PAYMENT; } }
-        private CheckEdit hup { get { return ckbBILL; } }
-        private CheckEdit hqg { get { return ckbVAT_BILL; } }
         private CheckEdit UC_CHECK_INFO { get { return ckbIS_CASH; } }
         private CheckEdit UC_CHECK_CUSTOMER { get { return ckbIS_BALANCE; } }
         private ComboBoxEdit UC_PAY { get { return uc_payment; } }
-        private BandedGridColumn hpj { get { return colPRODUCT_ID; } }
-        private BandedGridColumn hpp { get { return colUNIT_ID; } }
-        private BandedGridColumn hpt { get { return colQUANTITY; } }
-        private BandedGridColumn hsx { get { return colQUANTITY; } }
-        private BandedGridColumn hpv { get { return colUNIT_PRICE; } }
-        private BandedGridColumn hpy { get { return colAMOUNT; } }
-        private BandedGridColumn hsz { get { return colNET_AMOUNT; } }
         private BandedGridColumn UC_COL_CUTOMER_SHOW { get { return colNET_AMOUNT; } }
         private BandedGridColumn UC_COL_STYLE_SHOW { get { return colNET_AMOUNT; } }
-        private RepositoryItemGridLookUpEdit hpk { get { return rpiPRODUCT_CODE; } }
-        private Perfect.Sale.Core.SALE.DS.dsSALE hsw { get { return dsSALE1; } }
         private Perfect.Sale.Core.SALE.DS.dsSALE m_SALE_DS { get { return dsSALE1; } }
-        private Perfect.Sale.Core.Common.DS.dsUnit hts { get { return dsUnit1; } }
-        private Perfect.Sale.Core.Common.DS.dsPRODUCT htp { get { return dsPRODUCT1; } }
-        private Perfect.Sale.Core.Common.DS.dsCustomer hvk { get { return dsCustomers; } }
     }
 }

@@ -136,12 +136,12 @@ namespace Perfect.Sale.Core.SALE
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Delete)
             {
-                // Delete on the hpv, colDISCOUNT_RATE or hpy column sets the cell to 0 under Add, so no
+                // Delete on the colUNIT_PRICE, colDISCOUNT_RATE or colAMOUNT column sets the cell to 0 under Add, so no
                 // recalculation is triggered. Delete on any other column removes rows.
-                if (this.gbList.FocusedColumn == this.hpv)
+                if (this.gbList.FocusedColumn == this.colUNIT_PRICE)
                 {
                     this.hop = bl.Add;
-                    this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.hpv, 0);
+                    this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.colUNIT_PRICE, 0);
                     this.hop = bl.Empty;
                 }
                 else if (this.gbList.FocusedColumn == this.colDISCOUNT_RATE)
@@ -150,10 +150,10 @@ namespace Perfect.Sale.Core.SALE
                     this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.colDISCOUNT_RATE, 0);
                     this.hop = bl.Empty;
                 }
-                else if (this.gbList.FocusedColumn == this.hpy)
+                else if (this.gbList.FocusedColumn == this.colAMOUNT)
                 {
                     this.hop = bl.Add;
-                    this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.hpy, 0);
+                    this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.colAMOUNT, 0);
                     this.hop = bl.Empty;
                 }
                 else
@@ -433,11 +433,11 @@ namespace Perfect.Sale.Core.SALE
                     object productCode = this.gbList.GetRowCellValue(e.RowHandle, "Code");
                     // Clears the previous error first, so an old message does not stay after a
                     // valid value is entered.
-                    this.gbList.SetColumnError(this.hpt, null);
+                    this.gbList.SetColumnError(this.colQUANTITY, null);
                     this.hop = bl.Add;
                     if (e.Value == null)
                     {
-                        this.gbList.SetColumnError(this.hpt, "单位不能为空！");
+                        this.gbList.SetColumnError(this.colQUANTITY, "单位不能为空！");
                         this.gbList.UpdateCurrentRow();
                     }
                     else if (productCode != null)
@@ -446,7 +446,7 @@ namespace Perfect.Sale.Core.SALE
                     }
                     else
                     {
-                        this.gbList.SetColumnError(this.hpj, "商品信息不能为空！");
+                        this.gbList.SetColumnError(this.colPRODUCT_ID, "商品信息不能为空！");
                     }
                     this.hop = bl.Empty;
                     break;
@@ -468,7 +468,7 @@ namespace Perfect.Sale.Core.SALE
                     break;
                 case bl.UnitName:
                     this.hop = bl.Add;
-                    this.gbList.SetColumnError(this.hpp, null);
+                    this.gbList.SetColumnError(this.colUNIT_ID, null);
                     object unitCode = this.gbList.GetRowCellValue(e.RowHandle, "Code") == DBNull.Value ? string.Empty : this.gbList.GetRowCellValue(e.RowHandle, "Code");
                     PRODUCT product = new PRODUCT();
                     // The unit is checked only when Get returns MessageType.Succeed for the code. An empty or
@@ -485,7 +485,7 @@ namespace Perfect.Sale.Core.SALE
                         {
                             this.gbList.SetRowCellValue(e.RowHandle, "UnitName", null);
                             this.gbList.SetRowCellValue(e.RowHandle, "IncludeOther", 1);
-                            this.gbList.SetColumnError(this.hpp, "该商品没有此单位！");
+                            this.gbList.SetColumnError(this.colUNIT_ID, "该商品没有此单位！");
                         }
                         else
                         {
@@ -574,34 +574,34 @@ namespace Perfect.Sale.Core.SALE
             {
                 // Cleared first so the written file always holds exactly one header row. Lines are
                 // not written here.
-                this.hsw.SALE.Rows.Clear();
+                this.dsSALE1.SALE.Rows.Clear();
                 //根据数据生成DataSet文件
-                this.hsw.SALE.AddSALERow(false,//默认表更新否
+                this.dsSALE1.SALE.AddSALERow(false,//默认表更新否
                 false,//非负采
                 System.Guid.NewGuid(),
-                this.hoy.Text,//客户
-                this.hox.DateTime, //创建日期
+                this.txtSALE_NO.Text,//客户
+                this.dtpBUSSINESS_DATE.DateTime, //创建日期
                 string.Empty,//业务编号
                 0,//删除状态
-                this.hrb.Text,//类型
-                this.hpf.Text,//业务员
-                this.hpb.Text,//部门ID
-                this.hpe.Text,//备注
-                Convert.ToDecimal(this.hpy.SummaryItem.SummaryValue),//金额
-                this.hsf.Value,//整单折扣
+                this.lkbCUSTOMER_ID.Text,//类型
+                this.lkbPAYMENT_RECEIVE_ID.Text,//业务员
+                this.txtADDRESS.Text,//部门ID
+                this.txtDESCRIPTION.Text,//备注
+                Convert.ToDecimal(this.colAMOUNT.SummaryItem.SummaryValue),//金额
+                this.sedTOTAL_PAYMENT.Value,//整单折扣
                  new decimal(0),//整单折款
                  new decimal(0),//优惠
                 this.sedOLD_DEBT.Value,//税率
                 this.sedNEW_DEBT.Value,//物流
-                this.hrj.Text,//结算方式
-                this.hro.DateTime,//结算日期
-                this.hpc.Text,//交货地点
+                this.lkbCASH_TERM_ID.Text,//结算方式
+                this.dtpDUE_DATE.DateTime,//结算日期
+                this.txtTELEPHONE.Text,//交货地点
                  new decimal(0),//实收金额
-                this.hpd.Text,//审核人ID
-                this.hrq.Text,//最后操作人ID
+                this.txtTAX_CODE.Text,//审核人ID
+                this.lkbEMPLOYEE_ID.Text,//最后操作人ID
                 DateTime.Now);//最后操作时间
-                // WriteXml writes the whole dataset, including any other tables in hsw.
-                this.hsw.WriteXml(name);
+                // WriteXml writes the whole dataset, including any other tables in dsSALE1.
+                this.dsSALE1.WriteXml(name);
             }
             catch (Exception ex)
             {

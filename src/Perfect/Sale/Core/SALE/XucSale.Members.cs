@@ -69,9 +69,9 @@ namespace Perfect.Sale.Core.SALE
         /// <summary>The invoice total (lines less their discounts), the new debt and the credit check.</summary>
         private void ComputeTotal()
         {
-            decimal total = Convert.ToDecimal(hsz.SummaryItem.SummaryValue);
+            decimal total = Convert.ToDecimal(colNET_AMOUNT.SummaryItem.SummaryValue);
             sedTOTAL_AMOUNT.Value = total;
-            sedNEW_DEBT.Value = sedOLD_DEBT.Value + total + sedOTHER_CHARGE.Value - hsf.Value;
+            sedNEW_DEBT.Value = sedOLD_DEBT.Value + total + sedOTHER_CHARGE.Value - sedTOTAL_PAYMENT.Value;
             ikw();
         }
 

@@ -37,7 +37,7 @@ namespace Perfect.Sale.Core.SALE
             // attempt even when validation then stops the save.
             if (!MyRule.IsAdd(f.ch(-867878626)))
                 return string.Empty;
-            SYS_LOG.Insert(f.ch(-867877973), f.ch(-867859303), hoy.Text);
+            SYS_LOG.Insert(f.ch(-867877973), f.ch(-867859303), txtSALE_NO.Text);
             if (!iky())
                 return string.Empty;
             // When TypeSoft is 0 and there are more than 5000 inventory detail rows, the save
@@ -81,68 +81,68 @@ namespace Perfect.Sale.Core.SALE
             hoo = Guid.NewGuid().ToString();
             // Amounts are stored in the base currency as grid total times exchange rate; for
             // example, a total of 100 at rate 23000 gives 2,300,000. The foreign-currency amounts
-            // are set to zero when the chosen currency equals SYS_OPTION.Currency. hub is parsed
+            // are set to zero when the chosen currency equals SYS_OPTION.Currency. txtCURRENCY_RATE is parsed
             // with Convert.ToDecimal, so an empty or non-numeric rate throws before anything is
             // written.
             QuadeVex.SALE sale = new QuadeVex.SALE(hoo,
-                                 hoy.Text,
-                                 hox.DateTime,
+                                 txtSALE_NO.Text,
+                                 dtpBUSSINESS_DATE.DateTime,
                                  txtREF_ORG_NO.EditValue == DBNull.Value ? string.Empty : txtREF_ORG_NO.EditValue.ToString(),
                                  21,
                                  0,
-                                 hru.EditValue.ToString(),
-                                 hup.Checked,
+                                 lkbCASH_ID.EditValue.ToString(),
+                                 ckbBILL.Checked,
                                  string.Empty,
                                  string.Empty,
-                                 hox.DateTime,
+                                 dtpBUSSINESS_DATE.DateTime,
                                  string.Empty,
                                  string.Empty,
-                                 hua.Text,
-                                 Convert.ToDecimal(hub.EditValue.ToString().Trim()),
+                                 cboPRICE_TYPE.Text,
+                                 Convert.ToDecimal(txtCURRENCY_RATE.EditValue.ToString().Trim()),
                                  string.Empty,
                                  string.Empty,
-                                 hpf.EditValue.ToString(),
-                                 hpf.Text,
-                                 hpb.Text,
-                                 hpd.Text,
+                                 lkbPAYMENT_RECEIVE_ID.EditValue.ToString(),
+                                 lkbPAYMENT_RECEIVE_ID.Text,
+                                 txtADDRESS.Text,
+                                 txtTAX_CODE.Text,
                                  string.Empty,
                                  string.Empty,
-                                 hrj.EditValue.ToString(),
-                                 hro.DateTime,
-                                 hro.DateTime,
-                                 hro.DateTime,
+                                 lkbCASH_TERM_ID.EditValue.ToString(),
+                                 dtpDUE_DATE.DateTime,
+                                 dtpDUE_DATE.DateTime,
+                                 dtpDUE_DATE.DateTime,
                                  0,
                                  0,
                                  true,
                                  true,
                                  false,
-                                 Convert.ToDecimal(hsz.SummaryItem.SummaryValue) * Convert.ToDecimal(hub.EditValue.ToString().Trim()),
-                                 hsf.Value * Convert.ToDecimal(hub.EditValue.ToString().Trim()),
+                                 Convert.ToDecimal(colNET_AMOUNT.SummaryItem.SummaryValue) * Convert.ToDecimal(txtCURRENCY_RATE.EditValue.ToString().Trim()),
+                                 sedTOTAL_PAYMENT.Value * Convert.ToDecimal(txtCURRENCY_RATE.EditValue.ToString().Trim()),
                                  0,
                                  0,
                                  0,
                                  0,
                                  0,
-                                 hua.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(hsz.SummaryItem.SummaryValue),
-                                 hua.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(hsf.Value),
+                                 cboPRICE_TYPE.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(colNET_AMOUNT.SummaryItem.SummaryValue),
+                                 cboPRICE_TYPE.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(sedTOTAL_PAYMENT.Value),
                                  0,
                                  0,
                                  0,
                                  0,
                                  sedOTHER_CHARGE.Value,
-                                 hrq.EditValue.ToString(),
+                                 lkbEMPLOYEE_ID.EditValue.ToString(),
                                  string.Empty,
-                                 huw.DateTime,
+                                 dtpSHIPMENT_DATE.DateTime,
                                  string.Empty,
                                  txtTRUCK_NO.Text,
-                                 hvn.Text,
+                                 SHIPPING_METHOD.Text,
                                  true,
                                  MyLogin.Account,
                                  DateTime.Now,
                                  MyLogin.Account,
                                  DateTime.Now,
                                  MyLogin.UserId,
-                                 hpe.Text,
+                                 txtDESCRIPTION.Text,
                                  0,
                                  true);
             if (!sale.Insert(h.Transaction))
@@ -186,7 +186,7 @@ namespace Perfect.Sale.Core.SALE
                 // After this the form is in edit state with the stored ids and row states, so a
                 // second save goes through uc_Change and not through another insert.
                 Cancel();
-                SetData(hoy.Text);
+                SetData(txtSALE_NO.Text);
                 NotSave = false;
                 Err.SetError(sedNEW_DEBT, null);
                 Bar.Bar.bbiSaveM.Enabled = false;
@@ -196,7 +196,7 @@ namespace Perfect.Sale.Core.SALE
         }
        
         /// <summary>
-        /// Writes each line of hsw.SALE_DETAIL according to its DataRowState: Added rows are
+        /// Writes each line of dsSALE1.SALE_DETAIL according to its DataRowState: Added rows are
         /// inserted, Modified rows are updated and Deleted rows are deleted. Unchanged rows are
         /// only validated. On the first failure it rolls back the shared transaction and returns a
         /// non-success text. It returns the success text when every row is written, and also when
@@ -209,7 +209,7 @@ namespace Perfect.Sale.Core.SALE
             SALE_DETAIL detail = new SALE_DETAIL();
             PRODUCT product = new PRODUCT();
 
-            DataTable dt = hsw.SALE_DETAIL;
+            DataTable dt = dsSALE1.SALE_DETAIL;
 
             int count = 0;
             string ID = string.Empty;
@@ -263,7 +263,7 @@ namespace Perfect.Sale.Core.SALE
                             helper.RollBack();
                             
                             gbList.FocusedRowHandle = count;
-                            gbList.SetColumnError(hpv, f.ch(-867879659));
+                            gbList.SetColumnError(colUNIT_PRICE, f.ch(-867879659));
                             return f.ch(-867879887);
                         }
                     }
@@ -277,7 +277,7 @@ namespace Perfect.Sale.Core.SALE
                         XtraMessageBox.Show(f.ch(-867879504) + (count), f.ch(-867857429), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         
                         gbList.FocusedRowHandle = count;
-                        gbList.SetColumnError(hpv, f.ch(-867879473));
+                        gbList.SetColumnError(colUNIT_PRICE, f.ch(-867879473));
                         return f.ch(-867879473);
                     }
                     // ID is read only from rows that are not deleted, and the update branch uses
@@ -334,7 +334,7 @@ namespace Perfect.Sale.Core.SALE
                                          string.Empty,
                                          0,
                                          0,
-                                         hpf.Text,
+                                         lkbPAYMENT_RECEIVE_ID.Text,
                                          true))
                     {
                         this.DoHide();
@@ -342,7 +342,7 @@ namespace Perfect.Sale.Core.SALE
                         helper.RollBack();
                         
                         gbList.FocusedRowHandle = count;
-                        gbList.SetColumnError(hpv, result);
+                        gbList.SetColumnError(colUNIT_PRICE, result);
                         return f.ch(-867879887);
                     }
                 }
@@ -390,7 +390,7 @@ namespace Perfect.Sale.Core.SALE
                                         string.Empty,
                                         0,
                                         0,
-                                        hpf.Text,
+                                        lkbPAYMENT_RECEIVE_ID.Text,
                                         true))
                     {
                         this.DoHide();
@@ -398,7 +398,7 @@ namespace Perfect.Sale.Core.SALE
                         helper.RollBack();
                         
                         gbList.FocusedRowHandle = count;
-                        gbList.SetColumnError(hpv, result);
+                        gbList.SetColumnError(colUNIT_PRICE, result);
                         return f.ch(-867879887);
                     }
                 }
@@ -412,7 +412,7 @@ namespace Perfect.Sale.Core.SALE
                         helper.RollBack();
                         this.DoHide();
                         gbList.FocusedRowHandle = count;
-                        gbList.SetColumnError(hpv, result);
+                        gbList.SetColumnError(colUNIT_PRICE, result);
                         return f.ch(-867879314);
                     }
                 }
@@ -437,37 +437,37 @@ namespace Perfect.Sale.Core.SALE
                 
                 if (m_Status == Actions.Editer)
                 {
-                    hoy.Properties.ReadOnly = true;
-                    hoy.Text = sale.RefID;
+                    txtSALE_NO.Properties.ReadOnly = true;
+                    txtSALE_NO.Text = sale.RefID;
                 }
 
                 hoo = sale.ID;
-                hox.DateTime = sale.RefDate;
-                hoy.Properties.ReadOnly = true;
+                dtpBUSSINESS_DATE.DateTime = sale.RefDate;
+                txtSALE_NO.Properties.ReadOnly = true;
                 
-                hpf.EditValue = sale.CustomerID;
-                hpe.Text = sale.Description;
+                lkbPAYMENT_RECEIVE_ID.EditValue = sale.CustomerID;
+                txtDESCRIPTION.Text = sale.Description;
                 
-                hrq.EditValue = sale.SellerID;
+                lkbEMPLOYEE_ID.EditValue = sale.SellerID;
 
-                hru.EditValue = sale.PaymentMethod;
-                hrj.EditValue = sale.TermID;
-                hua.EditValue = sale.CurrencyID;
-                hub.EditValue = sale.ExchangeRate;
+                lkbCASH_ID.EditValue = sale.PaymentMethod;
+                lkbCASH_TERM_ID.EditValue = sale.TermID;
+                cboPRICE_TYPE.EditValue = sale.CurrencyID;
+                txtCURRENCY_RATE.EditValue = sale.ExchangeRate;
 
-                hro.DateTime = sale.DueDate;
-                hsf.Value = sale.Payment;
+                dtpDUE_DATE.DateTime = sale.DueDate;
+                sedTOTAL_PAYMENT.Value = sale.Payment;
 
                 sedOTHER_CHARGE.Value = sale.FOtherCharge;
                 txtREF_ORG_NO.EditValue = sale.RefOrgNo;
-                hvn.EditValue = sale.CarryingMeans;
+                SHIPPING_METHOD.EditValue = sale.CarryingMeans;
                 txtTRUCK_NO.EditValue = sale.TruckNumber;
 
                 Perfect.Sale.Core.SALE.DS.dsSALETableAdapters.SALE_DETAILTableAdapter adapterDetail = new Perfect.Sale.Core.SALE.DS.dsSALETableAdapters.SALE_DETAILTableAdapter();
                 adapterDetail.Connection.ConnectionString = Perfect.Data.Helper.SqlHelper.ConnectString;
                 // new Guid(hoo) throws FormatException if the stored ID is not a Guid string. Fill
                 // reloads SALE_DETAIL, so the rows afterwards carry fresh row states.
-                adapterDetail.Fill(hsw.SALE_DETAIL, new Guid(hoo));
+                adapterDetail.Fill(dsSALE1.SALE_DETAIL, new Guid(hoo));
 
                 Updated();
                 NotSave = false;
@@ -483,7 +483,7 @@ namespace Perfect.Sale.Core.SALE
         {
             if (!MyRule.IsEdit(f.ch(-867878626)))
                 return string.Empty;
-            SYS_LOG.Insert(f.ch(-867877973), f.ch(-867856534), hoy.Text);
+            SYS_LOG.Insert(f.ch(-867877973), f.ch(-867856534), txtSALE_NO.Text);
             if (!iky())
                 return string.Empty;
 
@@ -523,64 +523,64 @@ namespace Perfect.Sale.Core.SALE
             // The id is kept here so that the lines written by SaveDataDetail stay attached to the
             // same header. The amounts use the same rules as in uc_Save.
             QuadeVex.SALE sale = new QuadeVex.SALE(hoo,
-                                 hoy.Text,
-                                 hox.DateTime,
+                                 txtSALE_NO.Text,
+                                 dtpBUSSINESS_DATE.DateTime,
                                  txtREF_ORG_NO.EditValue == DBNull.Value ? string.Empty : txtREF_ORG_NO.EditValue.ToString(),
                                  21,
                                  0,
-                                 hru.EditValue.ToString(),
-                                 hup.Checked,
+                                 lkbCASH_ID.EditValue.ToString(),
+                                 ckbBILL.Checked,
                                  string.Empty,
                                  string.Empty,
-                                 hox.DateTime,
+                                 dtpBUSSINESS_DATE.DateTime,
                                  string.Empty,
                                  string.Empty,
-                                 hua.Text,
-                                 Convert.ToDecimal(hub.EditValue.ToString()),
+                                 cboPRICE_TYPE.Text,
+                                 Convert.ToDecimal(txtCURRENCY_RATE.EditValue.ToString()),
                                  string.Empty,
                                  string.Empty,
-                                 hpf.EditValue.ToString(),
-                                 hpf.Text,
-                                 hpb.Text,
-                                 hpd.Text,
+                                 lkbPAYMENT_RECEIVE_ID.EditValue.ToString(),
+                                 lkbPAYMENT_RECEIVE_ID.Text,
+                                 txtADDRESS.Text,
+                                 txtTAX_CODE.Text,
                                  string.Empty,
                                  string.Empty,
-                                 hrj.EditValue.ToString(),
-                                 hro.DateTime,
-                                 hro.DateTime,
-                                 hro.DateTime,
+                                 lkbCASH_TERM_ID.EditValue.ToString(),
+                                 dtpDUE_DATE.DateTime,
+                                 dtpDUE_DATE.DateTime,
+                                 dtpDUE_DATE.DateTime,
                                  0,
                                  0,
                                  true,
                                  true,
                                  false,
-                                 Convert.ToDecimal(hsz.SummaryItem.SummaryValue) * Convert.ToDecimal(hub.EditValue.ToString().Trim()),
-                                 hsf.Value * Convert.ToDecimal(hub.EditValue.ToString().Trim()),
+                                 Convert.ToDecimal(colNET_AMOUNT.SummaryItem.SummaryValue) * Convert.ToDecimal(txtCURRENCY_RATE.EditValue.ToString().Trim()),
+                                 sedTOTAL_PAYMENT.Value * Convert.ToDecimal(txtCURRENCY_RATE.EditValue.ToString().Trim()),
                                  0,
                                  0,
                                  0,
                                  0,
                                  0,
-                                 hua.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(hsz.SummaryItem.SummaryValue),
-                                 hua.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(hsf.Value),
+                                 cboPRICE_TYPE.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(colNET_AMOUNT.SummaryItem.SummaryValue),
+                                 cboPRICE_TYPE.Text == SYS_OPTION.Currency ? 0 : Convert.ToDecimal(sedTOTAL_PAYMENT.Value),
                                  0,
                                  0,
                                  0,
                                  0,
                                  sedOTHER_CHARGE.Value,
-                                 hrq.EditValue.ToString(),
+                                 lkbEMPLOYEE_ID.EditValue.ToString(),
                                  string.Empty,
-                                 huw.DateTime,
+                                 dtpSHIPMENT_DATE.DateTime,
                                  string.Empty,
                                  txtTRUCK_NO.Text,
-                                 hvn.Text,
+                                 SHIPPING_METHOD.Text,
                                  true,
                                  MyLogin.Account,
                                  DateTime.Now,
                                  MyLogin.Account,
                                  DateTime.Now,
                                  MyLogin.UserId,
-                                 hpe.Text,
+                                 txtDESCRIPTION.Text,
                                  0,
                                  true);
             if (!sale.Update(helper.Transaction))
@@ -637,7 +637,7 @@ namespace Perfect.Sale.Core.SALE
         private void PrintInvoice(bool t)
         {
             if (!MyRule.IsPrint(f.ch(-867878626))) return;
-            if (hpf.EditValue == null)
+            if (lkbPAYMENT_RECEIVE_ID.EditValue == null)
             {
                 XtraMessageBox.Show(f.ch(-867879277), f.ch(-867831478), MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return;
             }
@@ -649,22 +649,22 @@ namespace Perfect.Sale.Core.SALE
             PAYMENT.DEBT de = new PAYMENT.DEBT();
             // The customer's debt is read outside the save transaction. It reflects what the
             // database holds when printing starts.
-            decimal d = Convert.ToDecimal(de.GetDebit(hpf.EditValue.ToString()));
+            decimal d = Convert.ToDecimal(de.GetDebit(lkbPAYMENT_RECEIVE_ID.EditValue.ToString()));
 
             // The SALE table is cleared so that the report header has exactly one row.
-            hsw.SALE.Rows.Clear();
+            dsSALE1.SALE.Rows.Clear();
             // This call sets sedNEW_DEBT back to 0 as part of building the print data.
             sedNEW_DEBT.Value = 0;
-            // The argument that assigns hsf.Value also changes the form's paid amount to the sum
-            // of the hpy and hsx totals before it is passed on. This is a side effect of printing,
+            // The argument that assigns sedTOTAL_PAYMENT.Value also changes the form's paid amount to the sum
+            // of the colAMOUNT and colQUANTITY totals before it is passed on. This is a side effect of printing,
             // not only a read.
-            hsw.SALE.AddSALERow(false, false, Guid.NewGuid(), hoy.Text, hox.DateTime, string.Empty, 0, hrb.Text, hpf.Text, hpb.Text, hpe.Text, Convert.ToDecimal(hsz.SummaryItem.SummaryValue), hsf.Value = Convert.ToDecimal(hpy.SummaryItem.SummaryValue) + Convert.ToDecimal(hsx.SummaryItem.SummaryValue), 0, 0, sedOLD_DEBT.Value, d, hrj.Text, hro.DateTime, hpc.Text, 0, hpd.Text, hrq.Text, DateTime.Now);
+            dsSALE1.SALE.AddSALERow(false, false, Guid.NewGuid(), txtSALE_NO.Text, dtpBUSSINESS_DATE.DateTime, string.Empty, 0, lkbCUSTOMER_ID.Text, lkbPAYMENT_RECEIVE_ID.Text, txtADDRESS.Text, txtDESCRIPTION.Text, Convert.ToDecimal(colNET_AMOUNT.SummaryItem.SummaryValue), sedTOTAL_PAYMENT.Value = Convert.ToDecimal(colAMOUNT.SummaryItem.SummaryValue) + Convert.ToDecimal(colQUANTITY.SummaryItem.SummaryValue), 0, 0, sedOLD_DEBT.Value, d, lkbCASH_TERM_ID.Text, dtpDUE_DATE.DateTime, txtTELEPHONE.Text, 0, txtTAX_CODE.Text, lkbEMPLOYEE_ID.Text, DateTime.Now);
 
             // Each line gets the unit column from the matching UNIT row, and the search stops at
             // the first match. A line with no matching unit keeps its current value.
-            foreach (DataRow dr in hsw.SALE_DETAIL.Rows)
+            foreach (DataRow dr in dsSALE1.SALE_DETAIL.Rows)
             {
-                foreach (DataRow row in hts.UNIT.Rows)
+                foreach (DataRow row in dsUnit1.UNIT.Rows)
                 {
                     if (dr[f.ch(-867830844)].ToString() == row[f.ch(-867857925)].ToString())
                     {
@@ -674,23 +674,23 @@ namespace Perfect.Sale.Core.SALE
                 }
 
             }
-            decimal soluong = Convert.ToDecimal(hsx.SummaryItem.SummaryValue); 
+            decimal soluong = Convert.ToDecimal(colQUANTITY.SummaryItem.SummaryValue); 
             decimal soluongquydoi = Convert.ToDecimal(colBASE_QUANTITY.SummaryItem.SummaryValue); 
-            decimal tien = Convert.ToDecimal(hpy.SummaryItem.SummaryValue);
-            if (hrj.EditValue.ToString() == f.ch(-867879214))
+            decimal tien = Convert.ToDecimal(colAMOUNT.SummaryItem.SummaryValue);
+            if (lkbCASH_TERM_ID.EditValue.ToString() == f.ch(-867879214))
             {
                 // The total is rounded to a whole number before it is turned into words. For
                 // example, 1250.6 is written as 1251.
-                string bangchu = MyLib.ToText(Math.Round(Convert.ToDouble(hsz.SummaryItem.SummaryValue)));
-                rptSale01 RPT = new rptSale01(hsw, string.Empty, f.ch(-867879205), hrj.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, hvn.Text, txtTRUCK_NO.Text, huw.DateTime);
+                string bangchu = MyLib.ToText(Math.Round(Convert.ToDouble(colNET_AMOUNT.SummaryItem.SummaryValue)));
+                rptSale01 RPT = new rptSale01(dsSALE1, string.Empty, f.ch(-867879205), lkbCASH_TERM_ID.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, SHIPPING_METHOD.Text, txtTRUCK_NO.Text, dtpSHIPMENT_DATE.DateTime);
                 if (t)
                     RPT.ShowPreview();
                 else RPT.ShowPreview();
             }
             else
             {
-                string bangchu = MyLib.ToText(Math.Round(Convert.ToDouble(hsz.SummaryItem.SummaryValue)));
-                rptSale RPT = new rptSale(hsw, string.Empty, f.ch(-867879205), hrj.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, hvn.Text, txtTRUCK_NO.Text, huw.DateTime);
+                string bangchu = MyLib.ToText(Math.Round(Convert.ToDouble(colNET_AMOUNT.SummaryItem.SummaryValue)));
+                rptSale RPT = new rptSale(dsSALE1, string.Empty, f.ch(-867879205), lkbCASH_TERM_ID.EditValue.ToString(), soluong, soluongquydoi, tien, bangchu, SHIPPING_METHOD.Text, txtTRUCK_NO.Text, dtpSHIPMENT_DATE.DateTime);
                 if (t)
                     RPT.ShowPreview();
                 else RPT.ShowPreview();
@@ -732,8 +732,8 @@ namespace Perfect.Sale.Core.SALE
         }
         private void checkEdit1_CheckedChanged(object sender, EventArgs e)
         {
-            // ct_VatAmount is shown only while hqg is checked.
-            ct_VatAmount.Visibility = hqg.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
+            // ct_VatAmount is shown only while ckbVAT_BILL is checked.
+            ct_VatAmount.Visibility = ckbVAT_BILL.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
         }
         
         /// <summary>
@@ -741,8 +741,8 @@ namespace Perfect.Sale.Core.SALE
         /// </summary>
         protected override void F3Execute()
         {
-            hpf.Focus();
-            hpf.ShowPopup();
+            lkbPAYMENT_RECEIVE_ID.Focus();
+            lkbPAYMENT_RECEIVE_ID.ShowPopup();
         }
 
     }
