@@ -86,7 +86,7 @@ namespace Perfect.Sale.Core.SALE
             // never carried over to another customer.
             CustomerInit();
 
-            hot = true;
+            _linesChanged = true;
 
             CUSTOMER _oCustomer = new CUSTOMER();
 
@@ -445,7 +445,7 @@ namespace Perfect.Sale.Core.SALE
             // Updated() runs before the status flags are set.
             Updated();
 
-            hot = true;
+            _linesChanged = true;
             // Add mode then starts clean, with saving disabled until the user changes something.
             m_Status = Actions.Add;
             // NotSave is set to false after the field resets. The customer reset above may have

@@ -26,7 +26,7 @@ namespace Perfect.Sale.Core.SALE
     public partial class XucSale : xucBaseB
     {
         #region 枚举
-        private enum bl
+        private enum LineEdit
         {
             //非记录变化操作改变
             Empty = 0,
@@ -140,21 +140,21 @@ namespace Perfect.Sale.Core.SALE
                 // recalculation is triggered. Delete on any other column removes rows.
                 if (this.gbList.FocusedColumn == this.colUNIT_PRICE)
                 {
-                    this.hop = bl.Add;
+                    this._lineEdit = LineEdit.Add;
                     this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.colUNIT_PRICE, 0);
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                 }
                 else if (this.gbList.FocusedColumn == this.colDISCOUNT_RATE)
                 {
-                    this.hop = bl.Add;
+                    this._lineEdit = LineEdit.Add;
                     this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.colDISCOUNT_RATE, 0);
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                 }
                 else if (this.gbList.FocusedColumn == this.colAMOUNT)
                 {
-                    this.hop = bl.Add;
+                    this._lineEdit = LineEdit.Add;
                     this.gbList.SetRowCellValue(gbList.FocusedRowHandle, this.colAMOUNT, 0);
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                 }
                 else
                 {
@@ -180,57 +180,57 @@ namespace Perfect.Sale.Core.SALE
 
         /// <summary>
         /// Runs for every cell write on the grid, including the writes this handler makes itself.
-        /// The hop field holds the current operation so that those nested writes are not treated as
+        /// The _lineEdit field holds the current operation so that those nested writes are not treated as
         /// new user edits.
         /// </summary>
         private void gbList_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             this.gbList.UpdateCurrentRow();
-            // While hop is Add, the handler is writing derived cells itself. Returning here stops
+            // While _lineEdit is Add, the handler is writing derived cells itself. Returning here stops
             // each SetRowCellValue from starting another recalculation and looping.
-            if (this.hop == bl.Add)
+            if (this._lineEdit == LineEdit.Add)
             {
                 return;
             }
             // The edited column picks the operation only when no operation is already running.
-            // Columns not listed leave hop at Empty, and the switch below then returns without
+            // Columns not listed leave _lineEdit at Empty, and the switch below then returns without
             // doing anything.
-            if (this.hop == bl.Empty)
+            if (this._lineEdit == LineEdit.Empty)
             {
                 switch (e.Column.FieldName)
                 {
                     case "Code":
-                        this.hop = bl.Code;
+                        this._lineEdit = LineEdit.Code;
                         break;
                     case "UnitName":
-                        this.hop = bl.UnitName;
+                        this._lineEdit = LineEdit.UnitName;
                         break;
                     case "CountOther":
-                        this.hop = bl.Count;
+                        this._lineEdit = LineEdit.Count;
                         break;
                     case "TaxOther":
-                        this.hop = bl.Rabat;
+                        this._lineEdit = LineEdit.Rabat;
                         break;
                     case "PriceOther":
-                        this.hop = bl.DiscountM;
+                        this._lineEdit = LineEdit.DiscountM;
                         break;
                     case "ValueOther":
-                        this.hop = bl.MoneyM;
+                        this._lineEdit = LineEdit.MoneyM;
                         break;
                     case "ReturnCount":
-                        this.hop = bl.SalerOneRabat;
+                        this._lineEdit = LineEdit.SalerOneRabat;
                         break;
                     case "ReturnPrice":
-                        this.hop = bl.SalerManyRabat;
+                        this._lineEdit = LineEdit.SalerManyRabat;
                         break;
                     case "ReturnValue":
-                        this.hop = bl.SalerMoneyRabat;
+                        this._lineEdit = LineEdit.SalerMoneyRabat;
                         break;
                     case "WarehouseName":
-                        this.hop = bl.Warehouse;
+                        this._lineEdit = LineEdit.Warehouse;
                         break;
                     case "Remark":
-                        this.hop = bl.Remark;
+                        this._lineEdit = LineEdit.Remark;
                         break;
                     default:
                         break;
@@ -240,15 +240,15 @@ namespace Perfect.Sale.Core.SALE
             // The numeric cases return early. They skip ComputeB, SaveTempData and the NotSave and
             // bbiSaveM updates at the end of the method, which only the Code, unit and
             // SalerOneRabat branches reach.
-            switch (this.hop)
+            switch (this._lineEdit)
             {
-                case bl.Empty:
+                case LineEdit.Empty:
                     return;
-                case bl.DiscountM:
+                case LineEdit.DiscountM:
                     PRODUCT_UNIT priceUnit = new PRODUCT_UNIT();
                     // Unit name from GetUnitConvert. It decides which factor goes into Remark and
-                    // is kept in hov for later use.
-                    this.hov = priceUnit.GetUnitConvert(this.gbList.GetRowCellValue(e.RowHandle, "Code").ToString(), this.gbList.GetRowCellValue(e.RowHandle, "UnitName").ToString());
+                    // is kept in _unitName for later use.
+                    this._unitName = priceUnit.GetUnitConvert(this.gbList.GetRowCellValue(e.RowHandle, "Code").ToString(), this.gbList.GetRowCellValue(e.RowHandle, "UnitName").ToString());
                     //数量
                     double priceCount = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "CountOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "CountOther"));
                     double priceRate = this.GetCost(this.gbList.GetRowCellValue(e.RowHandle, "WarehouseName").ToString());
@@ -267,11 +267,11 @@ namespace Perfect.Sale.Core.SALE
                     double priceFactor = 0;
                     // The factor depends only on the unit name. Any unit not listed gives 0, so
                     // Remark becomes 0.
-                    if (this.hov == "公斤" || this.hov == "市斤" || this.hov == "克")
+                    if (this._unitName == "公斤" || this._unitName == "市斤" || this._unitName == "克")
                     {
                         priceFactor = 267;
                     }
-                    else if (this.hov == "吨" || this.hov == "斤")
+                    else if (this._unitName == "吨" || this._unitName == "斤")
                     {
                         priceFactor = 300;
                     }
@@ -282,32 +282,32 @@ namespace Perfect.Sale.Core.SALE
                     double priceRemark = System.Convert.ToDouble(e.Value == DBNull.Value ? 0 : e.Value) * priceConvert * priceFactor;
                     // Set to Add before writing the derived cells, so those writes return at the
                     // guard instead of recalculating again.
-                    this.hop = bl.Add;
+                    this._lineEdit = LineEdit.Add;
                     this.gbList.SetRowCellValue(e.RowHandle, "SubCost", priceSubCost);
                     this.gbList.SetRowCellValue(e.RowHandle, "ReturnValue", priceRabatMoney);
                     this.gbList.SetRowCellValue(e.RowHandle, "ValueOther", priceMoney);
                     this.gbList.SetRowCellValue(e.RowHandle, "Remark", priceRemark);
-                    this.hot = true;
-                    // hot is set before the subtotal so that SubTotalValue sees this row as
+                    this._linesChanged = true;
+                    // _linesChanged is set before the subtotal so that SubTotalValue sees this row as
                     // changed.
                     this.SubTotalValue();
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     this.ReadData();
                     this.ComputeA();
                     return;
-                case bl.Count:
+                case LineEdit.Count:
                     double countPrice = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "PriceOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "PriceOther"));
                     PRODUCT_UNIT countUnit = new PRODUCT_UNIT();
-                    this.hov = countUnit.GetUnitConvert(this.gbList.GetRowCellValue(e.RowHandle, "Code").ToString(), this.gbList.GetRowCellValue(e.RowHandle, "UnitName").ToString());
+                    this._unitName = countUnit.GetUnitConvert(this.gbList.GetRowCellValue(e.RowHandle, "Code").ToString(), this.gbList.GetRowCellValue(e.RowHandle, "UnitName").ToString());
                     double countRate = this.GetCost(this.gbList.GetRowCellValue(e.RowHandle, "WarehouseName").ToString());
                     double countRabat = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "TaxOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "TaxOther"));
                     double countConvert = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "IncludeOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "IncludeOther"));
                     double countFactor = 0;
-                    if (this.hov == "公斤" || this.hov == "市斤" || this.hov == "克")
+                    if (this._unitName == "公斤" || this._unitName == "市斤" || this._unitName == "克")
                     {
                         countFactor = 267;
                     }
-                    else if (this.hov == "吨" || this.hov == "斤")
+                    else if (this._unitName == "吨" || this._unitName == "斤")
                     {
                         countFactor = 300;
                     }
@@ -327,18 +327,18 @@ namespace Perfect.Sale.Core.SALE
                     // Example: price 5, new count 12, discount 10 gives amount 60, discount amount
                     // 6 and net 54. At rate 2, SubCost is 1.08.
                     double countSubCost = countNetMoney * countRate / 100.0;
-                    this.hot = true;
-                    this.hop = bl.Add;
+                    this._linesChanged = true;
+                    this._lineEdit = LineEdit.Add;
                     this.gbList.SetRowCellValue(e.RowHandle, "SubCost", countSubCost);
                     this.gbList.SetRowCellValue(e.RowHandle, "ReturnValue", countRabatMoney);
                     this.gbList.SetRowCellValue(e.RowHandle, "ValueOther", countMoney);
                     this.gbList.SetRowCellValue(e.RowHandle, "Remark", countRemark);
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     this.SubTotalValue();
                     this.ReadData();
                     this.ComputeA();
                     return;
-                case bl.Rabat:
+                case LineEdit.Rabat:
                     double rabatCount = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "CountOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "CountOther"));
                     double rabatPrice = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "PriceOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "PriceOther"));
                     double rabatRate = this.GetCost(this.gbList.GetRowCellValue(e.RowHandle, "WarehouseName").ToString());
@@ -347,41 +347,41 @@ namespace Perfect.Sale.Core.SALE
                     // amount, not the amount after discount. Finishes with ComputeB instead of
                     // ComputeA.
                     double rabatMoney = rabatPrice * rabatCount;
-                    this.hot = true;
+                    this._linesChanged = true;
                     // Example: price 5, count 10, discount 20 gives a discount amount of 50 * 20 /
                     // 100 = 10.
                     double rabatRabatMoney = rabatMoney * rabatValue / 100.0;
                     double rabatSubCost = rabatMoney * rabatRate / 100.0;
-                    this.hop = bl.Add;
+                    this._lineEdit = LineEdit.Add;
                     // SubTotalValue runs before the row cells are written, so it works from the
                     // values the row held before this edit.
                     this.SubTotalValue();
                     this.gbList.SetRowCellValue(e.RowHandle, "SubCost", rabatSubCost);
                     this.gbList.SetRowCellValue(e.RowHandle, "ReturnValue", rabatRabatMoney);
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     this.ReadData();
                     this.ComputeB();
                     return;
-                case bl.SalerMoneyRabat:
+                case LineEdit.SalerMoneyRabat:
                     double moneyRate = this.GetCost(this.gbList.GetRowCellValue(e.RowHandle, "WarehouseName").ToString());
                     double moneyCount = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "CountOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "CountOther"));
                     double moneyPrice = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "PriceOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "PriceOther"));
                     double moneyRabatMoney = System.Convert.ToDouble((e.Value == DBNull.Value ? 0 : e.Value) ?? 0);
-                    this.hot = true;
+                    this._linesChanged = true;
                     double moneyTotal = moneyPrice * moneyCount;
                     // Turns the discount amount back into a percentage. Example: discount amount
                     // 10 on price 5 times count 10 gives 100 * 10 / 50 = 20.
                     double moneyRabat = moneyTotal == 0 ? 0 : 100.0 * moneyRabatMoney / moneyTotal;
                     double moneySubCost = moneyTotal * moneyRate / 100.0;
-                    this.hop = bl.Add;
+                    this._lineEdit = LineEdit.Add;
                     this.gbList.SetRowCellValue(e.RowHandle, "SubCost", moneySubCost);
                     this.gbList.SetRowCellValue(e.RowHandle, "TaxOther", moneyRabat);
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     this.SubTotalValue();
                     this.ReadData();
                     this.ComputeA();
                     return;
-                case bl.Warehouse:
+                case LineEdit.Warehouse:
                     // The rate comes from the newly chosen warehouse name in e.Value, not from the
                     // cell as it was read before the change.
                     double warehouseRate = this.GetCost(e.Value.ToString());
@@ -391,18 +391,18 @@ namespace Perfect.Sale.Core.SALE
                     //折让后金额
                     double warehouseNetMoney = warehouseCount * warehousePrice - warehouseCount * warehousePrice * warehouseRabat / 100.0;
                     double warehouseSubCost = warehouseNetMoney * warehouseRate / 100.0;
-                    this.hop = bl.Add;
+                    this._lineEdit = LineEdit.Add;
                     this.gbList.SetRowCellValue(e.RowHandle, "SubCost", warehouseSubCost);
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     this.SubTotalValue();
-                    this.hot = true;
+                    this._linesChanged = true;
                     this.ReadData();
                     this.ComputeA();
                     return;
-                case bl.MoneyM: //根据金额更新单价或数量
+                case LineEdit.MoneyM: //根据金额更新单价或数量
                     double amountCount = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "CountOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "CountOther"));
                     double amountPrice = System.Convert.ToDouble(this.gbList.GetRowCellValue(e.RowHandle, "PriceOther") == DBNull.Value ? 0 : this.gbList.GetRowCellValue(e.RowHandle, "PriceOther"));
-                    this.hop = bl.Add;
+                    this._lineEdit = LineEdit.Add;
                     // With no price, the amount sets the price. If there is no count either, the
                     // price becomes 1 and the count takes the amount. Otherwise the count is
                     // amount divided by price. Example: amount 60 at price 5 gives count 12.
@@ -425,16 +425,16 @@ namespace Perfect.Sale.Core.SALE
                     this.ReadData();
                     this.ComputeA();
                     this.SubTotalValue();
-                    // hop is reset only after ReadData, ComputeA and SubTotalValue, so any cell
+                    // _lineEdit is reset only after ReadData, ComputeA and SubTotalValue, so any cell
                     // writes they make are also ignored by the guard.
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     return;
-                case bl.SalerOneRabat:
+                case LineEdit.SalerOneRabat:
                     object productCode = this.gbList.GetRowCellValue(e.RowHandle, "Code");
                     // Clears the previous error first, so an old message does not stay after a
                     // valid value is entered.
                     this.gbList.SetColumnError(this.colQUANTITY, null);
-                    this.hop = bl.Add;
+                    this._lineEdit = LineEdit.Add;
                     if (e.Value == null)
                     {
                         this.gbList.SetColumnError(this.colQUANTITY, "单位不能为空！");
@@ -448,26 +448,26 @@ namespace Perfect.Sale.Core.SALE
                     {
                         this.gbList.SetColumnError(this.colPRODUCT_ID, "商品信息不能为空！");
                     }
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     break;
-                case bl.Code:
-                    this.hop = bl.Add;
+                case LineEdit.Code:
+                    this._lineEdit = LineEdit.Add;
                     if (e.Value != null)
                     {
                         this.u_createLZUnitList(e.Value.ToString());
                     }
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     break;
-                case bl.SalerManyRabat:
-                    this.hop = bl.Add;
+                case LineEdit.SalerManyRabat:
+                    this._lineEdit = LineEdit.Add;
                     if (e.Value != null)
                     {
                         this.u_createLZUnitList(e.Value.ToString());
                     }
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     break;
-                case bl.UnitName:
-                    this.hop = bl.Add;
+                case LineEdit.UnitName:
+                    this._lineEdit = LineEdit.Add;
                     this.gbList.SetColumnError(this.colUNIT_ID, null);
                     object unitCode = this.gbList.GetRowCellValue(e.RowHandle, "Code") == DBNull.Value ? string.Empty : this.gbList.GetRowCellValue(e.RowHandle, "Code");
                     PRODUCT product = new PRODUCT();
@@ -490,10 +490,10 @@ namespace Perfect.Sale.Core.SALE
                         else
                         {
                             this.gbList.SetRowCellValue(e.RowHandle, "IncludeOther", convertValue);
-                            this.hov = productUnit.GetUnitConvert(product.Product_ID, e.Value.ToString());
+                            this._unitName = productUnit.GetUnitConvert(product.Product_ID, e.Value.ToString());
                         }
                     }
-                    this.hop = bl.Empty;
+                    this._lineEdit = LineEdit.Empty;
                     break;
                 default:
                     break;
@@ -501,7 +501,7 @@ namespace Perfect.Sale.Core.SALE
             // Reached only by the non-numeric branches. It totals, marks the order as unsaved and
             // enables saving.
             this.ComputeB();
-            this.hop = bl.Empty;
+            this._lineEdit = LineEdit.Empty;
             SaveTempData();
             this.NotSave = true;
             this.Bar.Bar.bbiSaveM.Enabled = true;

@@ -14,11 +14,11 @@ namespace Perfect.Sale.Core.SALE
         /// <summary>The ID (Guid text) of the sale on the screen.</summary>
         private string hoo = string.Empty;
         /// <summary>The line operation under way in gbList_CellValueChanged.</summary>
-        private bl hop = bl.Empty;
+        private LineEdit _lineEdit = LineEdit.Empty;
         /// <summary>The name of the unit of the line being worked out.</summary>
-        private string hov = string.Empty;
+        private string _unitName = string.Empty;
         /// <summary>Set when the lines changed.</summary>
-        private bool hot;
+        private bool _linesChanged;
         /// <summary>The customer's credit limit (0: none) and discount.</summary>
         private decimal hoq;
         private decimal hor;
