@@ -38,11 +38,11 @@ namespace Perfect.Sale.Core.SALE
         {
             add
             {
-                hou += value;
+                _successfullHandler += value;
             }
             remove
             {
-                hou -= value;
+                _successfullHandler -= value;
             }
         }
 
@@ -50,7 +50,7 @@ namespace Perfect.Sale.Core.SALE
         {
             // The handler is copied to a local first, so that a subscriber removing itself between
             // the null check and the call cannot leave a null to invoke.
-            SuccessfullEvenhandler hdlCheck = hou;
+            SuccessfullEvenhandler hdlCheck = _successfullHandler;
             if (hdlCheck != null)
             {
                 hdlCheck();
@@ -98,7 +98,7 @@ namespace Perfect.Sale.Core.SALE
                 txtEMAIL.Text = _oCustomer.Email;
                 txtTAX_CODE.Text = _oCustomer.Tax;
 
-                hoq = _oCustomer.CreditLimit;
+                _creditLimit = _oCustomer.CreditLimit;
 
                 PAYMENT.DEBT dDebit = new PAYMENT.DEBT();
 
@@ -107,7 +107,7 @@ namespace Perfect.Sale.Core.SALE
 
                 ikw();
 
-                hor = _oCustomer.Discount;
+                _customerDiscount = _oCustomer.Discount;
 
                 Err.SetError(lkbPAYMENT_RECEIVE_ID, null);
 
@@ -125,17 +125,17 @@ namespace Perfect.Sale.Core.SALE
                 {
                     // A DBNull Blocked value counts as 0, meaning not blocked. Any value above
                     // zero blocks the customer.
-                    hos = Convert.ToInt32(dsCustomers.CUSTOMER[c]["Blocked"] == DBNull.Value ? 0 : dsCustomers.CUSTOMER[c]["Blocked"]);
+                    _customerBlocked = Convert.ToInt32(dsCustomers.CUSTOMER[c]["Blocked"] == DBNull.Value ? 0 : dsCustomers.CUSTOMER[c]["Blocked"]);
 
-                    if (hos > 0)
+                    if (_customerBlocked > 0)
                     {
                         XtraMessageBox.Show("[This customer is blocked] !", "Block", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     // A blocked customer makes the line grid and txtREF_ORG_NO read-only. Picking an
                     // unblocked customer makes them editable again.
-                    gbList.OptionsBehavior.ReadOnly = hos > 0;
+                    gbList.OptionsBehavior.ReadOnly = _customerBlocked > 0;
 
-                    txtREF_ORG_NO.Properties.ReadOnly = hos > 0;
+                    txtREF_ORG_NO.Properties.ReadOnly = _customerBlocked > 0;
                 }
             }
         }
@@ -325,9 +325,9 @@ namespace Perfect.Sale.Core.SALE
                 gbList.SetFocusedRowCellValue((gbList.Columns["Serial_No"] as BandedGridColumn), 0);
                 gbList.SetFocusedRowCellValue((gbList.Columns["VAT_Type"] as BandedGridColumn), _oProduct.VAT_ID);
                 gbList.SetFocusedRowCellValue((gbList.Columns["VAT"] as BandedGridColumn), 0);
-                // Each new line takes the discount of the selected customer, held in hor since the
+                // Each new line takes the discount of the selected customer, held in _customerDiscount since the
                 // last customer change.
-                gbList.SetFocusedRowCellValue((gbList.Columns["Discount"] as BandedGridColumn), hor);
+                gbList.SetFocusedRowCellValue((gbList.Columns["Discount"] as BandedGridColumn), _customerDiscount);
                 gbList.SetFocusedRowCellValue((gbList.Columns["Block"] as BandedGridColumn), 0);
 
                 gbList.SetFocusedRowCellValue((gbList.Columns["Description"] as BandedGridColumn), string.Empty);

@@ -12,7 +12,7 @@ namespace Perfect.Sale.Core.SALE
     public partial class XucSale
     {
         /// <summary>The ID (Guid text) of the sale on the screen.</summary>
-        private string hoo = string.Empty;
+        private string _saleId = string.Empty;
         /// <summary>The line operation under way in gbList_CellValueChanged.</summary>
         private LineEdit _lineEdit = LineEdit.Empty;
         /// <summary>The name of the unit of the line being worked out.</summary>
@@ -20,11 +20,11 @@ namespace Perfect.Sale.Core.SALE
         /// <summary>Set when the lines changed.</summary>
         private bool _linesChanged;
         /// <summary>The customer's credit limit (0: none) and discount.</summary>
-        private decimal hoq;
-        private decimal hor;
+        private decimal _creditLimit;
+        private decimal _customerDiscount;
         /// <summary>The customer's Blocked flag.</summary>
-        private int hos;
-        private SuccessfullEvenhandler hou;
+        private int _customerBlocked;
+        private SuccessfullEvenhandler _successfullHandler;
         private double CUSTOMER_BILL;
 
         /// <summary>The employee lookups are bound in InitializeComponent and given their default in FillEmployee.</summary>
@@ -51,7 +51,7 @@ namespace Perfect.Sale.Core.SALE
         /// <summary>Marks the new debt when it goes over the customer's credit limit.</summary>
         private void ikw()
         {
-            Err.SetError(sedNEW_DEBT, hoq > 0 && sedNEW_DEBT.Value > hoq ? "The new debt is over the customer's credit limit (" + hoq.ToString("N2") + ")." : null);
+            Err.SetError(sedNEW_DEBT, _creditLimit > 0 && sedNEW_DEBT.Value > _creditLimit ? "The new debt is over the customer's credit limit (" + _creditLimit.ToString("N2") + ")." : null);
         }
 
         /// <summary>After a save: the window refreshes what depends on the sales.</summary>
@@ -119,8 +119,8 @@ namespace Perfect.Sale.Core.SALE
             gbList.SetRowCellValue(row, "CountOther", quantity);
             gbList.SetRowCellValue(row, "PriceOther", product.Sale_Price);
             gbList.SetRowCellValue(row, "ValueOther", quantity * product.Sale_Price);
-            gbList.SetRowCellValue(row, "TaxOther", hor);
-            gbList.SetRowCellValue(row, "ReturnValue", quantity * product.Sale_Price * hor / 100);
+            gbList.SetRowCellValue(row, "TaxOther", _customerDiscount);
+            gbList.SetRowCellValue(row, "ReturnValue", quantity * product.Sale_Price * _customerDiscount / 100);
         }
 
         /// <summary>The column menu of the grid's column button.</summary>

@@ -75,16 +75,16 @@ namespace Perfect.Sale.Core.SALE
                 return result;
             }
 
-            // A new Guid is made for every insert and stored in hoo before the lines are saved.
-            // SaveDataDetail writes hoo into each line as its parent key, so this assignment must
+            // A new Guid is made for every insert and stored in _saleId before the lines are saved.
+            // SaveDataDetail writes _saleId into each line as its parent key, so this assignment must
             // stay ahead of that call.
-            hoo = Guid.NewGuid().ToString();
+            _saleId = Guid.NewGuid().ToString();
             // Amounts are stored in the base currency as grid total times exchange rate; for
             // example, a total of 100 at rate 23000 gives 2,300,000. The foreign-currency amounts
             // are set to zero when the chosen currency equals SYS_OPTION.Currency. txtCURRENCY_RATE is parsed
             // with Convert.ToDecimal, so an empty or non-numeric rate throws before anything is
             // written.
-            QuadeVex.SALE sale = new QuadeVex.SALE(hoo,
+            QuadeVex.SALE sale = new QuadeVex.SALE(_saleId,
                                  txtSALE_NO.Text,
                                  dtpBUSSINESS_DATE.DateTime,
                                  txtREF_ORG_NO.EditValue == DBNull.Value ? string.Empty : txtREF_ORG_NO.EditValue.ToString(),
@@ -296,7 +296,7 @@ namespace Perfect.Sale.Core.SALE
                     // line.
                     if (!detail.Insert(helper.Transaction,
                                          Guid.NewGuid().ToString(),
-                                         hoo,
+                                         _saleId,
                                          dt.Rows[i][f.ch(-867830893)].ToString(),
                                          (int)hvt(),
                                          dt.Rows[i][f.ch(-867830883)].ToString(),
@@ -352,7 +352,7 @@ namespace Perfect.Sale.Core.SALE
                     // by the row's own ID instead of a new Guid.
                     if (!detail.Update(helper.Transaction,
                                         ID,
-                                        hoo,
+                                        _saleId,
                                         dt.Rows[i][f.ch(-867830893)].ToString(),
                                         (int)hvt(),
                                         dt.Rows[i][f.ch(-867830883)].ToString(),
@@ -441,7 +441,7 @@ namespace Perfect.Sale.Core.SALE
                     txtSALE_NO.Text = sale.RefID;
                 }
 
-                hoo = sale.ID;
+                _saleId = sale.ID;
                 dtpBUSSINESS_DATE.DateTime = sale.RefDate;
                 txtSALE_NO.Properties.ReadOnly = true;
                 
@@ -465,9 +465,9 @@ namespace Perfect.Sale.Core.SALE
 
                 Perfect.Sale.Core.SALE.DS.dsSALETableAdapters.SALE_DETAILTableAdapter adapterDetail = new Perfect.Sale.Core.SALE.DS.dsSALETableAdapters.SALE_DETAILTableAdapter();
                 adapterDetail.Connection.ConnectionString = Perfect.Data.Helper.SqlHelper.ConnectString;
-                // new Guid(hoo) throws FormatException if the stored ID is not a Guid string. Fill
+                // new Guid(_saleId) throws FormatException if the stored ID is not a Guid string. Fill
                 // reloads SALE_DETAIL, so the rows afterwards carry fresh row states.
-                adapterDetail.Fill(dsSALE1.SALE_DETAIL, new Guid(hoo));
+                adapterDetail.Fill(dsSALE1.SALE_DETAIL, new Guid(_saleId));
 
                 Updated();
                 NotSave = false;
@@ -476,7 +476,7 @@ namespace Perfect.Sale.Core.SALE
         }
         /// <summary>
         /// Saves changes to an invoice that is already loaded. It follows the same steps and guards
-        /// as uc_Save, but it keeps the existing id hoo and updates the header instead of inserting
+        /// as uc_Save, but it keeps the existing id _saleId and updates the header instead of inserting
         /// it.
         /// </summary>
         public override string uc_Change() 
@@ -522,7 +522,7 @@ namespace Perfect.Sale.Core.SALE
 
             // The id is kept here so that the lines written by SaveDataDetail stay attached to the
             // same header. The amounts use the same rules as in uc_Save.
-            QuadeVex.SALE sale = new QuadeVex.SALE(hoo,
+            QuadeVex.SALE sale = new QuadeVex.SALE(_saleId,
                                  txtSALE_NO.Text,
                                  dtpBUSSINESS_DATE.DateTime,
                                  txtREF_ORG_NO.EditValue == DBNull.Value ? string.Empty : txtREF_ORG_NO.EditValue.ToString(),
@@ -618,8 +618,8 @@ namespace Perfect.Sale.Core.SALE
                 DoHide();
 
                 Cancel();
-                // The form is reloaded by hoo here, while uc_Save reloads with the reference text.
-                SetData(hoo);
+                // The form is reloaded by _saleId here, while uc_Save reloads with the reference text.
+                SetData(_saleId);
                 
                 NotSave = false;
                 Err.SetError(sedNEW_DEBT, null);
