@@ -105,7 +105,7 @@ namespace Perfect.Sale.Core.SALE
                 // sedOLD_DEBT gets the customer's current debt, read through DEBT by customer key.
                 sedOLD_DEBT.Value = Convert.ToDecimal(dDebit.GetDebit(lkbPAYMENT_RECEIVE_ID.EditValue.ToString()));
 
-                ikw();
+                CheckCreditLimit();
 
                 _customerDiscount = _oCustomer.Discount;
 

@@ -43,25 +43,25 @@ namespace Perfect.Sale.Core.SALE
         }
 
         /// <summary>The check run again inside the save.</summary>
-        private bool iky()
+        private bool CheckBeforeSave()
         {
             return Check();
         }
 
         /// <summary>Marks the new debt when it goes over the customer's credit limit.</summary>
-        private void ikw()
+        private void CheckCreditLimit()
         {
             Err.SetError(sedNEW_DEBT, _creditLimit > 0 && sedNEW_DEBT.Value > _creditLimit ? "The new debt is over the customer's credit limit (" + _creditLimit.ToString("N2") + ")." : null);
         }
 
         /// <summary>After a save: the window refreshes what depends on the sales.</summary>
-        private void hwd()
+        private void NotifySaved()
         {
             OnSucceedLogIn();
         }
 
         /// <summary>The voucher type the lines are saved with (the header's).</summary>
-        private int hvt()
+        private int GetVoucherType()
         {
             return 21;
         }
@@ -72,7 +72,7 @@ namespace Perfect.Sale.Core.SALE
             decimal total = Convert.ToDecimal(colNET_AMOUNT.SummaryItem.SummaryValue);
             sedTOTAL_AMOUNT.Value = total;
             sedNEW_DEBT.Value = sedOLD_DEBT.Value + total + sedOTHER_CHARGE.Value - sedTOTAL_PAYMENT.Value;
-            ikw();
+            CheckCreditLimit();
         }
 
         private void ComputeA()

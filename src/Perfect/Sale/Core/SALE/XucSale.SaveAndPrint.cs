@@ -29,16 +29,16 @@ namespace Perfect.Sale.Core.SALE
         /// Saves a new invoice. The header and every item line go through one SqlHelper
         /// transaction, and nothing is committed unless the header insert and every line save
         /// succeed. It returns the helper's result text; it returns an empty string when the user
-        /// lacks the add right, when iky() fails, or when the count limit stops the save.
+        /// lacks the add right, when CheckBeforeSave() fails, or when the count limit stops the save.
         /// </summary>
         public override string uc_Save() 
         {
-            // The permission check and the log entry come before iky(), so the log records the
+            // The permission check and the log entry come before CheckBeforeSave(), so the log records the
             // attempt even when validation then stops the save.
             if (!MyRule.IsAdd(f.ch(-867878626)))
                 return string.Empty;
             SYS_LOG.Insert(f.ch(-867877973), f.ch(-867859303), txtSALE_NO.Text);
-            if (!iky())
+            if (!CheckBeforeSave())
                 return string.Empty;
             // When TypeSoft is 0 and there are more than 5000 inventory detail rows, the save
             // stops before any transaction is opened, so nothing needs to be rolled back.
@@ -168,7 +168,7 @@ namespace Perfect.Sale.Core.SALE
                 // never undoes the saved invoice.
                 h.Commit();
                 
-                hwd();
+                NotifySaved();
                 if (XtraMessageBox.Show(f.ch(-867859140), f.ch(-867857429), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     Cursor.Current = Cursors.WaitCursor;
@@ -298,7 +298,7 @@ namespace Perfect.Sale.Core.SALE
                                          Guid.NewGuid().ToString(),
                                          _saleId,
                                          dt.Rows[i][f.ch(-867830893)].ToString(),
-                                         (int)hvt(),
+                                         (int)GetVoucherType(),
                                          dt.Rows[i][f.ch(-867830883)].ToString(),
                                          dt.Rows[i][f.ch(-867830785)].ToString(),
                                          dt.Rows[i][f.ch(-867830844)].ToString(),
@@ -354,7 +354,7 @@ namespace Perfect.Sale.Core.SALE
                                         ID,
                                         _saleId,
                                         dt.Rows[i][f.ch(-867830893)].ToString(),
-                                        (int)hvt(),
+                                        (int)GetVoucherType(),
                                         dt.Rows[i][f.ch(-867830883)].ToString(),
                                         dt.Rows[i][f.ch(-867830785)].ToString(),
                                         dt.Rows[i][f.ch(-867830844)].ToString(),
@@ -484,7 +484,7 @@ namespace Perfect.Sale.Core.SALE
             if (!MyRule.IsEdit(f.ch(-867878626)))
                 return string.Empty;
             SYS_LOG.Insert(f.ch(-867877973), f.ch(-867856534), txtSALE_NO.Text);
-            if (!iky())
+            if (!CheckBeforeSave())
                 return string.Empty;
 
             if (CODE.TypeSoft == 0 && INVENTORY_DETAIL.Count > 5000)
@@ -604,7 +604,7 @@ namespace Perfect.Sale.Core.SALE
 
                 helper.Commit();
                 
-                hwd();
+                NotifySaved();
                 if (XtraMessageBox.Show(f.ch(-867859140), f.ch(-867857429), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     Cursor.Current = Cursors.WaitCursor;
