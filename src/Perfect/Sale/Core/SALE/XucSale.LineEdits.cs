@@ -665,7 +665,7 @@ namespace Perfect.Sale.Core.SALE
             {
                 // Clears the filter left by typing in the lookup, so it shows the full list the
                 // next time it opens.
-                GridView view = (sender as GridLookUpEdit).Properties.View as GridView;
+                GridView view = (sender as GridLookUpEdit).Properties.View;
                 view.ClearColumnsFilter();
             }
         }
@@ -674,7 +674,7 @@ namespace Perfect.Sale.Core.SALE
         {
             if (sender != null)
             {
-                GridView view = (sender as GridLookUpEdit).Properties.View as GridView;
+                GridView view = (sender as GridLookUpEdit).Properties.View;
                 view.ClearColumnsFilter();
             }
         }

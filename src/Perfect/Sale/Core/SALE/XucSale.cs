@@ -528,7 +528,7 @@ namespace Perfect.Sale.Core.SALE
             switch (e.Action)
             {
                 case Perfect.Common.xucBase.TypeAdd.Addnew:
-                        dsSALE1.SALE_DETAIL.AddSALE_DETAILRow(0, string.Empty, Guid.NewGuid(), Guid.NewGuid(), e.Item.Provider_ID, 2, e.Item.Product_ID, e.Item.Product_ID, e.Item.Product_Name, e.Item.Product_Type_ID, e.Item.Unit, 1, 0, 0, 0, (int)e.Item.VAT_ID, 0, Convert.ToDecimal(1), Convert.ToDecimal(e.Item.Sale_Price), Convert.ToDecimal(e.Item.Sale_Price), 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0);
+                        dsSALE1.SALE_DETAIL.AddSALE_DETAILRow(0, string.Empty, Guid.NewGuid(), Guid.NewGuid(), e.Item.Provider_ID, 2, e.Item.Product_ID, e.Item.Product_ID, e.Item.Product_Name, e.Item.Product_Type_ID, e.Item.Unit, 1, 0, 0, 0, e.Item.VAT_ID, 0, Convert.ToDecimal(1), Convert.ToDecimal(e.Item.Sale_Price), Convert.ToDecimal(e.Item.Sale_Price), 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0);
                     break;
                 case Perfect.Common.xucBase.TypeAdd.Top_up:
                     Perfect.Sale.Core.SALE.DS.dsSALE.SALE_DETAILDataTable tblSALE_CLIENT_DETAIL;
@@ -574,7 +574,7 @@ namespace Perfect.Sale.Core.SALE
                     // sale price.
                     if (!valid)
                     {
-                        dsSALE1.SALE_DETAIL.AddSALE_DETAILRow(0, string.Empty, Guid.NewGuid(), Guid.NewGuid(), e.Item.Provider_ID, 2, e.Item.Product_ID, e.Item.Product_ID, e.Item.Product_Name, e.Item.Product_Type_ID, e.Item.Unit, 1, 0, 0, 0, (int)e.Item.VAT_ID, 0, Convert.ToDecimal(1), Convert.ToDecimal(e.Item.Sale_Price), Convert.ToDecimal(e.Item.Sale_Price), 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0);
+                        dsSALE1.SALE_DETAIL.AddSALE_DETAILRow(0, string.Empty, Guid.NewGuid(), Guid.NewGuid(), e.Item.Provider_ID, 2, e.Item.Product_ID, e.Item.Product_ID, e.Item.Product_Name, e.Item.Product_Type_ID, e.Item.Unit, 1, 0, 0, 0, e.Item.VAT_ID, 0, Convert.ToDecimal(1), Convert.ToDecimal(e.Item.Sale_Price), Convert.ToDecimal(e.Item.Sale_Price), 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0);
                     }
                     break;
 
@@ -602,7 +602,7 @@ namespace Perfect.Sale.Core.SALE
                     }
                     if (!valid2)
                     {
-                        dsSALE1.SALE_DETAIL.AddSALE_DETAILRow(0, string.Empty, Guid.NewGuid(), Guid.NewGuid(), e.Item.Provider_ID, 2, e.Item.Product_ID, e.Item.Product_ID, e.Item.Product_Name, e.Item.Product_Type_ID, e.Item.Unit,1, 0, 0, 0, (int)e.Item.VAT_ID, 0, Convert.ToDecimal(1), Convert.ToDecimal(e.Item.Sale_Price), Convert.ToDecimal(e.Item.Sale_Price), 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0);
+                        dsSALE1.SALE_DETAIL.AddSALE_DETAILRow(0, string.Empty, Guid.NewGuid(), Guid.NewGuid(), e.Item.Provider_ID, 2, e.Item.Product_ID, e.Item.Product_ID, e.Item.Product_Name, e.Item.Product_Type_ID, e.Item.Unit,1, 0, 0, 0, e.Item.VAT_ID, 0, Convert.ToDecimal(1), Convert.ToDecimal(e.Item.Sale_Price), Convert.ToDecimal(e.Item.Sale_Price), 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0);
                     }
                     break;
                 // Highlight leaves the lines unchanged when the product is already present. It
@@ -629,7 +629,7 @@ namespace Perfect.Sale.Core.SALE
                         // other branches.
                         if (!valid3)
                         {
-                            dsSALE1.SALE_DETAIL.AddSALE_DETAILRow(0, string.Empty, Guid.NewGuid(), Guid.NewGuid(), e.Item.Provider_ID, 2, e.Item.Product_ID, e.Item.Product_ID, e.Item.Product_Name, e.Item.Product_Type_ID, e.Item.Unit,1, 0, 0, 0, (int)e.Item.VAT_ID, 0, Convert.ToDecimal(1), Convert.ToDecimal(e.Item.Sale_Price), Convert.ToDecimal(e.Item.Sale_Price), 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0);
+                            dsSALE1.SALE_DETAIL.AddSALE_DETAILRow(0, string.Empty, Guid.NewGuid(), Guid.NewGuid(), e.Item.Provider_ID, 2, e.Item.Product_ID, e.Item.Product_ID, e.Item.Product_Name, e.Item.Product_Type_ID, e.Item.Unit,1, 0, 0, 0, e.Item.VAT_ID, 0, Convert.ToDecimal(1), Convert.ToDecimal(e.Item.Sale_Price), Convert.ToDecimal(e.Item.Sale_Price), 0, 0, DateTime.Now, string.Empty, string.Empty, string.Empty, string.Empty, 0, 0);
                         }
                         break;
             }
