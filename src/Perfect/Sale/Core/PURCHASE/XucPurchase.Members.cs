@@ -1,4 +1,4 @@
-// Own part of XucPurchase: joins the obfuscated (.2/.3/.4), declared (.cs) and designer (.5) names to one control each,
+// Own part of XucPurchase: joins the obfuscated (LineEdits/SaveAndPrint/UIEvents), declared (.cs) and designer names to one control each,
 // creates the declared controls that no part creates, and writes the members the parts call but none defines.
 using System;
 using System.ComponentModel;
@@ -38,7 +38,7 @@ namespace Perfect.Sale.Core.PURCHASE
             DISCOUNT_RATE, VAT_ID, STOCK_PRICE
         }
 
-        /// <summary>The Delete key's states of etp (.3) under the names .2 reads them by: one state field.</summary>
+        /// <summary>The Delete key's states of etp (SaveAndPrint) under the names LineEdits reads them by: one state field.</summary>
         private static class Act
         {
             public const CellStatus None = CellStatus.NONE;
@@ -70,7 +70,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         #region One control under several names
 
-        // Designer (.5) names of the controls the .cs part declares.
+        // Designer names of the controls the .cs part declares.
         private GridLookUpEdit gdLookUpCompany { get { return gcoProvider; } set { gcoProvider = value; } }
         private GridView gvProvider { get { return gcoProviderView; } set { gcoProviderView = value; } }
         private GridColumn colPROVIDER { get { return colProviderID; } set { colProviderID = value; } }
@@ -85,7 +85,7 @@ namespace Perfect.Sale.Core.PURCHASE
         private GridView gvEmployee { get { return glpEmployeeView; } set { glpEmployeeView = value; } }
         private GridColumn colCUR_EMP_ID { get { return colEmployeeID; } set { colEmployeeID = value; } }
         private GridColumn colTITLE_CODE { get { return colEmployeeName; } set { colEmployeeName = value; } }
-        // The supplier-code lookup (ValueMember PROVIDER), which .4 copies into the supplier box.
+        // The supplier-code lookup (ValueMember PROVIDER), which UIEvents copies into the supplier box.
         private GridLookUpEdit lupDocType { get { return glpCustomer; } set { glpCustomer = value; } }
         private GridView gvDocType1 { get { return glpCustomerView; } set { glpCustomerView = value; } }
         private GridColumn colDOC_NAME { get { return colCustomerID; } set { colCustomerID = value; } }
@@ -117,7 +117,7 @@ namespace Perfect.Sale.Core.PURCHASE
         private BindingSource vat1BindingSource { get { return vatBindingSource; } set { vatBindingSource = value; } }
         private BindingSource dsEmployeeSaleBindingSource { get { return employeeBindingSource; } set { employeeBindingSource = value; } }
 
-        // Obfuscated (.2/.3/.4) names of the same controls.
+        // Obfuscated (LineEdits/SaveAndPrint/UIEvents) names of the same controls.
         private GridView ewn { get { return gvDetail; } }
         private DS.dsPURCHASE ewm { get { return dsPurchase1; } }
         private GridLookUpEdit etu { get { return gcoProvider; } }
@@ -142,7 +142,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         #region Controls of their own
 
-        // Designer (.5) controls that no other part declares.
+        // Designer controls that no other part declares.
         private TextEdit txtRef, txtAppNo, txtPdsRev, txtTaxRef, txtBranch, txtTaxID, txtPre;
         private CheckEdit chkTax, chkConfirm, chkPDS, chkInVat, chkVatReg;
         private CalcEdit txtPDS, txtDealAdd, txtDisAdd, txtDealMulti;
@@ -173,7 +173,7 @@ namespace Perfect.Sale.Core.PURCHASE
         private readonly GridColumn ewr = new GridColumn(), ewu = new GridColumn(), ewv = new GridColumn(),
             ewt = new GridColumn(), exb = new GridColumn(), exi = new GridColumn();
 
-        // The purchase-line columns .2 computes with, on the line grid under dsPURCHASE.PURCHASE_DETAIL's names.
+        // The purchase-line columns LineEdits computes with, on the line grid under dsPURCHASE.PURCHASE_DETAIL's names.
         private readonly GridColumn colProduct_ID = Column("Product_ID", "Product"), colProduct_Code = Column("Product_Code", "Code"),
             colDETAIL_NAME = Column("Product_Name", "Name"), colDistributor_ID = Column("StockID", "Stock"),
             colUnit = Column("Unit", "Unit"), colConvert = Column("UnitConvert", "Convert"), colQty = Column("Quantity", "Qty"),
