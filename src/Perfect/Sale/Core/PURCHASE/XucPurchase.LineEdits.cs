@@ -25,7 +25,7 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             // The pending edit is committed first so that the GetRowCellValue reads below see the
             // value just typed.
-            this.ewn.UpdateCurrentRow();
+            this.gvDetail.UpdateCurrentRow();
             // Programmatic writes below raise this same event again, so while etp is BUSY the
             // handler returns at once instead of recalculating from half-updated cells.
             if (this.etp == CellStatus.BUSY) return;
@@ -76,28 +76,28 @@ namespace Perfect.Sale.Core.PURCHASE
                     // etr receives the unit-conversion code for the row's product and unit. Both
                     // cells are read with ToString, so a null cell throws here.
                     this.etr = itemUnitConvert.GetUnitConvert(
-                        this.ewn.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString()).ToString(),
-                        this.ewn.GetRowCellValue(e.RowHandle, this.colUnit.FieldName.ToString()).ToString());
+                        this.gvDetail.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString()).ToString(),
+                        this.gvDetail.GetRowCellValue(e.RowHandle, this.colUnit.FieldName.ToString()).ToString());
 
                     // A DBNull price, discount rate or conversion factor counts as 0, so missing
                     // inputs give zero amounts instead of an exception.
                     double Price = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
 
                     double VATRate = GetVATRate(
-                        this.ewn.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
+                        this.gvDetail.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
 
                     double DiscountRate = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
 
                     double ConvertRate = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString())));
 
                     #region Unit Ratio
                     // The multiplier depends only on the conversion code. Any code not listed
@@ -130,10 +130,10 @@ namespace Perfect.Sale.Core.PURCHASE
                     // VAT, discount and total are written while BUSY so their own change events do
                     // not recalculate this row.
                     this.etp = CellStatus.BUSY;
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb3);
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb2);
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb1);
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colTempStockPrice.FieldName.ToString(), dStockpirice);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb3);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb2);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb1);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colTempStockPrice.FieldName.ToString(), dStockpirice);
                     this.etp = CellStatus.NONE;
                     // The per-row totals are refreshed only after etp is back to NONE.
                     UpdateRowTotals();
@@ -143,17 +143,17 @@ namespace Perfect.Sale.Core.PURCHASE
                 // The discount rate cell value is used as the percentage here.
                 case CellStatus.PURCHASE_PRICE:
                     double tb4 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
                     double tb5 = GetVATRate(
-                        this.ewn.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
+                        this.gvDetail.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
 
                     double tb6 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
 
                     // A null or DBNull new price counts as 0.
                     double tb7 = tb4 * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
@@ -161,9 +161,9 @@ namespace Perfect.Sale.Core.PURCHASE
                     double tb9 = tb7 * tb5 / 100;
 
                     this.etp = CellStatus.BUSY;
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb9);
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb8);
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb7);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb9);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb8);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb7);
                     this.etp = CellStatus.NONE;
                     UpdateRowTotals();
                     UpdateFooterTotals();
@@ -172,21 +172,21 @@ namespace Perfect.Sale.Core.PURCHASE
                 // price 50 × 10% gives 10. The total and VAT stay as they are.
                 case CellStatus.DISCOUNT_RATE:
                     double tb10 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
 
                     double tb11 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
                     double tb12 = Convert.ToDouble(e.Value ?? 0);
                     double tb13 = tb11 * tb10;
                     double tb14 = tb13 * tb12 / 100;
 
                     this.etp = CellStatus.BUSY;
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb14);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb14);
                     this.etp = CellStatus.NONE;
                     UpdateRowTotals();
                     CalcTotal();
@@ -195,21 +195,21 @@ namespace Perfect.Sale.Core.PURCHASE
                 // value / (quantity × price) × 100.
                 case CellStatus.DISCOUNT:
                     double tb15 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
 
                     double tb16 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
                     double tb17 = Convert.ToDouble(e.Value ?? 0);
                     double tb18 = tb16 * tb15;
                     double tb19 = tb18 == 0 ? 0 : tb17 / tb18 * 100;
 
                     this.etp = CellStatus.BUSY;
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString(), tb19);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString(), tb19);
                     this.etp = CellStatus.NONE;
                     UpdateRowTotals();
                     UpdateFooterTotals();
@@ -221,25 +221,25 @@ namespace Perfect.Sale.Core.PURCHASE
                     double tb20 = GetVATRate(e.Value.ToString());
 
                     double tb21 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
 
                     double tb22 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
                     double tb23 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString())));
 
                     double tb24 = tb21 * tb22 - tb23;
                     double tb25 = tb24 * tb20 / 100;
 
                     this.etp = CellStatus.BUSY;
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb25);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb25);
                     this.etp = CellStatus.NONE;
                     UpdateRowTotals();
                     UpdateFooterTotals();
@@ -248,22 +248,22 @@ namespace Perfect.Sale.Core.PURCHASE
                 // recomputed from it.
                 case CellStatus.TOTAL:
                     double tb26 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
 
                     double tb27 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
                     double tb28 = GetVATRate(
-                        this.ewn.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
+                        this.gvDetail.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
 
                     double tb29 = Convert.ToDouble(
-                        (this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
+                        (this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
                         ? 0
-                        : this.ewn.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
+                        : this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
 
                     // VAT and discount here use the entered total directly, with the discount rate
                     // cell taken as a percentage.
@@ -280,23 +280,23 @@ namespace Perfect.Sale.Core.PURCHASE
                     if (tb27 == 0)
                     {
                         if (tb26 != 0)
-                            this.ewn.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), (Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / tb26));
+                            this.gvDetail.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), (Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / tb26));
                         else
                         {
-                            this.ewn.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), 1);
-                            this.ewn.SetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString(), Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)));
+                            this.gvDetail.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), 1);
+                            this.gvDetail.SetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString(), Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)));
                         }
                     }
                     else
-                        this.ewn.SetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString(),
+                        this.gvDetail.SetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString(),
                             Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / tb27);
 
                     #endregion
 
                     // These writes happen while still BUSY, so the quantity and price changes
                     // above do not trigger the QTY or PRICE recalculation.
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb30);
-                    this.ewn.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb31);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb30);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb31);
                     UpdateRowTotals();
                     UpdateFooterTotals();
                     // Unlike the other cases, etp returns to NONE only after the totals are
@@ -324,12 +324,12 @@ namespace Perfect.Sale.Core.PURCHASE
                     this.etp = CellStatus.BUSY;
                     // The column error set by an earlier failed unit choice is cleared before the
                     // new one is checked.
-                    this.ewn.SetColumnError(this.ewz, null);
+                    this.gvDetail.SetColumnError(this.colUnit, null);
 
                     // A missing product ID becomes an empty string, and the product lookup below
                     // is expected to report it as not found.
-                    object tmp2 = this.ewn.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString()) == DBNull.Value
-                        ? string.Empty : this.ewn.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString());
+                    object tmp2 = this.gvDetail.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString()) == DBNull.Value
+                        ? string.Empty : this.gvDetail.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString());
                     PRODUCT pItem = new PRODUCT();
                     if (pItem.Get(tmp2.ToString()) == Msgs.FULL && e.Value != null)
                     {
@@ -339,13 +339,13 @@ namespace Perfect.Sale.Core.PURCHASE
                         // factor is reset to 1 and the column is flagged.
                         if (ConVert == 0)
                         {
-                            this.ewn.SetRowCellValue(e.RowHandle, this.colUnit.FieldName.ToString(), null);
-                            this.ewn.SetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString(), 1);
+                            this.gvDetail.SetRowCellValue(e.RowHandle, this.colUnit.FieldName.ToString(), null);
+                            this.gvDetail.SetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString(), 1);
 
-                            this.ewn.SetColumnError(this.ewz, "Chưa cấu hình đơn vị");
+                            this.gvDetail.SetColumnError(this.colUnit, "Chưa cấu hình đơn vị");
                         }
                         else
-                            this.ewn.SetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString(), ConVert);
+                            this.gvDetail.SetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString(), ConVert);
                     }
                     this.etp = CellStatus.NONE;
                     break;
@@ -371,7 +371,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         private void c_ValidValueEvent(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            this.ewn.ClearColumnErrors();
+            this.gvDetail.ClearColumnErrors();
         }
 
         /// <summary>
@@ -381,7 +381,7 @@ namespace Perfect.Sale.Core.PURCHASE
         /// </summary>
         public void ProductAdd(PRODUCT item)
         {
-            this.ewm.PURCHASE_DETAIL.AddPURCHASE_DETAILRow(
+            this.dsPurchase1.PURCHASE_DETAIL.AddPURCHASE_DETAILRow(
                 Guid.NewGuid(),
                 item.Provider_ID,
                 item.Unit,
@@ -396,7 +396,7 @@ namespace Perfect.Sale.Core.PURCHASE
                 Convert.ToDecimal(item.Org_Price),
                 0,
                 0,
-                eud.DateTime,
+                date_Bill.DateTime,
                 string.Empty,
                 0,
                 item.Product_ID,
@@ -421,36 +421,36 @@ namespace Perfect.Sale.Core.PURCHASE
             {
                 // The voucher's supplier is set from the product only while it is still empty, so
                 // an existing choice is kept.
-                if (etu.Text == string.Empty)
-                    this.etu.EditValue = itemProduct.Customer_ID;
+                if (gcoProvider.Text == string.Empty)
+                    this.gcoProvider.EditValue = itemProduct.Customer_ID;
 
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colDETAIL_NAME.FieldName.ToString()], itemProduct.Product_Name);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colDETAIL_NAME.FieldName.ToString()], itemProduct.Product_Name);
 
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colProduct_Code.FieldName.ToString()], itemProduct.Product_ID);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colProduct_ID.FieldName.ToString()], itemProduct.Product_ID);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colTran_Type.FieldName.ToString()], itemProduct.Product_Type_ID);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATID.FieldName.ToString()], itemProduct.VAT_ID);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATAmount.FieldName.ToString()], 0);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colUnit.FieldName.ToString()], itemProduct.Unit);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colQty.FieldName.ToString()], 0);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colPurchasePrice.FieldName.ToString()], itemProduct.Org_Price);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colTotal.FieldName.ToString()], 0);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colProduct_Code.FieldName.ToString()], itemProduct.Product_ID);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colProduct_ID.FieldName.ToString()], itemProduct.Product_ID);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colTran_Type.FieldName.ToString()], itemProduct.Product_Type_ID);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colVATID.FieldName.ToString()], itemProduct.VAT_ID);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colVATAmount.FieldName.ToString()], 0);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colUnit.FieldName.ToString()], itemProduct.Unit);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colQty.FieldName.ToString()], 0);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colPurchasePrice.FieldName.ToString()], itemProduct.Org_Price);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colTotal.FieldName.ToString()], 0);
                 // VAT ID is written a second time here, after the product's own VAT_ID, so the
                 // final value on the row is the product's VAT_ID.
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATID.FieldName.ToString()], itemProduct.VAT_ID);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colVATAmount.FieldName.ToString()], 0);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colTempStockPrice.FieldName.ToString()], 0);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colDiscountRate.FieldName.ToString()], 0);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colSERINO.FieldName.ToString()], string.Empty);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colVATID.FieldName.ToString()], itemProduct.VAT_ID);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colVATAmount.FieldName.ToString()], 0);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colTempStockPrice.FieldName.ToString()], 0);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colDiscountRate.FieldName.ToString()], 0);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colSERINO.FieldName.ToString()], string.Empty);
                 // The expiry date is today plus the product's ExpiryValue, in days.
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colEXPIRDATE.FieldName.ToString()], DateTime.Today.AddDays(itemProduct.ExpiryValue));
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colConvert.FieldName.ToString()], 1);
-                this.ewn.SetFocusedRowCellValue(this.ewn.Columns[this.colDistributor_ID.FieldName.ToString()], itemProduct.Provider_ID);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colEXPIRDATE.FieldName.ToString()], DateTime.Today.AddDays(itemProduct.ExpiryValue));
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colConvert.FieldName.ToString()], 1);
+                this.gvDetail.SetFocusedRowCellValue(this.gvDetail.Columns[this.colDistributor_ID.FieldName.ToString()], itemProduct.Provider_ID);
 
                 #region Check Focus Locate
                 // A new row is added only when the focused handle equals RowCount.
-                if (this.ewn.FocusedRowHandle == this.ewn.RowCount)
-                    this.ewn.AddNewRow();
+                if (this.gvDetail.FocusedRowHandle == this.gvDetail.RowCount)
+                    this.gvDetail.AddNewRow();
                 #endregion
 
                 CalcTotal();
@@ -467,12 +467,12 @@ namespace Perfect.Sale.Core.PURCHASE
         private void CalcTotal()
         {
             double Total = 0;
-            for (int i = 0; i < this.ewn.RowCount; i++)
+            for (int i = 0; i < this.gvDetail.RowCount; i++)
             {
                 Total += Convert.ToDouble(
-                    (this.ewn.GetRowCellValue(i, this.colTotal.FieldName.ToString()) == DBNull.Value
+                    (this.gvDetail.GetRowCellValue(i, this.colTotal.FieldName.ToString()) == DBNull.Value
                     ? 0 
-                    : this.ewn.GetRowCellValue(i, this.colTotal.FieldName.ToString())));
+                    : this.gvDetail.GetRowCellValue(i, this.colTotal.FieldName.ToString())));
             }
         }
 
@@ -499,22 +499,22 @@ namespace Perfect.Sale.Core.PURCHASE
         private void C_AddItemAdded(object sender, PRODUCT e)
         {
             Product_Init();
-            this.ewn.AddNewRow();
-            this.ewn.SetRowCellValue(this.ewn.FocusedRowHandle, this.colProduct_ID.FieldName.ToString(), e.Product_ID);
+            this.gvDetail.AddNewRow();
+            this.gvDetail.SetRowCellValue(this.gvDetail.FocusedRowHandle, this.colProduct_ID.FieldName.ToString(), e.Product_ID);
         }
 
         private void C_AddItemAdded_View(object sender, PRODUCT e)
         {
             Product_Init();
-            this.ewn.AddNewRow();
-            this.ewn.SetRowCellValue(this.ewn.FocusedRowHandle, this.colProduct_ID.FieldName.ToString(), e.Product_ID);
+            this.gvDetail.AddNewRow();
+            this.gvDetail.SetRowCellValue(this.gvDetail.FocusedRowHandle, this.colProduct_ID.FieldName.ToString(), e.Product_ID);
         }
       
         #endregion
 
         #region Overloads
 
-        public override void Clear() { this.ewm.PURCHASE_DETAIL.Clear(); }
+        public override void Clear() { this.dsPurchase1.PURCHASE_DETAIL.Clear(); }
 
         /// <summary>
         /// Starts a new voucher. Nothing happens without the RIGHT_ADD_PURCHASE right.
@@ -525,24 +525,24 @@ namespace Perfect.Sale.Core.PURCHASE
             #region Check Reference
             QuadeVex.PURCHASE item = new QuadeVex.PURCHASE();
             // The voucher number comes from a different ID series depending on the reference type.
-            this.eue.Text = this.GetRefType() == EnumRefType.ENTRY ? item.NewID("FrmSimpleID85") : item.NewID("FrmSimpleID32");
+            this.txtRef.Text = this.GetRefType() == EnumRefType.ENTRY ? item.NewID("FrmSimpleID85") : item.NewID("FrmSimpleID32");
             #endregion
             #region Default Value
-            this.eyf.Text = string.Empty;
-            this.etz.Text = string.Empty;
+            this.meRemark.Text = string.Empty;
+            this.txtCustomerName.Text = string.Empty;
             this.ety.Text = string.Empty;
-            this.eua.Text = string.Empty;
+            this.txtTax.Text = string.Empty;
             this.eyb.Text = string.Empty;
             this.eyd.Text = string.Empty;
-            this.evo.EditValue = string.Empty;
-            this.etu.EditValue = string.Empty;
+            this.glpCustomer.EditValue = string.Empty;
+            this.gcoProvider.EditValue = string.Empty;
             // Header text fields and lookups are emptied, and both numeric fields are reset to 0.
-            this.evs.EditValue = 0;
-            this.evu.EditValue = 0;
+            this.tPercent.EditValue = 0;
+            this.tValue.EditValue = 0;
             #endregion
 
             this.DisableControl(true);
-            this.eue.Properties.ReadOnly = false;
+            this.txtRef.Properties.ReadOnly = false;
             // The ADD status is set after Updated, and the save button is disabled until a grid
             // edit enables it again.
             this.Updated();
@@ -561,35 +561,35 @@ namespace Perfect.Sale.Core.PURCHASE
             #region Check Reference
             // For an ENTRY voucher, a supplier/goods value is required before anything else is
             // checked.
-            if (this.GetRefType() == EnumRefType.ENTRY && this.etu.Text == string.Empty)
+            if (this.GetRefType() == EnumRefType.ENTRY && this.gcoProvider.Text == string.Empty)
             {
                 XtraMessageBox.Show("Chưa nhập thông tin hàng hóa, dịch vụ"
                     , "Nhập sai", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                this.etu.Focus();
+                this.gcoProvider.Focus();
                 return false;
             }
-            if (this.eue.Text == string.Empty)
+            if (this.txtRef.Text == string.Empty)
             {
-                this.eue.Focus();
-                this.Err.SetError(this.eue, "Chưa nhập số phiếu");
+                this.txtRef.Focus();
+                this.Err.SetError(this.txtRef, "Chưa nhập số phiếu");
                 return false;
             }
 
             // A non-empty ErrorText on the number field is treated as a duplicate voucher number.
-            if (this.eue.ErrorText != string.Empty)
+            if (this.txtRef.ErrorText != string.Empty)
             {
-                this.eue.Focus();
-                this.Err.SetError(this.eue, "Đã có số phiếu này");
+                this.txtRef.Focus();
+                this.Err.SetError(this.txtRef, "Đã có số phiếu này");
                 return false;
             }
             #endregion
 
             #region Check other
-            if (this.eud.Text == string.Empty)
+            if (this.date_Bill.Text == string.Empty)
             {
                 XtraMessageBox.Show("Chưa nhập ngày"
                     , "Nhập sai", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                this.eud.Focus();
+                this.date_Bill.Focus();
                 return false;
             }
 
@@ -597,7 +597,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
             // A voucher must have at least one detail line. The row count of the data table is
             // used, not the count of visible grid rows.
-            if (this.ewm.PURCHASE_DETAIL.Rows.Count == 0)
+            if (this.dsPurchase1.PURCHASE_DETAIL.Rows.Count == 0)
             {
                 XtraMessageBox.Show("Chưa nhập Chi tiết", "Nhập sai", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return false;

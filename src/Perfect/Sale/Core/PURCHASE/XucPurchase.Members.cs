@@ -1,4 +1,4 @@
-// Own part of XucPurchase: joins the obfuscated (LineEdits/SaveAndPrint/UIEvents), declared (.cs) and designer names to one control each,
+// Own part of XucPurchase: joins the declared (.cs) and designer names to one control each,
 // creates the declared controls that no part creates, and writes the members the parts call but none defines.
 using System;
 using System.ComponentModel;
@@ -117,27 +117,6 @@ namespace Perfect.Sale.Core.PURCHASE
         private BindingSource vat1BindingSource { get { return vatBindingSource; } set { vatBindingSource = value; } }
         private BindingSource dsEmployeeSaleBindingSource { get { return employeeBindingSource; } set { employeeBindingSource = value; } }
 
-        // Obfuscated (LineEdits/SaveAndPrint/UIEvents) names of the same controls.
-        private GridView ewn { get { return gvDetail; } }
-        private DS.dsPURCHASE ewm { get { return dsPurchase1; } }
-        private GridLookUpEdit etu { get { return gcoProvider; } }
-        private GridLookUpEdit evo { get { return glpCustomer; } }
-        private TextEdit eue { get { return txtRef; } }
-        private DateEdit eud { get { return date_Bill; } }
-        private DateEdit ewf { get { return date_Expire; } }
-        private GridLookUpEdit evw { get { return gcoCashTerm; } }
-        private GridLookUpEdit ewa { get { return gcoCashMethod; } }
-        private CalcEdit evs { get { return tPercent; } }
-        private CalcEdit evu { get { return tValue; } }
-        private TextEdit etz { get { return txtCustomerName; } }
-        private TextEdit eua { get { return txtTax; } }
-        private MemoEdit eyf { get { return memoEdit1; } }
-        private Common.DS.dsUnit exz { get { return dsUnit; } }
-        private IContainer ett { get { return components; } }
-        private GridColumn ewo { get { return colProduct_ID; } }
-        private GridColumn ewz { get { return colUnit; } }
-        private GridColumn eww { get { return colVATAmount; } }
-
         #endregion
 
         #region Controls of their own
@@ -249,7 +228,7 @@ namespace Perfect.Sale.Core.PURCHASE
         /// <summary>Commits the edited line, so the table and the grid's totals read its new values.</summary>
         private void UpdateRowTotals()
         {
-            ewn.UpdateCurrentRow();
+            gvDetail.UpdateCurrentRow();
         }
 
         /// <summary>The balance under the lines: credit plus the lines' VAT less the freight (as the freight box computes it).</summary>
@@ -261,7 +240,7 @@ namespace Perfect.Sale.Core.PURCHASE
         /// <summary>The grid's popup menu items follow whether the grid holds lines.</summary>
         private void Event_XucGrid()
         {
-            DisableMenu(ewn.RowCount == 0);
+            DisableMenu(gvDetail.RowCount == 0);
         }
 
         /// <summary>Default payment method and term (the first of each list) where none is chosen yet.</summary>

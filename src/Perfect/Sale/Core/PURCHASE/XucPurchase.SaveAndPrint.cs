@@ -34,7 +34,7 @@ namespace Perfect.Sale.Core.PURCHASE
         private bool Validate()
         {
             // A row count of one is treated as no entered lines, so the save is refused.
-            if ( ewn.RowCount - 1 == 0 )
+            if ( gvDetail.RowCount - 1 == 0 )
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(
                     Charset.ch( -867859339 ), Charset.ch( -867857429 ),
@@ -42,7 +42,7 @@ namespace Perfect.Sale.Core.PURCHASE
                 return false;
             }
 
-            Perfect.Sale.Core.PURCHASE.DS.dsPURCHASE.PURCHASE_DETAILDataTable _dtAdd = ewm.PURCHASE_DETAIL;
+            Perfect.Sale.Core.PURCHASE.DS.dsPURCHASE.PURCHASE_DETAILDataTable _dtAdd = dsPurchase1.PURCHASE_DETAIL;
 
             string _str;
             // _i counts only rows that are not deleted, so messages number lines as the user sees
@@ -57,7 +57,7 @@ namespace Perfect.Sale.Core.PURCHASE
                     // The display text is empty when the stored value matches no entry in the
                     // column's lookup. This catches stale IDs that a plain null check would let
                     // through.
-                    _str = ewn.GetDisplayTextByColumnValue( ewo,
+                    _str = gvDetail.GetDisplayTextByColumnValue( colProduct_ID,
                         _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ].ToString() );
 
                     if ( _str.Trim() == string.Empty )
@@ -65,12 +65,12 @@ namespace Perfect.Sale.Core.PURCHASE
                         DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878517 ) + _i,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
-                        ewn.FocusedRowHandle = _i - 1;
-                        ewn.SetColumnError( ewo, Charset.ch( -867878450 ) );
+                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878450 ) );
                         return false;
                     }
 
-                    _str = ewn.GetDisplayTextByColumnValue( ewr,
+                    _str = gvDetail.GetDisplayTextByColumnValue( ewr,
                         _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ].ToString() );
 
                     if ( _str.Trim() == string.Empty )
@@ -78,8 +78,8 @@ namespace Perfect.Sale.Core.PURCHASE
                         DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878379 ) + _i,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
-                        ewn.FocusedRowHandle = _i - 1;
-                        ewn.SetColumnError( ewr, Charset.ch( -867878312 ) );
+                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.SetColumnError( ewr, Charset.ch( -867878312 ) );
                         return false;
                     }
 
@@ -91,8 +91,8 @@ namespace Perfect.Sale.Core.PURCHASE
                         DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867712744 ) + _i,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
-                        ewn.FocusedRowHandle = _i - 1;
-                        ewn.SetColumnError( ewr, Charset.ch( -867878186 ) );
+                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.SetColumnError( ewr, Charset.ch( -867878186 ) );
                         return false;
                     }
 
@@ -102,8 +102,8 @@ namespace Perfect.Sale.Core.PURCHASE
                         DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878517 ) + _i,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Hand );
-                        ewn.FocusedRowHandle = _i - 1;
-                        ewn.SetColumnError( ewo, Charset.ch( -867878450 ) );
+                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878450 ) );
                         return false;
                     }
 
@@ -113,8 +113,8 @@ namespace Perfect.Sale.Core.PURCHASE
                         DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878103 ) + _i,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
-                        ewn.FocusedRowHandle = _i - 1;
-                        ewn.SetColumnError( ewo, Charset.ch( -867878060 ) );
+                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878060 ) );
                         return false;
                     }
                 }
@@ -149,7 +149,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
             // The attempt is logged before validation, so rejected saves are logged as well.
             QuadeVex.SYS_LOG.Insert( Charset.ch( -867712693 ), Charset.ch( -867859303 ),
-                eue.Text );
+                txtRef.Text );
 
             if ( !Validate() )
             {
@@ -221,18 +221,18 @@ namespace Perfect.Sale.Core.PURCHASE
             // Base-currency amounts are the grid total times evm.Value; for example, a total of
             // 100 at a rate of 23000 gives 2300000. The foreign-currency fields are stored as 0
             // when the currency equals the system currency.
-            QuadeVex.PURCHASE _myPurchase = new QuadeVex.PURCHASE( etq, eue.Text, eud.DateTime,
-                ezc.Text, 23, 0, ewa.EditValue.ToString(), eza.Checked, string.Empty, string.Empty,
-                eud.DateTime, string.Empty, string.Empty, evk.Text, evm.Value, string.Empty, string.Empty,
-                etu.EditValue.ToString(), etu.Text, etz.Text, eua.Text, string.Empty, string.Empty,
-                evw.EditValue.ToString(), ewf.DateTime, ewf.DateTime, ewf.DateTime, 0, 0, true, true, false,
+            QuadeVex.PURCHASE _myPurchase = new QuadeVex.PURCHASE( etq, txtRef.Text, date_Bill.DateTime,
+                ezc.Text, 23, 0, gcoCashMethod.EditValue.ToString(), eza.Checked, string.Empty, string.Empty,
+                date_Bill.DateTime, string.Empty, string.Empty, evk.Text, evm.Value, string.Empty, string.Empty,
+                gcoProvider.EditValue.ToString(), gcoProvider.Text, txtCustomerName.Text, txtTax.Text, string.Empty, string.Empty,
+                gcoCashTerm.EditValue.ToString(), date_Expire.DateTime, date_Expire.DateTime, date_Expire.DateTime, 0, 0, true, true, false,
                 false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * evm.Value,
                 ewe.Value * evm.Value, 0, 0, 0, 0, 0,
                 evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
                 evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( ewe.Value ), 0, 0, 0, 0, 0,
                 string.Empty, string.Empty, eyy.DateTime, string.Empty, string.Empty, string.Empty, true,
                 QuadeVex.MyLogin.Account, System.DateTime.Now, QuadeVex.MyLogin.Account, System.DateTime.Now,
-                QuadeVex.MyLogin.UserId, eyf.Text, 0, true );
+                QuadeVex.MyLogin.UserId, meRemark.Text, 0, true );
 
             if ( !_myPurchase.Insert( _mySql.Transaction ) )
             {
@@ -290,7 +290,7 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             var _strResult = Charset.ch( -867838447 );
             var _myRow = new QuadeVex.PURCHASE_DETAIL();
-            Perfect.Sale.Core.PURCHASE.DS.dsPURCHASE.PURCHASE_DETAILDataTable _dtAdd = ewm.PURCHASE_DETAIL;
+            Perfect.Sale.Core.PURCHASE.DS.dsPURCHASE.PURCHASE_DETAILDataTable _dtAdd = dsPurchase1.PURCHASE_DETAIL;
 
             int _i = 0;
             string _str = string.Empty;
@@ -315,8 +315,8 @@ namespace Perfect.Sale.Core.PURCHASE
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
                         _strResult = Charset.ch( -867878312 );
                         mySql.RollBack();
-                        ewn.FocusedRowHandle = _i;
-                        ewn.SetColumnError( ewr, Charset.ch( -867878312 ) );
+                        gvDetail.FocusedRowHandle = _i;
+                        gvDetail.SetColumnError( ewr, Charset.ch( -867878312 ) );
                         return _strResult;
                     }
 
@@ -328,8 +328,8 @@ namespace Perfect.Sale.Core.PURCHASE
                             Charset.ch( -867857429 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
                         mySql.RollBack();
-                        ewn.FocusedRowHandle = _i;
-                        ewn.SetColumnError( ewo, Charset.ch( -867878450 ) );
+                        gvDetail.FocusedRowHandle = _i;
+                        gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878450 ) );
                         _strResult = Charset.ch( -867878450 );
                         return _strResult;
                     }
@@ -371,8 +371,8 @@ namespace Perfect.Sale.Core.PURCHASE
                             string.Empty, 0, 0, string.Empty, true ) )
                         {
                             mySql.RollBack();
-                            ewn.FocusedRowHandle = _i;
-                            ewn.SetColumnError( ewo, Charset.ch( -867878450 ) );
+                            gvDetail.FocusedRowHandle = _i;
+                            gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878450 ) );
                             _strResult = Charset.ch( -867879314 );
                             return _strResult;
                         }
@@ -400,14 +400,14 @@ namespace Perfect.Sale.Core.PURCHASE
                             System.Convert.ToDecimal( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832820 ) ] ),
                             System.Convert.ToDateTime( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867832766 ) ] ),
                             0, 0, 0, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
-                            string.Empty, 0, 0, etu.Text, true ) )
+                            string.Empty, 0, 0, gcoProvider.Text, true ) )
                         {
                             // The database error text is placed on the grid column, while the
                             // caller receives a generic failure string.
                             _strResult = mySql.Result;
                             mySql.RollBack();
-                            ewn.FocusedRowHandle = _i;
-                            ewn.SetColumnError( ewo, _strResult );
+                            gvDetail.FocusedRowHandle = _i;
+                            gvDetail.SetColumnError( colProduct_ID, _strResult );
                             _strResult = Charset.ch( -867879314 );
                             return _strResult;
                         }
@@ -424,8 +424,8 @@ namespace Perfect.Sale.Core.PURCHASE
                             _strResult = mySql.Result;
                             mySql.RollBack();
                             DoHide();
-                            ewn.FocusedRowHandle = _i;
-                            ewn.SetColumnError( ewo, _strResult );
+                            gvDetail.FocusedRowHandle = _i;
+                            gvDetail.SetColumnError( colProduct_ID, _strResult );
                             _strResult = Charset.ch( -867879314 );
                             return _strResult;
                         }
@@ -449,26 +449,26 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             if ( e.KeyCode == System.Windows.Forms.Keys.Delete )
             {
-                if ( ewn.FocusedColumn == ewu )
+                if ( gvDetail.FocusedColumn == ewu )
                 {
                     etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
-                    ewn.SetRowCellValue( ewn.FocusedRowHandle, ewu, 0 );
+                    gvDetail.SetRowCellValue( gvDetail.FocusedRowHandle, ewu, 0 );
                     etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
                 }
                 else
                 {
-                    if ( ewn.FocusedColumn == ewv )
+                    if ( gvDetail.FocusedColumn == ewv )
                     {
                         etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
-                        ewn.SetRowCellValue( ewn.FocusedRowHandle, ewv, 0 );
+                        gvDetail.SetRowCellValue( gvDetail.FocusedRowHandle, ewv, 0 );
                         etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
                     }
                     else
                     {
-                        if ( ewn.FocusedColumn == eww )
+                        if ( gvDetail.FocusedColumn == colVATAmount )
                         {
                             etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
-                            ewn.SetRowCellValue( ewn.FocusedRowHandle, eww, 0 );
+                            gvDetail.SetRowCellValue( gvDetail.FocusedRowHandle, colVATAmount, 0 );
                             etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
                         }
                         else
@@ -506,21 +506,21 @@ namespace Perfect.Sale.Core.PURCHASE
 
             if ( m_Status == Perfect.Common.Actions.Edit )
             {
-                eue.Properties.ReadOnly = true;
-                // The detail fill below is keyed by eue.Text, so this assignment must come before
+                txtRef.Properties.ReadOnly = true;
+                // The detail fill below is keyed by txtRef.Text, so this assignment must come before
                 // it.
-                eue.Text = _myData.RefID;
+                txtRef.Text = _myData.RefID;
             }
 
             etq = _myData.ID;
-            eud.DateTime = _myData.RefDate;
+            date_Bill.DateTime = _myData.RefDate;
             evk.Text = _myData.CurrencyID;
             evm.Value = System.Convert.ToDecimal( _myData.ExchangeRate );
-            etu.EditValue = _myData.CustomerID;
-            etz.Text = _myData.CustomerAddress;
-            eyf.Text = _myData.Description;
-            evw.EditValue = _myData.TermID;
-            ewa.EditValue = _myData.PaymentMethod;
+            gcoProvider.EditValue = _myData.CustomerID;
+            txtCustomerName.Text = _myData.CustomerAddress;
+            meRemark.Text = _myData.Description;
+            gcoCashTerm.EditValue = _myData.TermID;
+            gcoCashMethod.EditValue = _myData.PaymentMethod;
 
             var _ad_PURCHASE_DETAIL =
                 new Perfect.Sale.Core.PURCHASE.DS.dsPURCHASETableAdapters.PURCHASE_DETAILTableAdapter();
@@ -529,7 +529,7 @@ namespace Perfect.Sale.Core.PURCHASE
             _ad_PURCHASE_DETAIL.Connection.ConnectionString = Perfect.Data.Helper.SqlHelper.ConnectString;
             var ad_PURCHASE_DETAIL = _ad_PURCHASE_DETAIL;
             // Filling the table replaces the grid lines with the stored ones.
-            ad_PURCHASE_DETAIL.Fill( ewm.PURCHASE_DETAIL, eue.Text );
+            ad_PURCHASE_DETAIL.Fill( dsPurchase1.PURCHASE_DETAIL, txtRef.Text );
 
             // Clearing NotSave and disabling the save button mark the freshly loaded record as
             // having no unsaved changes.
@@ -552,7 +552,7 @@ namespace Perfect.Sale.Core.PURCHASE
             }
 
             QuadeVex.SYS_LOG.Insert( Charset.ch( -867712693 ), Charset.ch( -867856534 ),
-                eue.Text );
+                txtRef.Text );
 
             if ( !Validate() )
             {
@@ -610,18 +610,18 @@ namespace Perfect.Sale.Core.PURCHASE
                 return _strResult;
             }
 
-            var _myPurchase = new QuadeVex.PURCHASE( etq, eue.Text, eud.DateTime,
-                ezc.Text, 23, 0, ewa.EditValue.ToString(), eza.Checked, string.Empty, string.Empty,
-                eud.DateTime, string.Empty, string.Empty, evk.Text, evm.Value, string.Empty, string.Empty,
-                etu.EditValue.ToString(), etu.Text, etz.Text, eua.Text, string.Empty, string.Empty,
-                evw.EditValue.ToString(), ewf.DateTime, ewf.DateTime, ewf.DateTime, 0, 0, true, true, false,
+            var _myPurchase = new QuadeVex.PURCHASE( etq, txtRef.Text, date_Bill.DateTime,
+                ezc.Text, 23, 0, gcoCashMethod.EditValue.ToString(), eza.Checked, string.Empty, string.Empty,
+                date_Bill.DateTime, string.Empty, string.Empty, evk.Text, evm.Value, string.Empty, string.Empty,
+                gcoProvider.EditValue.ToString(), gcoProvider.Text, txtCustomerName.Text, txtTax.Text, string.Empty, string.Empty,
+                gcoCashTerm.EditValue.ToString(), date_Expire.DateTime, date_Expire.DateTime, date_Expire.DateTime, 0, 0, true, true, false,
                 false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * evm.Value,
                 ewe.Value * evm.Value, 0, 0, 0, 0, 0,
                 evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
                 evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( ewe.Value ), 0, 0, 0, 0, 0,
-                string.Empty, string.Empty, ewf.DateTime, string.Empty, string.Empty, string.Empty, true,
+                string.Empty, string.Empty, date_Expire.DateTime, string.Empty, string.Empty, string.Empty, true,
                 QuadeVex.MyLogin.Account, System.DateTime.Now, QuadeVex.MyLogin.Account, System.DateTime.Now,
-                QuadeVex.MyLogin.UserId, eyf.Text, 0, true );
+                QuadeVex.MyLogin.UserId, meRemark.Text, 0, true );
 
             // Update() is used here instead of Insert(), because etq already identifies the stored
             // header.
@@ -684,7 +684,7 @@ namespace Perfect.Sale.Core.PURCHASE
             }
 
             // A customer is required because the outstanding debt below is looked up by its ID.
-            if ( etu.EditValue == null )
+            if ( gcoProvider.EditValue == null )
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867879277 ),
                     Charset.ch( -867831478 ), System.Windows.Forms.MessageBoxButtons.OK,
@@ -708,23 +708,23 @@ namespace Perfect.Sale.Core.PURCHASE
             // The supplier's current debt is fetched so the voucher can show it.
             var _myDebt = new PAYMENT.DEBT();
             var _decimalDebt =
-                System.Convert.ToDecimal( _myDebt.GetCrebit( etu.EditValue.ToString() ) );
+                System.Convert.ToDecimal( _myDebt.GetCrebit( gcoProvider.EditValue.ToString() ) );
 
             // The bill table is cleared first so the report always holds exactly one header row.
-            ewm.sp_PURCHASE_Bill.Rows.Clear();
-            evu.Value = 0;
-            ewm.sp_PURCHASE_Bill.Addsp_PURCHASE_BillRow( false, false, eue.Text, eud.DateTime,
-                string.Empty, 0, evo.Text, etu.Text, etz.Text, eyf.Text, ewe.Value,
+            dsPurchase1.sp_PURCHASE_Bill.Rows.Clear();
+            tValue.Value = 0;
+            dsPurchase1.sp_PURCHASE_Bill.Addsp_PURCHASE_BillRow( false, false, txtRef.Text, date_Bill.DateTime,
+                string.Empty, 0, glpCustomer.Text, gcoProvider.Text, txtCustomerName.Text, meRemark.Text, ewe.Value,
                 System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
                 System.Convert.ToDecimal( ewt.SummaryItem.SummaryValue ),
-                System.Convert.ToDecimal( exb.SummaryItem.SummaryValue ), evs.Value, _decimalDebt, evw.Text,
-                ewf.DateTime, ety.Text, System.Guid.Empty );
+                System.Convert.ToDecimal( exb.SummaryItem.SummaryValue ), tPercent.Value, _decimalDebt, gcoCashTerm.Text,
+                date_Expire.DateTime, ety.Text, System.Guid.Empty );
 
             // Each detail line takes the matching field from the first unit row with the same unit
             // key. Lines with no matching unit keep their current value.
-            foreach ( var _drDetail in ewm.PURCHASE_DETAIL.Rows )
+            foreach ( var _drDetail in dsPurchase1.PURCHASE_DETAIL.Rows )
             {
-                foreach ( System.Data.DataRow _drUnit in exz.UNIT.Rows )
+                foreach ( System.Data.DataRow _drUnit in dsUnit.UNIT.Rows )
                 {
                     if ( ( (System.Data.DataRow)( _drDetail ) )[ Charset.ch( -867830844 ) ].ToString() ==
                         _drUnit[ Charset.ch( -867857925 ) ].ToString() )
@@ -739,14 +739,14 @@ namespace Perfect.Sale.Core.PURCHASE
             // The money and tax totals come from the grid summaries, so they reflect the lines as
             // currently shown.
             decimal _decimalMoney = System.Convert.ToDecimal( ewt.SummaryItem.SummaryValue );
-            decimal _decimalTax = System.Convert.ToDecimal( eww.SummaryItem.SummaryValue );
+            decimal _decimalTax = System.Convert.ToDecimal( colVATAmount.SummaryItem.SummaryValue );
 
             // The report layout is chosen by the term value; every other term uses rptPurchase.
-            if ( evw.EditValue.ToString() == Charset.ch( -867879214 ) )
+            if ( gcoCashTerm.EditValue.ToString() == Charset.ch( -867879214 ) )
             {
                 Perfect.Sale.Core.PURCHASE.Report.rptPurchase01 _a
-                    = new Perfect.Sale.Core.PURCHASE.Report.rptPurchase01( ewm, string.Empty, Charset.ch( -867712415 ),
-                    evw.EditValue.ToString(), System.Convert.ToDecimal( evs.Value ), 0, _decimalMoney,
+                    = new Perfect.Sale.Core.PURCHASE.Report.rptPurchase01( dsPurchase1, string.Empty, Charset.ch( -867712415 ),
+                    gcoCashTerm.EditValue.ToString(), System.Convert.ToDecimal( tPercent.Value ), 0, _decimalMoney,
                     _decimalTax );
                 if ( review )
                 {
@@ -760,8 +760,8 @@ namespace Perfect.Sale.Core.PURCHASE
             else
             {
                 Perfect.Sale.Core.PURCHASE.Report.rptPurchase _a
-                    = new Perfect.Sale.Core.PURCHASE.Report.rptPurchase( ewm, string.Empty, Charset.ch( -867712415 ),
-                        evw.EditValue.ToString(), System.Convert.ToDecimal( evs.Value ), 0, _decimalMoney, _decimalTax );
+                    = new Perfect.Sale.Core.PURCHASE.Report.rptPurchase( dsPurchase1, string.Empty, Charset.ch( -867712415 ),
+                        gcoCashTerm.EditValue.ToString(), System.Convert.ToDecimal( tPercent.Value ), 0, _decimalMoney, _decimalTax );
                 if ( review )
                 {
                     _a.ShowPreview();
@@ -779,7 +779,7 @@ namespace Perfect.Sale.Core.PURCHASE
         public override void Print()
         {
             QuadeVex.SYS_LOG.Insert( Charset.ch( -867871080 ), Charset.ch( -867858637 ),
-                eue.Text );
+                txtRef.Text );
             PrintPurchase( true );
         }
     }

@@ -93,8 +93,8 @@ namespace Perfect.Sale.Core.PURCHASE
             }
             else
             {
-                // Loads by eue's text, not by the sender's text.
-                SetData(this.eue.Text);
+                // Loads by txtRef's text, not by the sender's text.
+                SetData(this.txtRef.Text);
             }
         }
 
@@ -130,9 +130,9 @@ namespace Perfect.Sale.Core.PURCHASE
             }
             else
             {
-                // Return on a non-new document reloads it from eue's text, the same as leaving the
+                // Return on a non-new document reloads it from txtRef's text, the same as leaving the
                 // box.
-                SetData(this.eue.Text);
+                SetData(this.txtRef.Text);
             }
         }
 
@@ -170,23 +170,23 @@ namespace Perfect.Sale.Core.PURCHASE
         /// </summary>
         public override void DeleteSelected()
         {
-            if (ewn.GetSelectedRows().Length > 0)
-                ewn.DeleteSelectedRows();
+            if (gvDetail.GetSelectedRows().Length > 0)
+                gvDetail.DeleteSelectedRows();
             else
-                ewn.DeleteRow(ewn.FocusedRowHandle);
+                gvDetail.DeleteRow(gvDetail.FocusedRowHandle);
 
-            ewn.UpdateCurrentRow();
+            gvDetail.UpdateCurrentRow();
         }
 
         public override void SelectAll()
         {
-            ewn.SelectAll();
+            gvDetail.SelectAll();
         }
 
         public override void DeleteAll()
         {
-            ewn.SelectAll();
-            ewn.DeleteSelectedRows();
+            gvDetail.SelectAll();
+            gvDetail.DeleteSelectedRows();
         }
 
         public override void Search()
@@ -200,7 +200,7 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             // Product, Inventory, History and EditStock all return quietly when no row is focused
             // or the code cell is empty.
-            object obj = ewn.GetFocusedRowCellValue(tbStock.fdCode);
+            object obj = gvDetail.GetFocusedRowCellValue(tbStock.fdCode);
 
             if (obj == null) return;
 
@@ -224,7 +224,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         public override void Inventory()
         {
-            object obj = ewn.GetFocusedRowCellValue(tbStock.fdCode);
+            object obj = gvDetail.GetFocusedRowCellValue(tbStock.fdCode);
 
             if (obj == null) return;
 
@@ -235,7 +235,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         public override void History()
         {
-            object obj = ewn.GetFocusedRowCellValue(tbStock.fdCode);
+            object obj = gvDetail.GetFocusedRowCellValue(tbStock.fdCode);
 
             if (obj == null) return;
 
@@ -255,7 +255,7 @@ namespace Perfect.Sale.Core.PURCHASE
             // Mouse Down Right Button
             if (e.Button == MouseButtons.Right)
             {
-                if (ewn.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.Column)
+                if (gvDetail.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.Column)
                 {
                     Bar.Bar.bm.SetPopupContextMenu(gcList, null);
                     Bar.Bar.bm.HideToolBarsPopup();
@@ -263,27 +263,27 @@ namespace Perfect.Sale.Core.PURCHASE
                 }
                 // This is a separate if, not an else-if of the Column test, so a Column hit still
                 // falls through the chain below.
-                if (ewn.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.ColumnButton)
+                if (gvDetail.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.ColumnButton)
                 {
                     Bar.Bar.bm.SetPopupContextMenu(gcList, null);
                     Bar.Bar.bm.HideToolBarsPopup();
                     Bar.Bar.pm.HidePopup();
 
-                    this.ShowColumnButtonMenu(ewn.CalcHitInfo(new Point(e.X, e.Y)));
+                    this.ShowColumnButtonMenu(gvDetail.CalcHitInfo(new Point(e.X, e.Y)));
                 }
-                else if (ewn.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.Row)
+                else if (gvDetail.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.Row)
                 {
                     Bar.Bar.bm.SetPopupContextMenu(gcList, Bar.Bar.pm);
                 }
-                else if (ewn.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.RowCell)
+                else if (gvDetail.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.RowCell)
                 {
                     Bar.Bar.bm.SetPopupContextMenu(gcList, Bar.Bar.pm);
                 }
-                else if (ewn.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.EmptyRow)
+                else if (gvDetail.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.EmptyRow)
                 {
                     Bar.Bar.bm.SetPopupContextMenu(gcList, Bar.Bar.pm);
                 }
-                else if (ewn.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.GroupPanel)
+                else if (gvDetail.CalcHitInfo(e.X, e.Y).HitTest == GridHitTest.GroupPanel)
                 {
                     Bar.Bar.bm.SetPopupContextMenu(gcList, null);
                 }
@@ -292,7 +292,7 @@ namespace Perfect.Sale.Core.PURCHASE
             // Select All Row
             if (e.Button == MouseButtons.Left && e.Clicks == 2)
             {
-                ewn.SelectAll();
+                gvDetail.SelectAll();
 
             }
 
@@ -300,14 +300,14 @@ namespace Perfect.Sale.Core.PURCHASE
 
             // When RowCount is exactly 1, the menus are disabled and this returns early. With 1
             // row, RowCount - 1 is 0.
-            if (ewn.RowCount - 1 == 0)
+            if (gvDetail.RowCount - 1 == 0)
             {
                 DisableMenu(true);
                 return;
             }
 
             // Product is enabled only when the focused row has a code.
-            object obj = ewn.GetFocusedRowCellValue(tbStock.fdCode);
+            object obj = gvDetail.GetFocusedRowCellValue(tbStock.fdCode);
 
             if (obj == null)
             {
@@ -322,7 +322,7 @@ namespace Perfect.Sale.Core.PURCHASE
 		{
 			if (hi.HitTest == GridHitTest.ColumnButton) 
 			{
-				GridViewMenu menu = new Perfect.Common.GridViewColumnButtonMenu(ewn);
+				GridViewMenu menu = new Perfect.Common.GridViewColumnButtonMenu(gvDetail);
 				menu.Init(hi);
 				menu.Show(hi.HitPoint);	
 			}
@@ -354,8 +354,8 @@ namespace Perfect.Sale.Core.PURCHASE
 
         protected override void F3Execute()
         {
-            etu.Focus();
-            etu.ShowPopup();
+            gcoProvider.Focus();
+            gcoProvider.ShowPopup();
         }
 
       #region Grid Action Event
@@ -432,7 +432,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         private void EditStock()
         {
-            object obj = ewn.GetFocusedRowCellValue(tbStock.fdCode);
+            object obj = gvDetail.GetFocusedRowCellValue(tbStock.fdCode);
 
             if (obj == null) return;
 
@@ -487,9 +487,9 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             // Sets the quantity cell of every visible data row to 1. Rows 0 to RowCount - 1 are
             // taken as handles, so any prior quantities are overwritten.
-            for (int i = 0; i < ewn.RowCount; i++)
+            for (int i = 0; i < gvDetail.RowCount; i++)
             {
-                ewn.SetRowCellValue(i, tbStock.fdQty, 1);
+                gvDetail.SetRowCellValue(i, tbStock.fdQty, 1);
             }
         }
 
@@ -502,7 +502,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         private void mslBPcode_EditValueChanged(object sender, EventArgs e)
         {
-            this.etu.EditValue = this.evo.EditValue;
+            this.gcoProvider.EditValue = this.glpCustomer.EditValue;
         }
 
         private void mbtnRandom_Click(object sender, ButtonPressedEventArgs e)
@@ -520,12 +520,12 @@ namespace Perfect.Sale.Core.PURCHASE
             // Uses non-short-circuit |, so both sides are always evaluated. Evaluating Text on a
             // null EditValue is harmless. Either test being true returns before ToString is
             // called.
-            if ((this.evw.EditValue == null | this.evw.Text == string.Empty)) return;
+            if ((this.gcoCashTerm.EditValue == null | this.gcoCashTerm.Text == string.Empty)) return;
 
             // VAT freight shows only ezj and zeroes ewe. NONVAT shows only ezk and fills ewe with
-            // eww's summary value. DIS shows all three and leaves ewe as it is. Any other value
+            // colVATAmount's summary value. DIS shows all three and leaves ewe as it is. Any other value
             // changes nothing.
-            if (this.evw.EditValue.ToString() == Frieght.VAT.ToString())
+            if (this.gcoCashTerm.EditValue.ToString() == Frieght.VAT.ToString())
             {
                 this.ezk.Visibility = LayoutVisibility.Never;
                 this.ezl.Visibility = LayoutVisibility.Never;
@@ -533,15 +533,15 @@ namespace Perfect.Sale.Core.PURCHASE
 
                 this.ewe.Value = (0);
             }
-            else if (this.evw.EditValue.ToString() == Frieght.NONVAT.ToString())
+            else if (this.gcoCashTerm.EditValue.ToString() == Frieght.NONVAT.ToString())
             {
                 this.ezk.Visibility = LayoutVisibility.Always;
                 this.ezl.Visibility = LayoutVisibility.Never;
                 this.ezj.Visibility = LayoutVisibility.Never;
 
-                this.ewe.Value =  (System.Convert.ToDecimal(this.eww.SummaryItem.SummaryValue));
+                this.ewe.Value =  (System.Convert.ToDecimal(this.colVATAmount.SummaryItem.SummaryValue));
             }
-            else if (this.evw.EditValue.ToString() == Frieght.DIS.ToString())
+            else if (this.gcoCashTerm.EditValue.ToString() == Frieght.DIS.ToString())
             {
                 this.ezk.Visibility = LayoutVisibility.Always;
                 this.ezj.Visibility = LayoutVisibility.Always;
@@ -554,18 +554,18 @@ namespace Perfect.Sale.Core.PURCHASE
         }
 
         /// <summary>
-        /// Balance in evu = evs + (eww summary - ewe). For example, 100 + (500 - 50) = 550. The
+        /// Balance in tValue = tPercent + (colVATAmount summary - ewe). For example, 100 + (500 - 50) = 550. The
         /// values are converted to double and back to decimal, so fractions can pick up binary
         /// rounding.
         /// </summary>
         private void mduFrieghtCost_Validated(object sender, EventArgs e)
         {
-            double credit = System.Convert.ToDouble(this.evs.Value);
-            double qty = System.Convert.ToDouble(this.eww.SummaryItem.SummaryValue);
+            double credit = System.Convert.ToDouble(this.tPercent.Value);
+            double qty = System.Convert.ToDouble(this.colVATAmount.SummaryItem.SummaryValue);
             double cost = System.Convert.ToDouble(this.ewe.Value);
 
-            this.evu.Value = (0);
-            this.evu.Value = System.Convert.ToDecimal( credit + (qty - cost));
+            this.tValue.Value = (0);
+            this.tValue.Value = System.Convert.ToDecimal( credit + (qty - cost));
         }
 
         private void mslFrieghtType_Validated(object sender, EventArgs e)
@@ -606,10 +606,10 @@ namespace Perfect.Sale.Core.PURCHASE
 
         protected override void Dispose(bool disposing)
         {
-            // Disposes ett along with the control, then lets the base class dispose the rest.
-            if (disposing && ett != null)
+            // Disposes components along with the control, then lets the base class dispose the rest.
+            if (disposing && components != null)
             {
-                ett.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
