@@ -530,7 +530,7 @@ namespace Perfect.Sale.Core.PURCHASE
             #region Default Value
             this.meRemark.Text = string.Empty;
             this.txtCustomerName.Text = string.Empty;
-            this.ety.Text = string.Empty;
+            this.txtContactName.Text = string.Empty;
             this.txtTax.Text = string.Empty;
             this.eyb.Text = string.Empty;
             this.eyd.Text = string.Empty;

@@ -142,13 +142,13 @@ namespace Perfect.Sale.Core.PURCHASE
         private SplitterItem lcSplitter, lcSpaceIn, lcSpcPre;
 
         // Obfuscated names with no counterpart in the other two sets (outside the layout).
-        private readonly TextEdit ety = new TextEdit(), eyb = new TextEdit(), eyd = new TextEdit(), ezc = new TextEdit();
-        private readonly CheckEdit eza = new CheckEdit(), eub = new CheckEdit();
-        private readonly ComboBoxEdit evk = new ComboBoxEdit();
-        private readonly CalcEdit evm = new CalcEdit(), ewe = new CalcEdit();
-        private readonly DateEdit eyy = new DateEdit();
-        private readonly LayoutControlItem eva = new LayoutControlItem(), evn = new LayoutControlItem(),
-            ezj = new LayoutControlItem(), ezk = new LayoutControlItem(), ezl = new LayoutControlItem();
+        private readonly TextEdit txtContactName = new TextEdit(), eyb = new TextEdit(), eyd = new TextEdit(), txtRefOrgNo = new TextEdit();
+        private readonly CheckEdit chkIsBill = new CheckEdit(), chkSetAdvance = new CheckEdit();
+        private readonly ComboBoxEdit cboCurrency = new ComboBoxEdit();
+        private readonly CalcEdit txtExchangeRate = new CalcEdit(), txtFreightCost = new CalcEdit();
+        private readonly DateEdit dtDeliveryDate = new DateEdit();
+        private readonly LayoutControlItem lciAdvance = new LayoutControlItem(), lciExchangeRate = new LayoutControlItem(),
+            lciFreightVat = new LayoutControlItem(), lciFreightNonVat = new LayoutControlItem(), lciFreightDis = new LayoutControlItem();
         private readonly GridColumn ewr = new GridColumn(), ewu = new GridColumn(), ewv = new GridColumn(),
             ewt = new GridColumn(), exb = new GridColumn(), exi = new GridColumn();
 

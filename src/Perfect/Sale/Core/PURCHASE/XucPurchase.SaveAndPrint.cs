@@ -218,19 +218,19 @@ namespace Perfect.Sale.Core.PURCHASE
             // linked to the previous purchase.
             etq = System.Guid.NewGuid().ToString();
 
-            // Base-currency amounts are the grid total times evm.Value; for example, a total of
+            // Base-currency amounts are the grid total times txtExchangeRate.Value; for example, a total of
             // 100 at a rate of 23000 gives 2300000. The foreign-currency fields are stored as 0
             // when the currency equals the system currency.
             QuadeVex.PURCHASE _myPurchase = new QuadeVex.PURCHASE( etq, txtRef.Text, date_Bill.DateTime,
-                ezc.Text, 23, 0, gcoCashMethod.EditValue.ToString(), eza.Checked, string.Empty, string.Empty,
-                date_Bill.DateTime, string.Empty, string.Empty, evk.Text, evm.Value, string.Empty, string.Empty,
+                txtRefOrgNo.Text, 23, 0, gcoCashMethod.EditValue.ToString(), chkIsBill.Checked, string.Empty, string.Empty,
+                date_Bill.DateTime, string.Empty, string.Empty, cboCurrency.Text, txtExchangeRate.Value, string.Empty, string.Empty,
                 gcoProvider.EditValue.ToString(), gcoProvider.Text, txtCustomerName.Text, txtTax.Text, string.Empty, string.Empty,
                 gcoCashTerm.EditValue.ToString(), date_Expire.DateTime, date_Expire.DateTime, date_Expire.DateTime, 0, 0, true, true, false,
-                false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * evm.Value,
-                ewe.Value * evm.Value, 0, 0, 0, 0, 0,
-                evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
-                evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( ewe.Value ), 0, 0, 0, 0, 0,
-                string.Empty, string.Empty, eyy.DateTime, string.Empty, string.Empty, string.Empty, true,
+                false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * txtExchangeRate.Value,
+                txtFreightCost.Value * txtExchangeRate.Value, 0, 0, 0, 0, 0,
+                cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
+                cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( txtFreightCost.Value ), 0, 0, 0, 0, 0,
+                string.Empty, string.Empty, dtDeliveryDate.DateTime, string.Empty, string.Empty, string.Empty, true,
                 QuadeVex.MyLogin.Account, System.DateTime.Now, QuadeVex.MyLogin.Account, System.DateTime.Now,
                 QuadeVex.MyLogin.UserId, meRemark.Text, 0, true );
 
@@ -514,8 +514,8 @@ namespace Perfect.Sale.Core.PURCHASE
 
             etq = _myData.ID;
             date_Bill.DateTime = _myData.RefDate;
-            evk.Text = _myData.CurrencyID;
-            evm.Value = System.Convert.ToDecimal( _myData.ExchangeRate );
+            cboCurrency.Text = _myData.CurrencyID;
+            txtExchangeRate.Value = System.Convert.ToDecimal( _myData.ExchangeRate );
             gcoProvider.EditValue = _myData.CustomerID;
             txtCustomerName.Text = _myData.CustomerAddress;
             meRemark.Text = _myData.Description;
@@ -611,14 +611,14 @@ namespace Perfect.Sale.Core.PURCHASE
             }
 
             var _myPurchase = new QuadeVex.PURCHASE( etq, txtRef.Text, date_Bill.DateTime,
-                ezc.Text, 23, 0, gcoCashMethod.EditValue.ToString(), eza.Checked, string.Empty, string.Empty,
-                date_Bill.DateTime, string.Empty, string.Empty, evk.Text, evm.Value, string.Empty, string.Empty,
+                txtRefOrgNo.Text, 23, 0, gcoCashMethod.EditValue.ToString(), chkIsBill.Checked, string.Empty, string.Empty,
+                date_Bill.DateTime, string.Empty, string.Empty, cboCurrency.Text, txtExchangeRate.Value, string.Empty, string.Empty,
                 gcoProvider.EditValue.ToString(), gcoProvider.Text, txtCustomerName.Text, txtTax.Text, string.Empty, string.Empty,
                 gcoCashTerm.EditValue.ToString(), date_Expire.DateTime, date_Expire.DateTime, date_Expire.DateTime, 0, 0, true, true, false,
-                false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * evm.Value,
-                ewe.Value * evm.Value, 0, 0, 0, 0, 0,
-                evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
-                evk.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( ewe.Value ), 0, 0, 0, 0, 0,
+                false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * txtExchangeRate.Value,
+                txtFreightCost.Value * txtExchangeRate.Value, 0, 0, 0, 0, 0,
+                cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
+                cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( txtFreightCost.Value ), 0, 0, 0, 0, 0,
                 string.Empty, string.Empty, date_Expire.DateTime, string.Empty, string.Empty, string.Empty, true,
                 QuadeVex.MyLogin.Account, System.DateTime.Now, QuadeVex.MyLogin.Account, System.DateTime.Now,
                 QuadeVex.MyLogin.UserId, meRemark.Text, 0, true );
@@ -714,11 +714,11 @@ namespace Perfect.Sale.Core.PURCHASE
             dsPurchase1.sp_PURCHASE_Bill.Rows.Clear();
             tValue.Value = 0;
             dsPurchase1.sp_PURCHASE_Bill.Addsp_PURCHASE_BillRow( false, false, txtRef.Text, date_Bill.DateTime,
-                string.Empty, 0, glpCustomer.Text, gcoProvider.Text, txtCustomerName.Text, meRemark.Text, ewe.Value,
+                string.Empty, 0, glpCustomer.Text, gcoProvider.Text, txtCustomerName.Text, meRemark.Text, txtFreightCost.Value,
                 System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
                 System.Convert.ToDecimal( ewt.SummaryItem.SummaryValue ),
                 System.Convert.ToDecimal( exb.SummaryItem.SummaryValue ), tPercent.Value, _decimalDebt, gcoCashTerm.Text,
-                date_Expire.DateTime, ety.Text, System.Guid.Empty );
+                date_Expire.DateTime, txtContactName.Text, System.Guid.Empty );
 
             // Each detail line takes the matching field from the first unit row with the same unit
             // key. Lines with no matching unit keep their current value.

@@ -349,7 +349,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         private void cbSetAdvance_CheckedChanged(object sender, EventArgs e)
         {
-            eva.Visibility = eub.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
+            lciAdvance.Visibility = chkSetAdvance.Checked ? LayoutVisibility.Always : LayoutVisibility.Never;
         }
 
         protected override void F3Execute()
@@ -450,31 +450,31 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             // Item 1 is treated as a non-selectable entry. The choice is forced back to item 0
             // with a message.
-            if (evk.SelectedIndex == 1)
+            if (cboCurrency.SelectedIndex == 1)
             {
                 XtraMessageBox.Show("เลือกสกุลเงินก่อนน่ะค่ะ!!" ,"สกุลเงิน",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
-                evk.SelectedIndex = 0;
+                cboCurrency.SelectedIndex = 0;
             }
 
             // The system's own currency gets a fixed rate of 1, locked, and its rate row hidden.
             // Any other currency loads its stored exchange rate, which the user may then edit.
-            if (evk.Text == SYS_OPTION.Currency)
+            if (cboCurrency.Text == SYS_OPTION.Currency)
             {
-                evm.Value = (System.Convert.ToDecimal(1));
-                evm.Properties.ReadOnly = true;
+                txtExchangeRate.Value = (System.Convert.ToDecimal(1));
+                txtExchangeRate.Properties.ReadOnly = true;
 
-                evn.Visibility = LayoutVisibility.Never;
+                lciExchangeRate.Visibility = LayoutVisibility.Never;
             }
             else
             {
                 Perfect.Sale.Invoice.INVOICE.Business.tbCurrency  it = new Perfect.Sale.Invoice.INVOICE.Business.tbCurrency();
-                it.Get(evk.Text);
+                it.Get(cboCurrency.Text);
                 
-                evm.Value = (System.Convert.ToDecimal(it.Exchange));
-                evm.Properties.ReadOnly = false;
+                txtExchangeRate.Value = (System.Convert.ToDecimal(it.Exchange));
+                txtExchangeRate.Properties.ReadOnly = false;
 
-                evn.Visibility = LayoutVisibility.Always;
+                lciExchangeRate.Visibility = LayoutVisibility.Always;
             }
             // Update Rate Currency
             SetCurrency();
@@ -522,30 +522,30 @@ namespace Perfect.Sale.Core.PURCHASE
             // called.
             if ((this.gcoCashTerm.EditValue == null | this.gcoCashTerm.Text == string.Empty)) return;
 
-            // VAT freight shows only ezj and zeroes ewe. NONVAT shows only ezk and fills ewe with
-            // colVATAmount's summary value. DIS shows all three and leaves ewe as it is. Any other value
+            // VAT freight shows only lciFreightVat and zeroes txtFreightCost. NONVAT shows only lciFreightNonVat and fills txtFreightCost with
+            // colVATAmount's summary value. DIS shows all three and leaves txtFreightCost as it is. Any other value
             // changes nothing.
             if (this.gcoCashTerm.EditValue.ToString() == Frieght.VAT.ToString())
             {
-                this.ezk.Visibility = LayoutVisibility.Never;
-                this.ezl.Visibility = LayoutVisibility.Never;
-                this.ezj.Visibility = LayoutVisibility.Always;
+                this.lciFreightNonVat.Visibility = LayoutVisibility.Never;
+                this.lciFreightDis.Visibility = LayoutVisibility.Never;
+                this.lciFreightVat.Visibility = LayoutVisibility.Always;
 
-                this.ewe.Value = (0);
+                this.txtFreightCost.Value = (0);
             }
             else if (this.gcoCashTerm.EditValue.ToString() == Frieght.NONVAT.ToString())
             {
-                this.ezk.Visibility = LayoutVisibility.Always;
-                this.ezl.Visibility = LayoutVisibility.Never;
-                this.ezj.Visibility = LayoutVisibility.Never;
+                this.lciFreightNonVat.Visibility = LayoutVisibility.Always;
+                this.lciFreightDis.Visibility = LayoutVisibility.Never;
+                this.lciFreightVat.Visibility = LayoutVisibility.Never;
 
-                this.ewe.Value =  (System.Convert.ToDecimal(this.colVATAmount.SummaryItem.SummaryValue));
+                this.txtFreightCost.Value =  (System.Convert.ToDecimal(this.colVATAmount.SummaryItem.SummaryValue));
             }
             else if (this.gcoCashTerm.EditValue.ToString() == Frieght.DIS.ToString())
             {
-                this.ezk.Visibility = LayoutVisibility.Always;
-                this.ezj.Visibility = LayoutVisibility.Always;
-                this.ezl.Visibility = LayoutVisibility.Always;
+                this.lciFreightNonVat.Visibility = LayoutVisibility.Always;
+                this.lciFreightVat.Visibility = LayoutVisibility.Always;
+                this.lciFreightDis.Visibility = LayoutVisibility.Always;
             }
         }
 
@@ -554,7 +554,7 @@ namespace Perfect.Sale.Core.PURCHASE
         }
 
         /// <summary>
-        /// Balance in tValue = tPercent + (colVATAmount summary - ewe). For example, 100 + (500 - 50) = 550. The
+        /// Balance in tValue = tPercent + (colVATAmount summary - txtFreightCost). For example, 100 + (500 - 50) = 550. The
         /// values are converted to double and back to decimal, so fractions can pick up binary
         /// rounding.
         /// </summary>
@@ -562,7 +562,7 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             double credit = System.Convert.ToDouble(this.tPercent.Value);
             double qty = System.Convert.ToDouble(this.colVATAmount.SummaryItem.SummaryValue);
-            double cost = System.Convert.ToDouble(this.ewe.Value);
+            double cost = System.Convert.ToDouble(this.txtFreightCost.Value);
 
             this.tValue.Value = (0);
             this.tValue.Value = System.Convert.ToDecimal( credit + (qty - cost));
@@ -571,7 +571,7 @@ namespace Perfect.Sale.Core.PURCHASE
         private void mslFrieghtType_Validated(object sender, EventArgs e)
         {
             // Recomputes the balance whenever the freight type is validated, because a VAT or
-            // NONVAT choice changes ewe.
+            // NONVAT choice changes txtFreightCost.
             this.mduFrieghtCost_Validated(this, null);
         }
 
@@ -590,11 +590,11 @@ namespace Perfect.Sale.Core.PURCHASE
         /// </summary>
         private void myCurrency_Enter(object sender, EventArgs e)
         {
-            if (evk.SelectedIndex == 1)
+            if (cboCurrency.SelectedIndex == 1)
             {
                 XtraMessageBox.Show("เลือกสกุลเงินก่อนน่ะค่ะ!!", "สกุลเงิน",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
-                evk.SelectedIndex = 0;
+                cboCurrency.SelectedIndex = 0;
                 return;
             }
         }
