@@ -149,8 +149,8 @@ namespace Perfect.Sale.Core.PURCHASE
         private readonly DateEdit dtDeliveryDate = new DateEdit();
         private readonly LayoutControlItem lciAdvance = new LayoutControlItem(), lciExchangeRate = new LayoutControlItem(),
             lciFreightVat = new LayoutControlItem(), lciFreightNonVat = new LayoutControlItem(), lciFreightDis = new LayoutControlItem();
-        private readonly GridColumn ewr = new GridColumn(), ewu = new GridColumn(), ewv = new GridColumn(),
-            ewt = new GridColumn(), exb = new GridColumn(), exi = new GridColumn();
+        private readonly GridColumn colStock = new GridColumn(), ewu = new GridColumn(), ewv = new GridColumn(),
+            colTotalAmountSum = new GridColumn(), colOtherAmountSum = new GridColumn(), colAmountSum = new GridColumn();
 
         // The purchase-line columns LineEdits computes with, on the line grid under dsPURCHASE.PURCHASE_DETAIL's names.
         private readonly GridColumn colProduct_ID = Column("Product_ID", "Product"), colProduct_Code = Column("Product_Code", "Code"),

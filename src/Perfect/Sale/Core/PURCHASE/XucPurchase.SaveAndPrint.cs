@@ -70,7 +70,7 @@ namespace Perfect.Sale.Core.PURCHASE
                         return false;
                     }
 
-                    _str = gvDetail.GetDisplayTextByColumnValue( ewr,
+                    _str = gvDetail.GetDisplayTextByColumnValue( colStock,
                         _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ].ToString() );
 
                     if ( _str.Trim() == string.Empty )
@@ -79,7 +79,7 @@ namespace Perfect.Sale.Core.PURCHASE
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
                         gvDetail.FocusedRowHandle = _i - 1;
-                        gvDetail.SetColumnError( ewr, Charset.ch( -867878312 ) );
+                        gvDetail.SetColumnError( colStock, Charset.ch( -867878312 ) );
                         return false;
                     }
 
@@ -92,7 +92,7 @@ namespace Perfect.Sale.Core.PURCHASE
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
                         gvDetail.FocusedRowHandle = _i - 1;
-                        gvDetail.SetColumnError( ewr, Charset.ch( -867878186 ) );
+                        gvDetail.SetColumnError( colStock, Charset.ch( -867878186 ) );
                         return false;
                     }
 
@@ -226,9 +226,9 @@ namespace Perfect.Sale.Core.PURCHASE
                 date_Bill.DateTime, string.Empty, string.Empty, cboCurrency.Text, txtExchangeRate.Value, string.Empty, string.Empty,
                 gcoProvider.EditValue.ToString(), gcoProvider.Text, txtCustomerName.Text, txtTax.Text, string.Empty, string.Empty,
                 gcoCashTerm.EditValue.ToString(), date_Expire.DateTime, date_Expire.DateTime, date_Expire.DateTime, 0, 0, true, true, false,
-                false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * txtExchangeRate.Value,
+                false, System.Convert.ToDecimal( colAmountSum.SummaryItem.SummaryValue ) * txtExchangeRate.Value,
                 txtFreightCost.Value * txtExchangeRate.Value, 0, 0, 0, 0, 0,
-                cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
+                cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( colAmountSum.SummaryItem.SummaryValue ),
                 cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( txtFreightCost.Value ), 0, 0, 0, 0, 0,
                 string.Empty, string.Empty, dtDeliveryDate.DateTime, string.Empty, string.Empty, string.Empty, true,
                 QuadeVex.MyLogin.Account, System.DateTime.Now, QuadeVex.MyLogin.Account, System.DateTime.Now,
@@ -316,7 +316,7 @@ namespace Perfect.Sale.Core.PURCHASE
                         _strResult = Charset.ch( -867878312 );
                         mySql.RollBack();
                         gvDetail.FocusedRowHandle = _i;
-                        gvDetail.SetColumnError( ewr, Charset.ch( -867878312 ) );
+                        gvDetail.SetColumnError( colStock, Charset.ch( -867878312 ) );
                         return _strResult;
                     }
 
@@ -615,9 +615,9 @@ namespace Perfect.Sale.Core.PURCHASE
                 date_Bill.DateTime, string.Empty, string.Empty, cboCurrency.Text, txtExchangeRate.Value, string.Empty, string.Empty,
                 gcoProvider.EditValue.ToString(), gcoProvider.Text, txtCustomerName.Text, txtTax.Text, string.Empty, string.Empty,
                 gcoCashTerm.EditValue.ToString(), date_Expire.DateTime, date_Expire.DateTime, date_Expire.DateTime, 0, 0, true, true, false,
-                false, System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ) * txtExchangeRate.Value,
+                false, System.Convert.ToDecimal( colAmountSum.SummaryItem.SummaryValue ) * txtExchangeRate.Value,
                 txtFreightCost.Value * txtExchangeRate.Value, 0, 0, 0, 0, 0,
-                cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
+                cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( colAmountSum.SummaryItem.SummaryValue ),
                 cboCurrency.Text == QuadeVex.SYS_OPTION.Currency ? 0 : System.Convert.ToDecimal( txtFreightCost.Value ), 0, 0, 0, 0, 0,
                 string.Empty, string.Empty, date_Expire.DateTime, string.Empty, string.Empty, string.Empty, true,
                 QuadeVex.MyLogin.Account, System.DateTime.Now, QuadeVex.MyLogin.Account, System.DateTime.Now,
@@ -715,9 +715,9 @@ namespace Perfect.Sale.Core.PURCHASE
             tValue.Value = 0;
             dsPurchase1.sp_PURCHASE_Bill.Addsp_PURCHASE_BillRow( false, false, txtRef.Text, date_Bill.DateTime,
                 string.Empty, 0, glpCustomer.Text, gcoProvider.Text, txtCustomerName.Text, meRemark.Text, txtFreightCost.Value,
-                System.Convert.ToDecimal( exi.SummaryItem.SummaryValue ),
-                System.Convert.ToDecimal( ewt.SummaryItem.SummaryValue ),
-                System.Convert.ToDecimal( exb.SummaryItem.SummaryValue ), tPercent.Value, _decimalDebt, gcoCashTerm.Text,
+                System.Convert.ToDecimal( colAmountSum.SummaryItem.SummaryValue ),
+                System.Convert.ToDecimal( colTotalAmountSum.SummaryItem.SummaryValue ),
+                System.Convert.ToDecimal( colOtherAmountSum.SummaryItem.SummaryValue ), tPercent.Value, _decimalDebt, gcoCashTerm.Text,
                 date_Expire.DateTime, txtContactName.Text, System.Guid.Empty );
 
             // Each detail line takes the matching field from the first unit row with the same unit
@@ -738,7 +738,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
             // The money and tax totals come from the grid summaries, so they reflect the lines as
             // currently shown.
-            decimal _decimalMoney = System.Convert.ToDecimal( ewt.SummaryItem.SummaryValue );
+            decimal _decimalMoney = System.Convert.ToDecimal( colTotalAmountSum.SummaryItem.SummaryValue );
             decimal _decimalTax = System.Convert.ToDecimal( colVATAmount.SummaryItem.SummaryValue );
 
             // The report layout is chosen by the term value; every other term uses rptPurchase.
