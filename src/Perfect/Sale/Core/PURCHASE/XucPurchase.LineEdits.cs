@@ -26,45 +26,45 @@ namespace Perfect.Sale.Core.PURCHASE
             // The pending edit is committed first so that the GetRowCellValue reads below see the
             // value just typed.
             this.gvDetail.UpdateCurrentRow();
-            // Programmatic writes below raise this same event again, so while etp is BUSY the
+            // Programmatic writes below raise this same event again, so while m_CellStatus is BUSY the
             // handler returns at once instead of recalculating from half-updated cells.
-            if (this.etp == CellStatus.BUSY) return;
+            if (this.m_CellStatus == CellStatus.BUSY) return;
 
             #region Cell Change
             // The edited column is mapped to a CellStatus only when idle, so a status set earlier
             // in this call is not overwritten.
-            if (this.etp == CellStatus.NONE)
+            if (this.m_CellStatus == CellStatus.NONE)
             {
                 if (e.Column.FieldName == this.colQty.FieldName.ToString())
-                    this.etp = CellStatus.QTY;
+                    this.m_CellStatus = CellStatus.QTY;
                 else if (e.Column.FieldName == this.colProduct_ID.FieldName.ToString())
-                    this.etp = CellStatus.PRODUCT_ID;
+                    this.m_CellStatus = CellStatus.PRODUCT_ID;
                 else if (e.Column.FieldName == this.colPurchasePrice.FieldName.ToString())
-                    this.etp = CellStatus.PURCHASE_PRICE;
+                    this.m_CellStatus = CellStatus.PURCHASE_PRICE;
                 else if (e.Column.FieldName == this.colTotal.FieldName.ToString())
-                    this.etp = CellStatus.TOTAL;
+                    this.m_CellStatus = CellStatus.TOTAL;
                 else if (e.Column.FieldName == this.colDistributor_ID.FieldName.ToString())
-                    this.etp = CellStatus.DISTRIBUTOR;
+                    this.m_CellStatus = CellStatus.DISTRIBUTOR;
                 else if (e.Column.FieldName == this.colProduct_Code.FieldName.ToString())
-                    this.etp = CellStatus.PRODUCT_CODE;
+                    this.m_CellStatus = CellStatus.PRODUCT_CODE;
                 else if (e.Column.FieldName == this.colUnit.FieldName.ToString())
-                    this.etp = CellStatus.SET_UNIT;
+                    this.m_CellStatus = CellStatus.SET_UNIT;
                 else if (e.Column.FieldName == this.colDiscount.FieldName.ToString())
-                    this.etp = CellStatus.DISCOUNT;
+                    this.m_CellStatus = CellStatus.DISCOUNT;
                 else if (e.Column.FieldName == this.colVATID.FieldName.ToString())
-                    this.etp = CellStatus.VAT_ID;
+                    this.m_CellStatus = CellStatus.VAT_ID;
                 else if (e.Column.FieldName == this.colDiscountRate.FieldName.ToString())
-                    this.etp = CellStatus.DISCOUNT_RATE;
+                    this.m_CellStatus = CellStatus.DISCOUNT_RATE;
                 else if (e.Column.FieldName == this.colTempStockPrice.FieldName.ToString())
-                    this.etp = CellStatus.STOCK_PRICE;
+                    this.m_CellStatus = CellStatus.STOCK_PRICE;
             }
             #endregion
 
             #region Cell Change Calculate
-            // Each case sets etp to BUSY around its own SetRowCellValue calls and back to NONE
+            // Each case sets m_CellStatus to BUSY around its own SetRowCellValue calls and back to NONE
             // afterwards. A case that leaves it BUSY would make every later edit on the grid be
             // ignored.
-            switch (this.etp)
+            switch (this.m_CellStatus)
             {
                 // An edit to a column with no mapping above needs no recalculation, so the footer,
                 // the save flag and the grid events are left untouched.
@@ -73,9 +73,9 @@ namespace Perfect.Sale.Core.PURCHASE
                 // price from the new quantity.
                 case CellStatus.QTY:
                     PRODUCT_UNIT itemUnitConvert = new PRODUCT_UNIT();
-                    // etr receives the unit-conversion code for the row's product and unit. Both
+                    // m_UnitConvertCode receives the unit-conversion code for the row's product and unit. Both
                     // cells are read with ToString, so a null cell throws here.
-                    this.etr = itemUnitConvert.GetUnitConvert(
+                    this.m_UnitConvertCode = itemUnitConvert.GetUnitConvert(
                         this.gvDetail.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString()).ToString(),
                         this.gvDetail.GetRowCellValue(e.RowHandle, this.colUnit.FieldName.ToString()).ToString());
 
@@ -103,12 +103,12 @@ namespace Perfect.Sale.Core.PURCHASE
                     // The multiplier depends only on the conversion code. Any code not listed
                     // gives 0, which makes the stock price 0.
                     double tiLe;
-                    if (this.etr == "BASE-CASE" || this.etr == "BASE-BOX" || this.etr == "BASE-CARTON")
+                    if (this.m_UnitConvertCode == "BASE-CASE" || this.m_UnitConvertCode == "BASE-BOX" || this.m_UnitConvertCode == "BASE-CARTON")
                     {
                         tiLe = 267;
 
                     }
-                    else if (this.etr == "BASE-KG" || this.etr == "BASE-PACK")
+                    else if (this.m_UnitConvertCode == "BASE-KG" || this.m_UnitConvertCode == "BASE-PACK")
                     {
                         tiLe = 300;
                     }
@@ -129,13 +129,13 @@ namespace Perfect.Sale.Core.PURCHASE
 
                     // VAT, discount and total are written while BUSY so their own change events do
                     // not recalculate this row.
-                    this.etp = CellStatus.BUSY;
+                    this.m_CellStatus = CellStatus.BUSY;
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb3);
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb2);
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb1);
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colTempStockPrice.FieldName.ToString(), dStockpirice);
-                    this.etp = CellStatus.NONE;
-                    // The per-row totals are refreshed only after etp is back to NONE.
+                    this.m_CellStatus = CellStatus.NONE;
+                    // The per-row totals are refreshed only after m_CellStatus is back to NONE.
                     UpdateRowTotals();
                     UpdateFooterTotals();
                     return;
@@ -160,11 +160,11 @@ namespace Perfect.Sale.Core.PURCHASE
                     double tb8 = tb7 * tb6 / 100;
                     double tb9 = tb7 * tb5 / 100;
 
-                    this.etp = CellStatus.BUSY;
+                    this.m_CellStatus = CellStatus.BUSY;
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb9);
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb8);
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb7);
-                    this.etp = CellStatus.NONE;
+                    this.m_CellStatus = CellStatus.NONE;
                     UpdateRowTotals();
                     UpdateFooterTotals();
                     return;
@@ -185,9 +185,9 @@ namespace Perfect.Sale.Core.PURCHASE
                     double tb13 = tb11 * tb10;
                     double tb14 = tb13 * tb12 / 100;
 
-                    this.etp = CellStatus.BUSY;
+                    this.m_CellStatus = CellStatus.BUSY;
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb14);
-                    this.etp = CellStatus.NONE;
+                    this.m_CellStatus = CellStatus.NONE;
                     UpdateRowTotals();
                     CalcTotal();
                     return;
@@ -208,9 +208,9 @@ namespace Perfect.Sale.Core.PURCHASE
                     double tb18 = tb16 * tb15;
                     double tb19 = tb18 == 0 ? 0 : tb17 / tb18 * 100;
 
-                    this.etp = CellStatus.BUSY;
+                    this.m_CellStatus = CellStatus.BUSY;
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString(), tb19);
-                    this.etp = CellStatus.NONE;
+                    this.m_CellStatus = CellStatus.NONE;
                     UpdateRowTotals();
                     UpdateFooterTotals();
                     return;
@@ -238,9 +238,9 @@ namespace Perfect.Sale.Core.PURCHASE
                     double tb24 = tb21 * tb22 - tb23;
                     double tb25 = tb24 * tb20 / 100;
 
-                    this.etp = CellStatus.BUSY;
+                    this.m_CellStatus = CellStatus.BUSY;
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb25);
-                    this.etp = CellStatus.NONE;
+                    this.m_CellStatus = CellStatus.NONE;
                     UpdateRowTotals();
                     UpdateFooterTotals();
                     return;
@@ -270,7 +270,7 @@ namespace Perfect.Sale.Core.PURCHASE
                     double tb30 = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) * tb28 / 100;
                     double tb31 = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) * tb29 / 100;
 
-                    this.etp = CellStatus.BUSY;
+                    this.m_CellStatus = CellStatus.BUSY;
 
                     #region Quantity and Price
 
@@ -299,29 +299,29 @@ namespace Perfect.Sale.Core.PURCHASE
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb31);
                     UpdateRowTotals();
                     UpdateFooterTotals();
-                    // Unlike the other cases, etp returns to NONE only after the totals are
+                    // Unlike the other cases, m_CellStatus returns to NONE only after the totals are
                     // updated.
-                    this.etp = CellStatus.NONE;
+                    this.m_CellStatus = CellStatus.NONE;
                     return;
                 // Picking a product by ID or by code fills the focused row from the catalogue. The
                 // work runs under BUSY so that the many cell writes do not trigger recalculation.
                 case CellStatus.PRODUCT_ID:
-                    this.etp = CellStatus.BUSY;
+                    this.m_CellStatus = CellStatus.BUSY;
                     // A null value leaves the row unchanged.
                     if (e.Value != null)
                         c_FocusLocationEvent(e.Value.ToString());
-                    this.etp = CellStatus.NONE;
+                    this.m_CellStatus = CellStatus.NONE;
                     break;
                 case CellStatus.PRODUCT_CODE:
-                    this.etp = CellStatus.BUSY;
+                    this.m_CellStatus = CellStatus.BUSY;
                     if (e.Value != null)
                         c_FocusLocationEvent(e.Value.ToString());
-                    this.etp = CellStatus.NONE;
+                    this.m_CellStatus = CellStatus.NONE;
                     break;
                 // A unit change looks up the conversion factor from the product's base unit to the
                 // chosen unit.
                 case CellStatus.SET_UNIT:
-                    this.etp = CellStatus.BUSY;
+                    this.m_CellStatus = CellStatus.BUSY;
                     // The column error set by an earlier failed unit choice is cleared before the
                     // new one is checked.
                     this.gvDetail.SetColumnError(this.colUnit, null);
@@ -347,7 +347,7 @@ namespace Perfect.Sale.Core.PURCHASE
                         else
                             this.gvDetail.SetRowCellValue(e.RowHandle, this.colConvert.FieldName.ToString(), ConVert);
                     }
-                    this.etp = CellStatus.NONE;
+                    this.m_CellStatus = CellStatus.NONE;
                     break;
             }
             #endregion
@@ -360,7 +360,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
             #endregion
 
-            this.etp = CellStatus.NONE;
+            this.m_CellStatus = CellStatus.NONE;
             Event_XucGrid();
 
             // Any handled edit marks the voucher as having unsaved changes and enables the save
@@ -547,7 +547,7 @@ namespace Perfect.Sale.Core.PURCHASE
             // edit enables it again.
             this.Updated();
             this.m_Status = Actions.ADD;
-            this.etq = string.Empty;
+            this.m_PurchaseID = string.Empty;
 
             this.Bar.Bar.bbiSaveM.Enabled = false;
         }

@@ -27,18 +27,18 @@ namespace Perfect.Sale.Core.PURCHASE
 
         public delegate void SuccessEventhandler();
 
-        private enum aw { DTH }
+        private enum TableType { DTH }
 
         private enum Frieght { VAT, NONVAT, DIS }
 
-        /// <summary>What the line grid is doing (etp): idle, writing its own cells, clearing a cell, or which column changed.</summary>
+        /// <summary>What the line grid is doing (m_CellStatus): idle, writing its own cells, clearing a cell, or which column changed.</summary>
         private enum CellStatus
         {
             NONE, BUSY, DELETE, QTY, PRODUCT_ID, PRODUCT_CODE, PURCHASE_PRICE, TOTAL, DISTRIBUTOR, SET_UNIT, DISCOUNT,
             DISCOUNT_RATE, VAT_ID, STOCK_PRICE
         }
 
-        /// <summary>The Delete key's states of etp (SaveAndPrint) under the names LineEdits reads them by: one state field.</summary>
+        /// <summary>The Delete key's states of m_CellStatus (SaveAndPrint) under the names LineEdits reads them by: one state field.</summary>
         private static class Act
         {
             public const CellStatus None = CellStatus.NONE;
@@ -61,10 +61,10 @@ namespace Perfect.Sale.Core.PURCHASE
 
         #region State the obfuscated parts keep
 
-        private CellStatus etp = CellStatus.NONE;
-        private string etq = string.Empty;
-        private string etr = string.Empty;
-        private SuccessEventhandler ets;
+        private CellStatus m_CellStatus = CellStatus.NONE;
+        private string m_PurchaseID = string.Empty;
+        private string m_UnitConvertCode = string.Empty;
+        private SuccessEventhandler m_SuccessHandler;
 
         #endregion
 

@@ -10,18 +10,18 @@ namespace Perfect.Sale.Core.PURCHASE
         #region Success
 
         /// <summary>
-        /// Subscriptions are kept in the ets delegate. SuccessMessage() raises it after each
+        /// Subscriptions are kept in the m_SuccessHandler delegate. SuccessMessage() raises it after each
         /// successful commit.
         /// </summary>
         public event Perfect.Sale.Core.PURCHASE.XucPurchase.SuccessEventhandler Success
         {
             add
             {
-                ets += value;
+                m_SuccessHandler += value;
             }
             remove
             {
-                ets -= value;
+                m_SuccessHandler -= value;
             }
         }
 
@@ -127,7 +127,7 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             // The handler is copied to a local first, so a subscriber removing itself between the
             // null check and the call cannot leave a null delegate to invoke.
-            var _dl = ets;
+            var _dl = m_SuccessHandler;
             if ( _dl != null )
             {
                 _dl();
@@ -214,14 +214,14 @@ namespace Perfect.Sale.Core.PURCHASE
             }
 
             // A fresh header ID is created before the header insert because Update() stamps every
-            // detail line with etq. It must be set before Update() runs, or the lines would be
+            // detail line with m_PurchaseID. It must be set before Update() runs, or the lines would be
             // linked to the previous purchase.
-            etq = System.Guid.NewGuid().ToString();
+            m_PurchaseID = System.Guid.NewGuid().ToString();
 
             // Base-currency amounts are the grid total times txtExchangeRate.Value; for example, a total of
             // 100 at a rate of 23000 gives 2300000. The foreign-currency fields are stored as 0
             // when the currency equals the system currency.
-            QuadeVex.PURCHASE _myPurchase = new QuadeVex.PURCHASE( etq, txtRef.Text, date_Bill.DateTime,
+            QuadeVex.PURCHASE _myPurchase = new QuadeVex.PURCHASE( m_PurchaseID, txtRef.Text, date_Bill.DateTime,
                 txtRefOrgNo.Text, 23, 0, gcoCashMethod.EditValue.ToString(), chkIsBill.Checked, string.Empty, string.Empty,
                 date_Bill.DateTime, string.Empty, string.Empty, cboCurrency.Text, txtExchangeRate.Value, string.Empty, string.Empty,
                 gcoProvider.EditValue.ToString(), gcoProvider.Text, txtCustomerName.Text, txtTax.Text, string.Empty, string.Empty,
@@ -271,11 +271,11 @@ namespace Perfect.Sale.Core.PURCHASE
                 DoHide();
             }
 
-            // Cancel() and SetData(etq) reload the saved purchase from the database, so the grid
+            // Cancel() and SetData(m_PurchaseID) reload the saved purchase from the database, so the grid
             // rows come back in their stored state and the saved lines are no longer marked Added.
             DoHide();
             Cancel();
-            SetData( etq );
+            SetData( m_PurchaseID );
             Bar.Bar.bbiSaveM.Enabled = false;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 
@@ -347,8 +347,8 @@ namespace Perfect.Sale.Core.PURCHASE
                     case System.Data.DataRowState.Added:
 
                         // Each new line gets its own new GUID and is tied to the header through
-                        // etq inside the same transaction as the header.
-                        if ( !_myRow.Insert( mySql.Transaction, System.Guid.NewGuid().ToString(), etq,
+                        // m_PurchaseID inside the same transaction as the header.
+                        if ( !_myRow.Insert( mySql.Transaction, System.Guid.NewGuid().ToString(), m_PurchaseID,
                             _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ].ToString(), 1,
                             _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ].ToString(),
                             _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830785 ) ].ToString(),
@@ -380,7 +380,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
                     case System.Data.DataRowState.Modified:
 
-                        if ( !_myRow.Update( mySql.Transaction, _str, etq,
+                        if ( !_myRow.Update( mySql.Transaction, _str, m_PurchaseID,
                             _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ].ToString(), 1,
                             _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ].ToString(),
                             _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830785 ) ].ToString(),
@@ -442,7 +442,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         /// <summary>
         /// Delete on one of the three listed columns sets that cell to 0 instead of removing the
-        /// row. etp is Delete only during the set, so handlers running inside it can tell a cleared
+        /// row. m_CellStatus is Delete only during the set, so handlers running inside it can tell a cleared
         /// cell from typed input.
         /// </summary>
         private void XucPurchase_KeyDown( object sender, System.Windows.Forms.KeyEventArgs e )
@@ -451,25 +451,25 @@ namespace Perfect.Sale.Core.PURCHASE
             {
                 if ( gvDetail.FocusedColumn == ewu )
                 {
-                    etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
+                    m_CellStatus = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
                     gvDetail.SetRowCellValue( gvDetail.FocusedRowHandle, ewu, 0 );
-                    etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
+                    m_CellStatus = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
                 }
                 else
                 {
                     if ( gvDetail.FocusedColumn == ewv )
                     {
-                        etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
+                        m_CellStatus = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
                         gvDetail.SetRowCellValue( gvDetail.FocusedRowHandle, ewv, 0 );
-                        etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
+                        m_CellStatus = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
                     }
                     else
                     {
                         if ( gvDetail.FocusedColumn == colVATAmount )
                         {
-                            etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
+                            m_CellStatus = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.Delete;
                             gvDetail.SetRowCellValue( gvDetail.FocusedRowHandle, colVATAmount, 0 );
-                            etp = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
+                            m_CellStatus = Perfect.Sale.Core.PURCHASE.XucPurchase.Act.None;
                         }
                         else
                         {
@@ -512,7 +512,7 @@ namespace Perfect.Sale.Core.PURCHASE
                 txtRef.Text = _myData.RefID;
             }
 
-            etq = _myData.ID;
+            m_PurchaseID = _myData.ID;
             date_Bill.DateTime = _myData.RefDate;
             cboCurrency.Text = _myData.CurrencyID;
             txtExchangeRate.Value = System.Convert.ToDecimal( _myData.ExchangeRate );
@@ -541,7 +541,7 @@ namespace Perfect.Sale.Core.PURCHASE
         #region Save
 
         /// <summary>
-        /// Overwrites the existing purchase identified by etq, inside one transaction with its
+        /// Overwrites the existing purchase identified by m_PurchaseID, inside one transaction with its
         /// lines.
         /// </summary>
         public override string uc_Change()
@@ -610,7 +610,7 @@ namespace Perfect.Sale.Core.PURCHASE
                 return _strResult;
             }
 
-            var _myPurchase = new QuadeVex.PURCHASE( etq, txtRef.Text, date_Bill.DateTime,
+            var _myPurchase = new QuadeVex.PURCHASE( m_PurchaseID, txtRef.Text, date_Bill.DateTime,
                 txtRefOrgNo.Text, 23, 0, gcoCashMethod.EditValue.ToString(), chkIsBill.Checked, string.Empty, string.Empty,
                 date_Bill.DateTime, string.Empty, string.Empty, cboCurrency.Text, txtExchangeRate.Value, string.Empty, string.Empty,
                 gcoProvider.EditValue.ToString(), gcoProvider.Text, txtCustomerName.Text, txtTax.Text, string.Empty, string.Empty,
@@ -623,7 +623,7 @@ namespace Perfect.Sale.Core.PURCHASE
                 QuadeVex.MyLogin.Account, System.DateTime.Now, QuadeVex.MyLogin.Account, System.DateTime.Now,
                 QuadeVex.MyLogin.UserId, meRemark.Text, 0, true );
 
-            // Update() is used here instead of Insert(), because etq already identifies the stored
+            // Update() is used here instead of Insert(), because m_PurchaseID already identifies the stored
             // header.
             if ( !_myPurchase.Update( _mySql.Transaction ) )
             {
@@ -662,7 +662,7 @@ namespace Perfect.Sale.Core.PURCHASE
             Cancel();
             // The edited purchase is reloaded from the database so the grid matches what was
             // committed.
-            SetData( etq );
+            SetData( m_PurchaseID );
             NotSave = false;
             Bar.Bar.bbiSaveM.Enabled = false;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;

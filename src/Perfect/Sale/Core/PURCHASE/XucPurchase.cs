@@ -32,7 +32,7 @@ namespace Perfect.Sale.Core.PURCHASE
         #region private
         private string m_Row;
 
-        private aw m_Table;
+        private TableType m_Table;
         private EnumRefType _ReferenceType;
         private string filter = string.Empty;
 
@@ -197,7 +197,7 @@ namespace Perfect.Sale.Core.PURCHASE
         /// </summary>
         public XucPurchase()
         {
-            m_Table = aw.DTH;
+            m_Table = TableType.DTH;
             InitializeComponent();
             CreateControls();
             cboType.SelectedIndex = 0;
@@ -378,7 +378,7 @@ namespace Perfect.Sale.Core.PURCHASE
             this.layoutBarcode.TextVisible = false;
             this.baseBarcode.ItemSelected +=new xucBaseBarcode.ItemSelectedEventHander(barcode_ItemSelected);
             #endregion
-            m_Table = aw.DTH;
+            m_Table = TableType.DTH;
             // The batch amount column is shown only when batch handling is turned on in the system
             // options.
             pWShowAmount.Visible = QuadeVex.SYS_OPTION.Batch;
