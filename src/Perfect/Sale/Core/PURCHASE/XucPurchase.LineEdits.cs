@@ -121,18 +121,18 @@ namespace Perfect.Sale.Core.PURCHASE
                     double dStockpirice = Convert.ToDouble(e.Value == DBNull.Value ? 0 : e.Value) * ConvertRate * tiLe;
 
                     // Line total is price × quantity. With price 50 and quantity 2 this is 100. A
-                    // 10% discount rate then gives tb2 = 10, and 5% VAT gives tb3 = 5. Both are
+                    // 10% discount rate then gives qtyEditDiscount = 10, and 5% VAT gives qtyEditVat = 5. Both are
                     // taken from the gross amount.
-                    double tb1 = Price * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
-                    double tb2 = tb1 * DiscountRate / 100;
-                    double tb3 = tb1 * VATRate / 100;
+                    double qtyEditTotal = Price * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
+                    double qtyEditDiscount = qtyEditTotal * DiscountRate / 100;
+                    double qtyEditVat = qtyEditTotal * VATRate / 100;
 
                     // VAT, discount and total are written while BUSY so their own change events do
                     // not recalculate this row.
                     this.m_CellStatus = CellStatus.BUSY;
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb3);
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb2);
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb1);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), qtyEditVat);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), qtyEditDiscount);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), qtyEditTotal);
                     this.gvDetail.SetRowCellValue(e.RowHandle, this.colTempStockPrice.FieldName.ToString(), dStockpirice);
                     this.m_CellStatus = CellStatus.NONE;
                     // The per-row totals are refreshed only after m_CellStatus is back to NONE.
@@ -142,28 +142,28 @@ namespace Perfect.Sale.Core.PURCHASE
                 // A price edit recomputes the total, discount and VAT with the current quantity.
                 // The discount rate cell value is used as the percentage here.
                 case CellStatus.PURCHASE_PRICE:
-                    double tb4 = Convert.ToDouble(
+                    double priceEditQty = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
-                    double tb5 = GetVATRate(
+                    double priceEditVatRate = GetVATRate(
                         this.gvDetail.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
 
-                    double tb6 = Convert.ToDouble(
+                    double priceEditDiscountRate = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
 
                     // A null or DBNull new price counts as 0.
-                    double tb7 = tb4 * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
-                    double tb8 = tb7 * tb6 / 100;
-                    double tb9 = tb7 * tb5 / 100;
+                    double priceEditTotal = priceEditQty * Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0));
+                    double priceEditDiscount = priceEditTotal * priceEditDiscountRate / 100;
+                    double priceEditVat = priceEditTotal * priceEditVatRate / 100;
 
                     this.m_CellStatus = CellStatus.BUSY;
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb9);
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb8);
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), tb7);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), priceEditVat);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), priceEditDiscount);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colTotal.FieldName.ToString(), priceEditTotal);
                     this.m_CellStatus = CellStatus.NONE;
                     UpdateRowTotals();
                     UpdateFooterTotals();
@@ -171,22 +171,22 @@ namespace Perfect.Sale.Core.PURCHASE
                 // A discount rate edit changes only the discount amount. For example, quantity 2 ×
                 // price 50 × 10% gives 10. The total and VAT stay as they are.
                 case CellStatus.DISCOUNT_RATE:
-                    double tb10 = Convert.ToDouble(
+                    double rateEditPrice = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
 
-                    double tb11 = Convert.ToDouble(
+                    double rateEditQty = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
-                    double tb12 = Convert.ToDouble(e.Value ?? 0);
-                    double tb13 = tb11 * tb10;
-                    double tb14 = tb13 * tb12 / 100;
+                    double newDiscountRate = Convert.ToDouble(e.Value ?? 0);
+                    double rateEditGross = rateEditQty * rateEditPrice;
+                    double rateEditDiscount = rateEditGross * newDiscountRate / 100;
 
                     this.m_CellStatus = CellStatus.BUSY;
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb14);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), rateEditDiscount);
                     this.m_CellStatus = CellStatus.NONE;
                     UpdateRowTotals();
                     CalcTotal();
@@ -194,22 +194,22 @@ namespace Perfect.Sale.Core.PURCHASE
                 // A discount edit recalculates only the discount rate column, from the entered
                 // value / (quantity × price) × 100.
                 case CellStatus.DISCOUNT:
-                    double tb15 = Convert.ToDouble(
+                    double discountEditPrice = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
 
-                    double tb16 = Convert.ToDouble(
+                    double discountEditQty = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
-                    double tb17 = Convert.ToDouble(e.Value ?? 0);
-                    double tb18 = tb16 * tb15;
-                    double tb19 = tb18 == 0 ? 0 : tb17 / tb18 * 100;
+                    double newDiscount = Convert.ToDouble(e.Value ?? 0);
+                    double discountEditGross = discountEditQty * discountEditPrice;
+                    double discountEditRate = discountEditGross == 0 ? 0 : newDiscount / discountEditGross * 100;
 
                     this.m_CellStatus = CellStatus.BUSY;
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString(), tb19);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString(), discountEditRate);
                     this.m_CellStatus = CellStatus.NONE;
                     UpdateRowTotals();
                     UpdateFooterTotals();
@@ -218,28 +218,28 @@ namespace Perfect.Sale.Core.PURCHASE
                 // 2 − 10) × 5% = 4.5.
                 case CellStatus.VAT_ID:
                     // The new VAT code is read from e.Value with ToString, so a null value throws.
-                    double tb20 = GetVATRate(e.Value.ToString());
+                    double newVatRate = GetVATRate(e.Value.ToString());
 
-                    double tb21 = Convert.ToDouble(
+                    double vatEditPrice = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
 
-                    double tb22 = Convert.ToDouble(
+                    double vatEditQty = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
-                    double tb23 = Convert.ToDouble(
+                    double vatEditDiscount = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString())));
 
-                    double tb24 = tb21 * tb22 - tb23;
-                    double tb25 = tb24 * tb20 / 100;
+                    double vatEditNetAmount = vatEditPrice * vatEditQty - vatEditDiscount;
+                    double vatEditVatAmount = vatEditNetAmount * newVatRate / 100;
 
                     this.m_CellStatus = CellStatus.BUSY;
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb25);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), vatEditVatAmount);
                     this.m_CellStatus = CellStatus.NONE;
                     UpdateRowTotals();
                     UpdateFooterTotals();
@@ -247,28 +247,28 @@ namespace Perfect.Sale.Core.PURCHASE
                 // An edited total is spread back onto quantity or price, and VAT and discount are
                 // recomputed from it.
                 case CellStatus.TOTAL:
-                    double tb26 = Convert.ToDouble(
+                    double totalEditPrice = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString())));
 
-                    double tb27 = Convert.ToDouble(
+                    double totalEditQty = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString())));
 
-                    double tb28 = GetVATRate(
+                    double totalEditVatRate = GetVATRate(
                         this.gvDetail.GetRowCellValue(e.RowHandle, this.colVATID.FieldName.ToString()).ToString());
 
-                    double tb29 = Convert.ToDouble(
+                    double totalEditDiscountRate = Convert.ToDouble(
                         (this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString()) == DBNull.Value
                         ? 0
                         : this.gvDetail.GetRowCellValue(e.RowHandle, this.colDiscountRate.FieldName.ToString())));
 
                     // VAT and discount here use the entered total directly, with the discount rate
                     // cell taken as a percentage.
-                    double tb30 = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) * tb28 / 100;
-                    double tb31 = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) * tb29 / 100;
+                    double totalEditVat = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) * totalEditVatRate / 100;
+                    double totalEditDiscount = Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) * totalEditDiscountRate / 100;
 
                     this.m_CellStatus = CellStatus.BUSY;
 
@@ -277,10 +277,10 @@ namespace Perfect.Sale.Core.PURCHASE
                     // With no quantity, the quantity is derived as total / price when a price
                     // exists. Otherwise the line becomes 1 × total. With a quantity present, the
                     // price is derived as total / quantity, so neither division is by zero.
-                    if (tb27 == 0)
+                    if (totalEditQty == 0)
                     {
-                        if (tb26 != 0)
-                            this.gvDetail.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), (Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / tb26));
+                        if (totalEditPrice != 0)
+                            this.gvDetail.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), (Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / totalEditPrice));
                         else
                         {
                             this.gvDetail.SetRowCellValue(e.RowHandle, this.colQty.FieldName.ToString(), 1);
@@ -289,14 +289,14 @@ namespace Perfect.Sale.Core.PURCHASE
                     }
                     else
                         this.gvDetail.SetRowCellValue(e.RowHandle, this.colPurchasePrice.FieldName.ToString(),
-                            Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / tb27);
+                            Convert.ToDouble(e.Value == DBNull.Value ? 0 : (e.Value ?? 0)) / totalEditQty);
 
                     #endregion
 
                     // These writes happen while still BUSY, so the quantity and price changes
                     // above do not trigger the QTY or PRICE recalculation.
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), tb30);
-                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), tb31);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colVATAmount.FieldName.ToString(), totalEditVat);
+                    this.gvDetail.SetRowCellValue(e.RowHandle, this.colDiscount.FieldName.ToString(), totalEditDiscount);
                     UpdateRowTotals();
                     UpdateFooterTotals();
                     // Unlike the other cases, m_CellStatus returns to NONE only after the totals are
@@ -328,10 +328,10 @@ namespace Perfect.Sale.Core.PURCHASE
 
                     // A missing product ID becomes an empty string, and the product lookup below
                     // is expected to report it as not found.
-                    object tmp2 = this.gvDetail.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString()) == DBNull.Value
+                    object productId = this.gvDetail.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString()) == DBNull.Value
                         ? string.Empty : this.gvDetail.GetRowCellValue(e.RowHandle, this.colProduct_ID.FieldName.ToString());
                     PRODUCT pItem = new PRODUCT();
-                    if (pItem.Get(tmp2.ToString()) == Msgs.FULL && e.Value != null)
+                    if (pItem.Get(productId.ToString()) == Msgs.FULL && e.Value != null)
                     {
                         PRODUCT_UNIT unitItem = new PRODUCT_UNIT();
                         decimal ConVert = unitItem.GetConvert(pItem.Product_ID, pItem.Unit, e.Value.ToString());

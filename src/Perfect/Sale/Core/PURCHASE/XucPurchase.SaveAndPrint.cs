@@ -44,41 +44,41 @@ namespace Perfect.Sale.Core.PURCHASE
 
             Perfect.Sale.Core.PURCHASE.DS.dsPURCHASE.PURCHASE_DETAILDataTable _dtAdd = dsPurchase1.PURCHASE_DETAIL;
 
-            string _str;
-            // _i counts only rows that are not deleted, so messages number lines as the user sees
+            string _displayText;
+            // _lineNo counts only rows that are not deleted, so messages number lines as the user sees
             // them. For rows A, deleted B and C, row C is reported as line 2.
-            int _i = 0;
+            int _lineNo = 0;
 
             for ( var _intRowCount = 0; _intRowCount < _dtAdd.Rows.Count; _intRowCount++ )
             {
                 if ( _dtAdd.Rows[ _intRowCount ].RowState != System.Data.DataRowState.Deleted )
                 {
-                    _i = _i + 1;
+                    _lineNo = _lineNo + 1;
                     // The display text is empty when the stored value matches no entry in the
                     // column's lookup. This catches stale IDs that a plain null check would let
                     // through.
-                    _str = gvDetail.GetDisplayTextByColumnValue( colProduct_ID,
+                    _displayText = gvDetail.GetDisplayTextByColumnValue( colProduct_ID,
                         _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ].ToString() );
 
-                    if ( _str.Trim() == string.Empty )
+                    if ( _displayText.Trim() == string.Empty )
                     {
-                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878517 ) + _i,
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878517 ) + _lineNo,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
-                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.FocusedRowHandle = _lineNo - 1;
                         gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878450 ) );
                         return false;
                     }
 
-                    _str = gvDetail.GetDisplayTextByColumnValue( colStock,
+                    _displayText = gvDetail.GetDisplayTextByColumnValue( colStock,
                         _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ].ToString() );
 
-                    if ( _str.Trim() == string.Empty )
+                    if ( _displayText.Trim() == string.Empty )
                     {
-                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878379 ) + _i,
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878379 ) + _lineNo,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
-                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.FocusedRowHandle = _lineNo - 1;
                         gvDetail.SetColumnError( colStock, Charset.ch( -867878312 ) );
                         return false;
                     }
@@ -88,10 +88,10 @@ namespace Perfect.Sale.Core.PURCHASE
                     if ( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ] == null |
                         _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ] == System.DBNull.Value )
                     {
-                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867712744 ) + _i,
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867712744 ) + _lineNo,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
-                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.FocusedRowHandle = _lineNo - 1;
                         gvDetail.SetColumnError( colStock, Charset.ch( -867878186 ) );
                         return false;
                     }
@@ -99,10 +99,10 @@ namespace Perfect.Sale.Core.PURCHASE
                     if ( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ] == null |
                         _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ] == System.DBNull.Value )
                     {
-                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878517 ) + _i,
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878517 ) + _lineNo,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Hand );
-                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.FocusedRowHandle = _lineNo - 1;
                         gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878450 ) );
                         return false;
                     }
@@ -110,10 +110,10 @@ namespace Perfect.Sale.Core.PURCHASE
                     if ( _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830844 ) ] == null |
                         _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830844 ) ] == System.DBNull.Value )
                     {
-                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878103 ) + _i,
+                        DevExpress.XtraEditors.XtraMessageBox.Show( Charset.ch( -867878103 ) + _lineNo,
                             Charset.ch( -867838487 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
-                        gvDetail.FocusedRowHandle = _i - 1;
+                        gvDetail.FocusedRowHandle = _lineNo - 1;
                         gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878060 ) );
                         return false;
                     }
@@ -127,10 +127,10 @@ namespace Perfect.Sale.Core.PURCHASE
         {
             // The handler is copied to a local first, so a subscriber removing itself between the
             // null check and the call cannot leave a null delegate to invoke.
-            var _dl = m_SuccessHandler;
-            if ( _dl != null )
+            var _handler = m_SuccessHandler;
+            if ( _handler != null )
             {
-                _dl();
+                _handler();
             }
         }
 
@@ -292,8 +292,8 @@ namespace Perfect.Sale.Core.PURCHASE
             var _myRow = new QuadeVex.PURCHASE_DETAIL();
             Perfect.Sale.Core.PURCHASE.DS.dsPURCHASE.PURCHASE_DETAILDataTable _dtAdd = dsPurchase1.PURCHASE_DETAIL;
 
-            int _i = 0;
-            string _str = string.Empty;
+            int _lineNo = 0;
+            string _lineID = string.Empty;
 
             // Every row is visited, including deleted ones, so removed lines reach the database
             // through the Deleted case.
@@ -302,7 +302,7 @@ namespace Perfect.Sale.Core.PURCHASE
                 var _myRows = _dtAdd.Rows[ _intRowCount ];
                 if ( _dtAdd.Rows[ _intRowCount ].RowState != System.Data.DataRowState.Deleted )
                 {
-                    _i = _i + 1;
+                    _lineNo = _lineNo + 1;
 
                     // This repeats the null checks from Validate() inside the transaction, so a
                     // row emptied after validation still cannot be written.
@@ -310,12 +310,12 @@ namespace Perfect.Sale.Core.PURCHASE
                     {
                         DoHide();
                         DevExpress.XtraEditors.XtraMessageBox.Show(
-                            Charset.ch( -867712594 ) + _i,
+                            Charset.ch( -867712594 ) + _lineNo,
                             Charset.ch( -867857429 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
                         _strResult = Charset.ch( -867878312 );
                         mySql.RollBack();
-                        gvDetail.FocusedRowHandle = _i;
+                        gvDetail.FocusedRowHandle = _lineNo;
                         gvDetail.SetColumnError( colStock, Charset.ch( -867878312 ) );
                         return _strResult;
                     }
@@ -324,23 +324,23 @@ namespace Perfect.Sale.Core.PURCHASE
                     {
                         DoHide();
                         DevExpress.XtraEditors.XtraMessageBox.Show(
-                            Charset.ch( -867712557 ) + _i,
+                            Charset.ch( -867712557 ) + _lineNo,
                             Charset.ch( -867857429 ), System.Windows.Forms.MessageBoxButtons.OK,
                             System.Windows.Forms.MessageBoxIcon.Exclamation );
                         mySql.RollBack();
-                        gvDetail.FocusedRowHandle = _i;
+                        gvDetail.FocusedRowHandle = _lineNo;
                         gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878450 ) );
                         _strResult = Charset.ch( -867878450 );
                         return _strResult;
                     }
 
-                    // _str holds the stored line ID of the current row. The Modified case uses it
+                    // _lineID holds the stored line ID of the current row. The Modified case uses it
                     // as the key of the line to overwrite.
-                    _str = _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867831404 ) ].ToString();
+                    _lineID = _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867831404 ) ].ToString();
                 }
 
                 // This switch also runs for Deleted rows, which skip the checks above. Reading a
-                // deleted row's current values throws, so the checks and the _str read are limited
+                // deleted row's current values throws, so the checks and the _lineID read are limited
                 // to rows that are not deleted.
                 switch ( _myRows.RowState )
                 {
@@ -371,7 +371,7 @@ namespace Perfect.Sale.Core.PURCHASE
                             string.Empty, 0, 0, string.Empty, true ) )
                         {
                             mySql.RollBack();
-                            gvDetail.FocusedRowHandle = _i;
+                            gvDetail.FocusedRowHandle = _lineNo;
                             gvDetail.SetColumnError( colProduct_ID, Charset.ch( -867878450 ) );
                             _strResult = Charset.ch( -867879314 );
                             return _strResult;
@@ -380,7 +380,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
                     case System.Data.DataRowState.Modified:
 
-                        if ( !_myRow.Update( mySql.Transaction, _str, m_PurchaseID,
+                        if ( !_myRow.Update( mySql.Transaction, _lineID, m_PurchaseID,
                             _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830893 ) ].ToString(), 1,
                             _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830883 ) ].ToString(),
                             _dtAdd.Rows[ _intRowCount ][ Charset.ch( -867830785 ) ].ToString(),
@@ -406,7 +406,7 @@ namespace Perfect.Sale.Core.PURCHASE
                             // caller receives a generic failure string.
                             _strResult = mySql.Result;
                             mySql.RollBack();
-                            gvDetail.FocusedRowHandle = _i;
+                            gvDetail.FocusedRowHandle = _lineNo;
                             gvDetail.SetColumnError( colProduct_ID, _strResult );
                             _strResult = Charset.ch( -867879314 );
                             return _strResult;
@@ -424,7 +424,7 @@ namespace Perfect.Sale.Core.PURCHASE
                             _strResult = mySql.Result;
                             mySql.RollBack();
                             DoHide();
-                            gvDetail.FocusedRowHandle = _i;
+                            gvDetail.FocusedRowHandle = _lineNo;
                             gvDetail.SetColumnError( colProduct_ID, _strResult );
                             _strResult = Charset.ch( -867879314 );
                             return _strResult;
@@ -744,31 +744,31 @@ namespace Perfect.Sale.Core.PURCHASE
             // The report layout is chosen by the term value; every other term uses rptPurchase.
             if ( gcoCashTerm.EditValue.ToString() == Charset.ch( -867879214 ) )
             {
-                Perfect.Sale.Core.PURCHASE.Report.rptPurchase01 _a
+                Perfect.Sale.Core.PURCHASE.Report.rptPurchase01 _report
                     = new Perfect.Sale.Core.PURCHASE.Report.rptPurchase01( dsPurchase1, string.Empty, Charset.ch( -867712415 ),
                     gcoCashTerm.EditValue.ToString(), System.Convert.ToDecimal( tPercent.Value ), 0, _decimalMoney,
                     _decimalTax );
                 if ( review )
                 {
-                    _a.ShowPreview();
+                    _report.ShowPreview();
                 }
                 else
                 {
-                    _a.ShowPreview();
+                    _report.ShowPreview();
                 }
             }
             else
             {
-                Perfect.Sale.Core.PURCHASE.Report.rptPurchase _a
+                Perfect.Sale.Core.PURCHASE.Report.rptPurchase _report
                     = new Perfect.Sale.Core.PURCHASE.Report.rptPurchase( dsPurchase1, string.Empty, Charset.ch( -867712415 ),
                         gcoCashTerm.EditValue.ToString(), System.Convert.ToDecimal( tPercent.Value ), 0, _decimalMoney, _decimalTax );
                 if ( review )
                 {
-                    _a.ShowPreview();
+                    _report.ShowPreview();
                 }
                 else
                 {
-                    _a.ShowPreview();
+                    _report.ShowPreview();
                 }
             }
         }

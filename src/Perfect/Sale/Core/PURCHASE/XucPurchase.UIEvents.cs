@@ -205,10 +205,10 @@ namespace Perfect.Sale.Core.PURCHASE
             if (obj == null) return;
 
             // Fetch Code only
-            PRODUCT it = new PRODUCT();
-            it.Get( obj.ToString());
+            PRODUCT product = new PRODUCT();
+            product.Get( obj.ToString());
 
-            xfmItemAdd frm = new xfmItemAdd(Actions.Editing, it);
+            xfmItemAdd frm = new xfmItemAdd(Actions.Editing, product);
             frm.ShowDialog();
         }
 
@@ -318,13 +318,13 @@ namespace Perfect.Sale.Core.PURCHASE
             Bar.Bar.bbiProduct.Enabled = true;
         }
 
-		private void ShowColumnButtonMenu(GridHitInfo hi) 
+		private void ShowColumnButtonMenu(GridHitInfo hitInfo) 
 		{
-			if (hi.HitTest == GridHitTest.ColumnButton) 
+			if (hitInfo.HitTest == GridHitTest.ColumnButton) 
 			{
 				GridViewMenu menu = new Perfect.Common.GridViewColumnButtonMenu(gvDetail);
-				menu.Init(hi);
-				menu.Show(hi.HitPoint);	
+				menu.Init(hitInfo);
+				menu.Show(hitInfo.HitPoint);	
 			}
 		}
 
@@ -437,10 +437,10 @@ namespace Perfect.Sale.Core.PURCHASE
             if (obj == null) return;
 
             // Fetch Code only
-            STOCK it = new STOCK();
-            it.Get(obj.ToString());
+            STOCK stock = new STOCK();
+            stock.Get(obj.ToString());
 
-            xfmStockAdd frm = new xfmStockAdd(Actions.Editing, it);
+            xfmStockAdd frm = new xfmStockAdd(Actions.Editing, stock);
             frm.Show(this);
         }
         #endregion Product Edit
@@ -468,10 +468,10 @@ namespace Perfect.Sale.Core.PURCHASE
             }
             else
             {
-                Perfect.Sale.Invoice.INVOICE.Business.tbCurrency  it = new Perfect.Sale.Invoice.INVOICE.Business.tbCurrency();
-                it.Get(cboCurrency.Text);
+                Perfect.Sale.Invoice.INVOICE.Business.tbCurrency  currency = new Perfect.Sale.Invoice.INVOICE.Business.tbCurrency();
+                currency.Get(cboCurrency.Text);
                 
-                txtExchangeRate.Value = (System.Convert.ToDecimal(it.Exchange));
+                txtExchangeRate.Value = (System.Convert.ToDecimal(currency.Exchange));
                 txtExchangeRate.Properties.ReadOnly = false;
 
                 lciExchangeRate.Visibility = LayoutVisibility.Always;

@@ -329,30 +329,30 @@ namespace Perfect.Sale.Core.PURCHASE
         private void LoadStock()
         {
             Cursor.Current = Cursors.WaitCursor;
-            STOCKTableAdapter ta = new STOCKTableAdapter();
-            ta.Connection.ConnectionString = SqlHelper.ConnectString;
-            ta.ClearBeforeFill = true;
-            ta.Fill(this.dsStock.STOCK);
+            STOCKTableAdapter adapter = new STOCKTableAdapter();
+            adapter.Connection.ConnectionString = SqlHelper.ConnectString;
+            adapter.ClearBeforeFill = true;
+            adapter.Fill(this.dsStock.STOCK);
             Cursor.Current = Cursors.Default;
         }
 
         public void Product_Init()
         {
             Cursor.Current = Cursors.WaitCursor;
-            PRODUCTTableAdapter ta = new PRODUCTTableAdapter();
-            ta.Connection.ConnectionString = SqlHelper.ConnectString;
-            ta.ClearBeforeFill = true;
-            ta.Fill(dsPRODUCT.PRODUCT);
+            PRODUCTTableAdapter adapter = new PRODUCTTableAdapter();
+            adapter.Connection.ConnectionString = SqlHelper.ConnectString;
+            adapter.ClearBeforeFill = true;
+            adapter.Fill(dsPRODUCT.PRODUCT);
             Cursor.Current = Cursors.Default;
         }
 
         private void LoadUnit()
         {
             Cursor.Current = Cursors.WaitCursor;
-            UNITTableAdapter ta = new UNITTableAdapter();
-            ta.Connection.ConnectionString = SqlHelper.ConnectString;
-            ta.ClearBeforeFill = true;
-            ta.Fill(dsUnit.UNIT);
+            UNITTableAdapter adapter = new UNITTableAdapter();
+            adapter.Connection.ConnectionString = SqlHelper.ConnectString;
+            adapter.ClearBeforeFill = true;
+            adapter.Fill(dsUnit.UNIT);
             Cursor.Current = Cursors.Default;
         }
 
