@@ -389,7 +389,7 @@ namespace Perfect.Sale.Core.PURCHASE
                 0,
                 0,
                 0,
-                (int)item.VAT_ID,
+                item.VAT_ID,
                 0,
                 Convert.ToDecimal(1),
                 Convert.ToDecimal(item.Org_Price),

@@ -59,7 +59,7 @@ namespace Perfect.Sale.Core.PURCHASE
 
         #endregion
 
-        #region State the obfuscated parts keep
+        #region State the line edits and the save keep
 
         private CellStatus m_CellStatus = CellStatus.NONE;
         private string m_PurchaseID = string.Empty;
@@ -141,7 +141,7 @@ namespace Perfect.Sale.Core.PURCHASE
             lciTransType, lciDealMulti, liCredit, liVatIn, lblGrdDt, lblPrintLnRcd, liPds;
         private SplitterItem lcSplitter, lcSpaceIn, lcSpcPre;
 
-        // Obfuscated names with no counterpart in the other two sets (outside the layout).
+        // Controls with no counterpart in the designer or the .cs part (outside the layout).
         private readonly TextEdit txtContactName = new TextEdit(), eyb = new TextEdit(), eyd = new TextEdit(), txtRefOrgNo = new TextEdit();
         private readonly CheckEdit chkIsBill = new CheckEdit(), chkSetAdvance = new CheckEdit();
         private readonly ComboBoxEdit cboCurrency = new ComboBoxEdit();

@@ -527,9 +527,8 @@ namespace Perfect.Sale.Core.PURCHASE
             // The adapter is pointed at the shared connection string instead of its designer
             // default.
             _ad_PURCHASE_DETAIL.Connection.ConnectionString = Perfect.Data.Helper.SqlHelper.ConnectString;
-            var ad_PURCHASE_DETAIL = _ad_PURCHASE_DETAIL;
             // Filling the table replaces the grid lines with the stored ones.
-            ad_PURCHASE_DETAIL.Fill( dsPurchase1.PURCHASE_DETAIL, txtRef.Text );
+            _ad_PURCHASE_DETAIL.Fill( dsPurchase1.PURCHASE_DETAIL, txtRef.Text );
 
             // Clearing NotSave and disabling the save button mark the freshly loaded record as
             // having no unsaved changes.

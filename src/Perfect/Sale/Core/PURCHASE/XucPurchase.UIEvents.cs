@@ -390,25 +390,25 @@ namespace Perfect.Sale.Core.PURCHASE
         private void cbLocation_Closed(object sender, CloseUpEventArgs e)
         {
             if (sender == null) return;
-            (((GridLookUpEdit)sender).Properties.View as DevExpress.XtraGrid.Views.Grid.GridView).ClearColumnsFilter();
+            ((GridLookUpEdit)sender).Properties.View.ClearColumnsFilter();
         }
 
         private void cbServiceType_Closed(object sender, CloseUpEventArgs e)
         {
             if (sender == null) return;
-            (((GridLookUpEdit)sender).Properties.View as DevExpress.XtraGrid.Views.Grid.GridView).ClearColumnsFilter();
+            ((GridLookUpEdit)sender).Properties.View.ClearColumnsFilter();
         }
 
         private void slTax_Closed(object sender, CloseUpEventArgs e)
         {
             if (sender == null) return;
-            (((GridLookUpEdit)sender).Properties.View as DevExpress.XtraGrid.Views.Grid.GridView).ClearColumnsFilter();
+            ((GridLookUpEdit)sender).Properties.View.ClearColumnsFilter();
         }
 
         private void slApprove_Closed(object sender, CloseUpEventArgs e)
         {
             if (sender == null) return;
-            (((GridLookUpEdit)sender).Properties.View as DevExpress.XtraGrid.Views.Grid.GridView).ClearColumnsFilter();
+            ((GridLookUpEdit)sender).Properties.View.ClearColumnsFilter();
         }
 
         private void cbLocation_ProcessGridKey(object sender, KeyEventArgs e)
