@@ -565,12 +565,9 @@ namespace Perfect.Sale.Core.Agreement.Form
 			object id = grv.GetRowCellValue(grv.FocusedRowHandle, this.clAGREEMENT_ID);
 			if (id == null) return;
 
-			object name = grv.GetRowCellValue(grv.FocusedRowHandle, this.clAGREEMENT_ID);
-			if (name == null) return;
-
 			if (XtraMessageBox.Show(this.DeleteQuestion(), Titel, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
 			
-			SYS_LOG.Insert(FormCode, "DELETE", name.ToString());
+			SYS_LOG.Insert(FormCode, "DELETE", id.ToString());
 			if (Delete(id.ToString()) == "OK")
 			{
 				this.Reload();
