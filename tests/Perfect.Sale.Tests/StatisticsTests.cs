@@ -13,6 +13,7 @@ using Perfect.Inventory.Core.Inventory.Report.xucReport;
 using Perfect.Sale.Core.REICEIPT;
 using Perfect.Sale.Core.Report;
 using Perfect.Sale.Core.Report.DS;
+using Perfect.Sale.Core.Report.Report;
 using Perfect.Sale.Core.Report.control;
 using QuadeVex;
 using Xunit;
@@ -258,6 +259,10 @@ namespace Perfect.Sale.Tests
                 Assert.Contains(d.AddDays(1).ToString("dd/MM/yyyy"), text);
                 Assert.Contains("DOANH SỐ THEO NGÀY", text);
             }
+            // Without a title the report prints the one REPORT keeps for it in the program's language.
+            Sql("REPLACE INTO REPORT (ID, Language, Title) VALUES (@V0, @V1, @V2)", "rptSaleAmountByDay", SYS_OPTION.Language, "Sales by day");
+            using (rptSaleAmountByDay report = new rptSaleAmountByDay(null, null, "", ""))
+                Assert.Equal("SALES BY DAY", report.Parameters["Title"].Value);
         }
 
         [Fact]

@@ -91,12 +91,12 @@ namespace Perfect.Sale.Core.Report.Report
             // SALE_SaleAmountByDay; a null table leaves the data set empty.
             if (dt != null)
                 dsSaleAmountByDay1.Merge(dt);
-            // Without a title, REPORT supplies one for SysOption.Language; either way it is
-            // printed upper-case.
+            // Without a title, REPORT supplies the one kept under the report's class name for
+            // SYS_OPTION.Language; either way it is printed upper-case.
             if (Title == null)
             {
                 REPORT rpt = new REPORT();
-                rpt.Get(Title, SYS_OPTION.Language);
+                rpt.Get(GetType().Name, SYS_OPTION.Language);
                 Parameters["Title"].Value = rpt.Title.ToUpper();
             }
             else 
@@ -535,7 +535,7 @@ namespace Perfect.Sale.Core.Report.Report
             xrTableCell22.StylePriority.UseFont = false;
             xrTableCell22.StylePriority.UseTextAlignment = false;
             resources.ApplyResources(summary1, "xrSummary1");
-            summary1.Running = SummaryRunning.Page;
+            summary1.Running = SummaryRunning.Report;
             xrTableCell22.Summary = summary1;
             xrTableCell22.Weight = 0.6243716967970849D;
             // 
