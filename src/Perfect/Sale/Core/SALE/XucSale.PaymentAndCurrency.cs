@@ -213,9 +213,8 @@ namespace Perfect.Sale.Core.SALE
 
         void ExcuteLoadCustomerDetail()
         {
-            // This branch runs only when the payment value's text is exactly "CASH", and the
-            // comparison is case-sensitive.
-            if (uc_payment.EditValue.ToString() == "CASH")
+            // This branch runs only for the Cash payment mode.
+            if (uc_payment.EditValue.ToString() == "Cash")
             {
                 double tReceive = Convert.ToDouble(UC_DISCOUNT.Text);
                 double tToatal = Convert.ToDouble(UC_COL_STYLE_SHOW.SummaryItem.SummaryValue);

@@ -334,8 +334,10 @@ namespace Perfect.Sale.Core.SALE
 
                 case "VAT 17%":
                 case "17%":
-                case "4%":
                     return 0d;
+
+                case "4%":
+                    return 4d;
 
                 case "VAT 20%":
                 case "20%":
