@@ -79,6 +79,19 @@ namespace Perfect.Sale.Tests
             }
         }
 
+        [Fact]
+        public void SavedMenuLayoutIsRestored()
+        {
+            string file = System.IO.Path.Combine(Application.StartupPath, "srl01.xml");
+            System.IO.File.WriteAllText(file, "<NavBarControl><Group Name=\"singleContractGroup\" Expanded=\"false\" /></NavBarControl>");
+            try
+            {
+                using (XfmSaleInit f = new XfmSaleInit())
+                    Assert.False(Field<DevExpress.XtraNavBar.NavBarGroup>(f, "singleContractGroup").Expanded);
+            }
+            finally { System.IO.File.Delete(file); }
+        }
+
         /// <summary>Adds a partner through the add link's dialog.</summary>
         static void AddPartner<TAdd>(XfmSaleInit f, string addLink, string id, string name) where TAdd : Form
         {

@@ -27,11 +27,9 @@ namespace DevExpress.XtraBars.Docking
         public DockingOptions DockingOptions { get { return dockingOptions; } }
         public int DockModeVS2005FadeSpeed { get; set; }
 
-        // The dock layout file holds each root panel's width, by panel ID (both forms write and read the same file). Nothing is
-        // written before the form is first shown, so that the designer code's layout passes keep the saved layout.
+        // The dock layout file holds each root panel's width, by panel ID (both forms write and read the same file).
         public void SaveToXml(string xmlFile)
         {
-            if (Form == null || !Form.Created) return;
             XElement root = new XElement("DockManager");
             foreach (DockPanel panel in rootPanels)
                 root.Add(new XElement("Panel", new XAttribute("ID", panel.ID), new XAttribute("Width", panel.Width)));

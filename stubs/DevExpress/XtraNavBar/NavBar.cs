@@ -41,11 +41,9 @@ namespace DevExpress.XtraNavBar
         public object SmallImages { get; set; }
         public BaseViewInfoRegistrator View { get; set; }
 
-        // The menu layout file holds each group's expanded state, by group name. Nothing is written before the bar is first
-        // shown: the layout passes of the form's designer code would overwrite the saved layout before the form restores it.
+        // The menu layout file holds each group's expanded state, by group name.
         public void SaveToXml(string xmlFile)
         {
-            if (!Created) return;
             XElement root = new XElement("NavBarControl");
             foreach (NavBarGroup group in groups)
                 root.Add(new XElement("Group", new XAttribute("Name", group.Name ?? ""), new XAttribute("Expanded", group.Expanded)));

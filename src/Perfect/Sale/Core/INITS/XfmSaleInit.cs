@@ -186,10 +186,12 @@ namespace Perfect.Sale.Core.INITS
 
         /// <summary>
         /// Wired to navBarControl.Layout, so the menu layout is rewritten to srl01.xml on every
-        /// layout pass. Write errors are swallowed so they cannot break layout.
+        /// layout pass once the form is shown; the passes of InitializeComponent run before the
+        /// constructor restores the saved layout. Write errors are swallowed so they cannot break layout.
         /// </summary>
         private void navBarControl_Layout(object sender, LayoutEventArgs e)
         {
+            if (!this.Created) return;
             try
             {
                 navBarControl.SaveToXml(Path.Combine(Application.StartupPath, "srl01.xml"));
@@ -231,12 +233,14 @@ namespace Perfect.Sale.Core.INITS
         /// </summary>
         private void dockManager_Layout(object sender, LayoutEventArgs e)
         {
+            if (!this.Created) return;
             this.dockManager.SaveToXml(Path.Combine(Application.StartupPath, "srl02.xml"));
             this.dockManager.SaveLayoutToXml(Path.Combine(Application.StartupPath, "srl03.xml"));
         }
 
         private void dockManager_LayoutChanged(object sender, LayoutEventArgs e)
         {
+            if (!this.Created) return;
             this.dockManager.SaveToXml(Path.Combine(Application.StartupPath, "srl02.xml"));
             this.dockManager.SaveLayoutToXml(Path.Combine(Application.StartupPath, "srl03.xml"));
         }
