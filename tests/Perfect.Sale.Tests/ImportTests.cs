@@ -49,8 +49,9 @@ namespace Perfect.Sale.Tests
             return new ButtonPressedEventArgs(edit.Properties.Buttons[0]);
         }
 
-        [Fact]
-        public void OpeningReceivablesAreImportedAndTheRowWithoutCodeIsSkipped()
+        // Imports data/importdebt.xls through the opening receivables wizard's pages; check sees the wizard after the last one.
+        // Returns the captions of the message boxes the import page showed.
+        static string ImportDebt(Action<xfmImportdebt> check)
         {
             new SqlHelper().ExecuteNonQuery("DELETE FROM PM_DEBT WHERE ProductID IN ('Customer One', 'Customer Blank', 'Customer Three')");
             using (xfmImportdebt form = new xfmImportdebt())
@@ -69,13 +70,23 @@ namespace Perfect.Sale.Tests
                 Call(form, "xwcdatadebt_NextClick", wizard, new WizardCommandButtonClickEventArgs(Field<WelcomeWizardPage>(form, "xpagedelievryforderexcel")));
                 Assert.Equal(3, Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "myDataColumn").RowCount);
 
-                Call(form, "xwcdatadebt_NextClick", wizard, new WizardCommandButtonClickEventArgs(Field<WizardPage>(form, "xpageexcel")));
+                string shown = Answering(DialogResult.OK, () => Call(form, "xwcdatadebt_NextClick", wizard, new WizardCommandButtonClickEventArgs(Field<WizardPage>(form, "xpageexcel"))));
+                check(form);
+                return shown;
+            }
+        }
+
+        [Fact]
+        public void OpeningReceivablesAreImportedAndTheRowWithoutCodeIsSkipped()
+        {
+            ImportDebt(form =>
+            {
                 Assert.Equal("3", Field<LabelControl>(form, "labelControl8").Text);
                 Assert.Equal("2", Field<LabelControl>(form, "labelControl7").Text);
                 Assert.Equal("1", Field<LabelControl>(form, "labelControl6").Text);
                 Assert.Equal(new[] { "SALECODE", "SALENAME", "NOTPAYMENTAMOUNT", "EMPLOYEECODE" },
                     Field<dsdatadebt>(form, "dsdatadebt1").Fdebtdata.Rows.Cast<DataRow>().Select(r => (string)r["Indebtdata"]).ToArray());
-            }
+            });
 
             DataTable dt = Rows("ProductID IN ('Customer One', 'Customer Blank', 'Customer Three')");
             Assert.Equal(new[] { "YsIMPC001", "YsIMPC003" }, dt.Rows.Cast<DataRow>().Select(r => (string)r["RefID"]).ToArray());
@@ -90,8 +101,8 @@ namespace Perfect.Sale.Tests
             Assert.Equal(300m, Convert.ToDecimal(dt.Rows[1]["Balance"]));
         }
 
-        [Fact]
-        public void DebtReceiptsAreImportedAndTheRowWithoutReferenceIsSkipped()
+        // As ImportDebt, with data/importpaymentdebt.xls through the debt receipts wizard.
+        static string ImportPaymentDebt(Action<xfmImportPaymentdebt> check)
         {
             new SqlHelper().ExecuteNonQuery("DELETE FROM PM_DEBT WHERE Description IN ('K1', 'K2', 'K3')");
             using (xfmImportPaymentdebt form = new xfmImportPaymentdebt())
@@ -109,11 +120,21 @@ namespace Perfect.Sale.Tests
                 Call(form, "wizardControl_NextClick", wizard, new WizardCommandButtonClickEventArgs(Field<WelcomeWizardPage>(form, "wizardPage_Select")));
                 Assert.Equal(3, Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").RowCount);
 
-                Call(form, "wizardControl_NextClick", wizard, new WizardCommandButtonClickEventArgs(Field<WizardPage>(form, "wizardPage_SelectColumns")));
+                string shown = Answering(DialogResult.OK, () => Call(form, "wizardControl_NextClick", wizard, new WizardCommandButtonClickEventArgs(Field<WizardPage>(form, "wizardPage_SelectColumns"))));
+                check(form);
+                return shown;
+            }
+        }
+
+        [Fact]
+        public void DebtReceiptsAreImportedAndTheRowWithoutReferenceIsSkipped()
+        {
+            ImportPaymentDebt(form =>
+            {
                 Assert.Equal("3", Field<LabelControl>(form, "lblTotal").Text);
                 Assert.Equal("2", Field<LabelControl>(form, "lblCompleted").Text);
                 Assert.Equal("1", Field<LabelControl>(form, "lblNotCompleted").Text);
-            }
+            });
 
             DataTable dt = Rows("Description IN ('K1', 'K2', 'K3')");
             Assert.Equal(new[] { "PTIMPHD001", "PTIMPHD003" }, dt.Rows.Cast<DataRow>().Select(r => (string)r["RefID"]).ToArray());
@@ -123,6 +144,32 @@ namespace Perfect.Sale.Tests
             Assert.Equal(500m, Convert.ToDecimal(one["Amount"]));
             Assert.Equal(500m, Convert.ToDecimal(one["Balance"]));
             Assert.Equal(250.75m, Convert.ToDecimal(dt.Rows[1]["Balance"]));
+        }
+
+        [Fact]
+        public void ARowTheDatabaseRefusesIsShownAndCountedAsNotImportedAndTheNextRowsAreImported()
+        {
+            new SqlHelper().ExecuteNonQuery("CREATE TRIGGER PM_DEBT_Refuse BEFORE INSERT ON PM_DEBT FOR EACH ROW " +
+                "IF NEW.CustomerID IN ('IMPC001', 'IMPHD001') THEN SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Refused'; END IF");
+            try
+            {
+                Assert.Equal("Error\n", ImportDebt(form =>
+                {
+                    Assert.Equal("1", Field<LabelControl>(form, "labelControl7").Text);
+                    Assert.Equal("2", Field<LabelControl>(form, "labelControl6").Text);
+                }));
+                Assert.Equal("Error\n", ImportPaymentDebt(form =>
+                {
+                    Assert.Equal("1", Field<LabelControl>(form, "lblCompleted").Text);
+                    Assert.Equal("2", Field<LabelControl>(form, "lblNotCompleted").Text);
+                }));
+            }
+            finally
+            {
+                new SqlHelper().ExecuteNonQuery("DROP TRIGGER PM_DEBT_Refuse");
+            }
+            Assert.Equal(new[] { "YsIMPC003" }, Rows("ProductID IN ('Customer One', 'Customer Three')").Rows.Cast<DataRow>().Select(r => (string)r["RefID"]).ToArray());
+            Assert.Equal(new[] { "PTIMPHD003" }, Rows("Description IN ('K1', 'K3')").Rows.Cast<DataRow>().Select(r => (string)r["RefID"]).ToArray());
         }
 
         [Fact]

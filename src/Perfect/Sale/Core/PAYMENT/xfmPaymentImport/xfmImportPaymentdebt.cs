@@ -179,10 +179,9 @@ namespace Perfect.Sale.Core.PAYMENT.xfmPaymentImport
                                         if (!NewObject.Insert(sql.Transaction))
                                         {
                                             sql.RollBack();
-                                            // Returning here skips the label updates below, so
-                                            // lblCompleted and lblNotCompleted keep their old
-                                            // values after a failed insert.
-                                            return;
+                                            // The row counts as not completed; the next row
+                                            // goes on.
+                                            continue;
                                         }
                                         }
                                         catch (Exception ex)

@@ -160,8 +160,9 @@ namespace Perfect.Sale.Core.REICEIPT.Import
                 }
                 this.labelControl8.Text = Convert.ToString(this.myDataColumn.RowCount);
                 // Each row gets its own transaction, so rows committed before a failure stay
-                // committed; a failed insert or a failed start returns at once and leaves the
-                // remaining rows unprocessed and the result labels unset.
+                // committed; a failed insert is rolled back and counted as failed, while a failed
+                // start returns at once and leaves the remaining rows unprocessed and the result
+                // labels unset.
                 for (int i = 0; i < this.myDataColumn.RowCount; i++)
                 {
                     // Rows whose SALECODE cell is null or empty are skipped without a transaction and are
@@ -202,7 +203,7 @@ namespace Perfect.Sale.Core.REICEIPT.Import
                         if (!debt.Insert(this.sqlHelper.Transaction))
                         {
                             this.sqlHelper.RollBack();
-                            return;
+                            continue;
                         }
                         else
                         {
